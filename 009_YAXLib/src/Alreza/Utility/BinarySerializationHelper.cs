@@ -1,0 +1,28 @@
+using System.Runtime.Serialization.Formatters.Binary;
+using System.IO;
+namespace Alreza.Utility
+{
+    public class BinarySerializationHelper
+    {
+        public static T Deserialize<T>(byte[] data)
+        {
+            using (MemoryStream memStream = new MemoryStream(data))
+            {
+                BinaryFormatter formatter = new BinaryFormatter();
+                T obj = (T)formatter.Deserialize(memStream);
+                return obj;
+            }
+        }
+
+        public static byte[] Serialize(object obj)
+        {
+            using (MemoryStream ms = new MemoryStream())
+            {
+                BinaryFormatter formatter = new BinaryFormatter();
+                formatter.Serialize(ms, obj);
+                var data = ms.ToArray();
+                return data;
+            }
+        }
+    }
+}

@@ -1,0 +1,109 @@
+using System.Runtime.Serialization;
+
+
+
+namespace Alreza.Websuite2.Connector.Com.Services
+
+{
+	/// <summary>
+	/// The wire name in each EnumMember is what the service exchanges, so renaming a member in C#
+	/// is safe but changing a Value string breaks the exchange. Members run in the stage order
+	/// pending, executing, done, failed, with errors, for templating, validation, archiving and
+	/// historicizing.
+	/// </summary>
+	[DataContract]
+    public enum EnumRiNotificaFattElettInfoStatoEnumCom
+    {
+
+		[EnumMember(Value="PRESAINCARICO")]
+		PRESAINCARICO = 0,
+
+
+		[EnumMember(Value="ATTESATEMPLATIZZAZIONE")]
+		ATTESATEMPLATIZZAZIONE = 1,
+
+
+		[EnumMember(Value="ESECUZIONETEMPLATIZZAZIONE")]
+		ESECUZIONETEMPLATIZZAZIONE = 2,
+
+
+		[EnumMember(Value="TEMPLATIZZAZIONEEFFETTUATA")]
+		TEMPLATIZZAZIONEEFFETTUATA = 3,
+
+
+		[EnumMember(Value="TEMPLATIZZAZIONEFALLITA")]
+		TEMPLATIZZAZIONEFALLITA = 4,
+
+
+		[EnumMember(Value="TEMPLATIZZAZIONECONERRORI")]
+		TEMPLATIZZAZIONECONERRORI = 5,
+
+
+		[EnumMember(Value="ATTESAVALIDAZIONE")]
+		ATTESAVALIDAZIONE = 6,
+
+
+		[EnumMember(Value="ESECUZIONEVALIDAZIONE")]
+		ESECUZIONEVALIDAZIONE = 7,
+
+
+		[EnumMember(Value="VALIDAZIONEEFFETTUATA")]
+		VALIDAZIONEEFFETTUATA = 8,
+
+
+		[EnumMember(Value="VALIDAZIONEFALLITA")]
+		VALIDAZIONEFALLITA = 9,
+
+
+		[EnumMember(Value="VALIDAZIONECONERRORI")]
+		VALIDAZIONECONERRORI = 10,
+
+
+		/// <summary>
+		/// SCARTATA sits between the validation and archiving groups, so new members must not shift
+		/// these numbers.
+		/// </summary>
+		[EnumMember(Value="SCARTATA")]
+		SCARTATA = 11,
+
+
+		[EnumMember(Value="ATTESACONSERVAZIONE")]
+		ATTESACONSERVAZIONE = 12,
+
+
+		[EnumMember(Value="ESECUZIONECONSERVAZIONE")]
+		ESECUZIONECONSERVAZIONE = 13,
+
+
+		[EnumMember(Value="CONSERVAZIONEEFFETTUATA")]
+		CONSERVAZIONEEFFETTUATA = 14,
+
+
+		[EnumMember(Value="CONSERVAZIONEFALLITA")]
+		CONSERVAZIONEFALLITA = 15,
+
+
+		[EnumMember(Value="CONSERVAZIONECONERRORI")]
+		CONSERVAZIONECONERRORI = 16,
+
+
+		[EnumMember(Value="ATTESASTORICIZZAZIONE")]
+		ATTESASTORICIZZAZIONE = 17,
+
+
+		[EnumMember(Value="ESECUZIONESTORICIZZAZIONE")]
+		ESECUZIONESTORICIZZAZIONE = 18,
+
+
+		[EnumMember(Value="STORICIZZAZIONEEFFETTUATA")]
+		STORICIZZAZIONEEFFETTUATA = 19,
+
+
+		[EnumMember(Value="STORICIZZAZIONEFALLITA")]
+		STORICIZZAZIONEFALLITA = 20,
+
+
+		[EnumMember(Value="STORICIZZAZIONECONERRORI")]
+		STORICIZZAZIONECONERRORI = 21,
+    }
+}

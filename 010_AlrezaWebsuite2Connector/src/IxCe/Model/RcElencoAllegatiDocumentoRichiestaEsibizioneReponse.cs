@@ -1,0 +1,147 @@
+using System;
+using System.IO;
+using System.Linq;
+using Alreza.Websuite2.Connector.Newtonsoft.Json;
+using Alreza.Websuite2.Connector.Newtonsoft.Json.Converters;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+using System.Text;
+
+namespace Alreza.Websuite2.Connector.IxCe.Model
+{
+    /// <summary>
+    /// Response holding one page of attachments of an exhibition-request document together with its
+    /// RcListResultCount.
+    /// </summary>
+    [DataContract]
+    public class RcElencoAllegatiDocumentoRichiestaEsibizioneReponse :  IEquatable<RcElencoAllegatiDocumentoRichiestaEsibizioneReponse>
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="RcElencoAllegatiDocumentoRichiestaEsibizioneReponse" /> class.
+        /// </summary>
+        /// <param name="Allegati">Allegati (required).</param>
+        /// <param name="ResultCount">ResultCount (required).</param>
+        [Newtonsoft.Json.JsonConstructor]
+        protected RcElencoAllegatiDocumentoRichiestaEsibizioneReponse() { }
+        /// <summary>
+        /// Both values are required. A null list or count throws InvalidDataException, with the
+        /// list checked first. An empty list passes, and ResultCount is not compared with the
+        /// list's length. Deserialization uses the protected JsonConstructor and skips these
+        /// checks.
+        /// </summary>
+        public RcElencoAllegatiDocumentoRichiestaEsibizioneReponse(List<RcAllegatoDocumentoRichiestaEsibizioneInfo> Allegati = null, RcListResultCount ResultCount = null)
+        {
+            // to ensure "Allegati" is required (not null)
+            if (Allegati == null)
+            {
+                throw new InvalidDataException("Allegati is a required property for RcElencoAllegatiDocumentoRichiestaEsibizioneReponse and cannot be null");
+            }
+            else
+            {
+                this.Allegati = Allegati;
+            }
+            // to ensure "ResultCount" is required (not null)
+            if (ResultCount == null)
+            {
+                throw new InvalidDataException("ResultCount is a required property for RcElencoAllegatiDocumentoRichiestaEsibizioneReponse and cannot be null");
+            }
+            else
+            {
+                this.ResultCount = ResultCount;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or Sets Allegati
+        /// </summary>
+        [DataMember(Name="allegati", EmitDefaultValue=false)]
+        public List<RcAllegatoDocumentoRichiestaEsibizioneInfo> Allegati { get; set; }
+
+        /// <summary>
+        /// Gets or Sets ResultCount
+        /// </summary>
+        [DataMember(Name="resultCount", EmitDefaultValue=false)]
+        public RcListResultCount ResultCount { get; set; }
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            sb.Append("class RcElencoAllegatiDocumentoRichiestaEsibizioneReponse {\n");
+            // The list prints as its type name rather than the attachments, and a null field
+            // prints as an empty label.
+            sb.Append("  Allegati: ").Append(Allegati).Append("\n");
+            sb.Append("  ResultCount: ").Append(ResultCount).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
+  
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="obj">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object obj)
+        {
+            return this.Equals(obj as RcElencoAllegatiDocumentoRichiestaEsibizioneReponse);
+        }
+
+        /// <summary>
+        /// Returns true if RcElencoAllegatiDocumentoRichiestaEsibizioneReponse instances are equal
+        /// </summary>
+        /// <param name="other">Instance of RcElencoAllegatiDocumentoRichiestaEsibizioneReponse to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(RcElencoAllegatiDocumentoRichiestaEsibizioneReponse other)
+        {
+            if (other == null)
+                return false;
+  
+            // Allegati must match element by element in the same order. ResultCount is then
+            // compared through its own Equals, and the check stops at the first mismatch.
+            return 
+                (
+                    this.Allegati == other.Allegati ||
+                    this.Allegati != null &&
+                    other.Allegati != null &&
+                    this.Allegati.SequenceEqual(other.Allegati)
+                ) && 
+                (
+                    this.ResultCount == other.ResultCount ||
+                    this.ResultCount != null &&
+                    this.ResultCount.Equals(other.ResultCount)
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                // Seed 41, then hash * 59 + fieldHash for each non-null field in the order
+                // Allegati, ResultCount. With both null the hash is 41.
+                int hash = 41;
+                if (this.Allegati != null)
+                    hash = hash * 59 + this.Allegati.GetHashCode();
+                if (this.ResultCount != null)
+                    hash = hash * 59 + this.ResultCount.GetHashCode();
+                return hash;
+            }
+        }
+
+    }
+}

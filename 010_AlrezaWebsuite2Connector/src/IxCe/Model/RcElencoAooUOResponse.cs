@@ -1,0 +1,130 @@
+using System;
+using System.Linq;
+using System.IO;
+using System.Text;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Alreza.Websuite2.Connector.Newtonsoft.Json;
+using Alreza.Websuite2.Connector.Newtonsoft.Json.Converters;
+
+namespace Alreza.Websuite2.Connector.IxCe.Model {
+    /// <summary>
+    /// rcElencoAooUOResponse
+    /// </summary>
+    [DataContract]
+    public class RcElencoAooUOResponse :  IEquatable<RcElencoAooUOResponse>
+    { 
+        /// <summary>
+        /// Initializes a new instance for deserialization
+        /// </summary>
+        [JsonConstructor]
+        protected RcElencoAooUOResponse() {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the RcElencoAooUOResponse class
+        /// </summary>
+        /// <param name="AooUO">AooUO (required)</param>
+        /// <param name="ResultCount">ResultCount (required)</param>
+        public RcElencoAooUOResponse(List<RcAooUOInfo> AooUO = null, RcListResultCount ResultCount = null) {
+            // Only this constructor enforces the required members. The protected parameterless
+            // constructor used for deserialization checks nothing, and the setters are public, so
+            // AooUO or ResultCount can still become null. Both parameters default to null, so a
+            // call with no arguments throws InvalidDataException.
+            if (AooUO == null)
+                throw new InvalidDataException("AooUO is a required property for RcElencoAooUOResponse and cannot be null");
+            this.AooUO = AooUO;
+            // AooUO is already assigned when this check fails, but the throw means the caller
+            // never receives the object.
+            if (ResultCount == null)
+                throw new InvalidDataException("ResultCount is a required property for RcElencoAooUOResponse and cannot be null");
+            this.ResultCount = ResultCount;
+        }
+
+        /// <summary>
+        /// Gets or Sets AooUO
+        /// </summary>
+        [DataMember(Name="aooUO", EmitDefaultValue=false)]
+        public List<RcAooUOInfo> AooUO { get; set; }
+        /// <summary>
+        /// Gets or Sets ResultCount
+        /// </summary>
+        [DataMember(Name="resultCount", EmitDefaultValue=false)]
+        public RcListResultCount ResultCount { get; set; }
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()  {
+            // A null member appends nothing, so its label is followed by an empty value.
+            var sb = new StringBuilder();
+            sb.Append("class RcElencoAooUOResponse {\n");
+            sb.Append("  AooUO: ").Append(AooUO).Append("\n");
+            sb.Append("  ResultCount: ").Append(ResultCount).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
+  
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public string ToJson() {
+            // While a member is null it is left out of the JSON, because it is marked
+            // EmitDefaultValue=false.
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="obj">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object obj) {
+            // Any other type, or null, becomes null through the cast and so compares unequal.
+            return this.Equals(obj as RcElencoAooUOResponse);
+        }
+
+        /// <summary>
+        /// Returns true if RcElencoAooUOResponse instances are equal
+        /// </summary>
+        /// <param name="other">Instance of RcElencoAooUOResponse to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(RcElencoAooUOResponse other) {
+            if (other == null)
+                return false;
+
+            // Each member matches when both sides hold the same object, including both null.
+            // Otherwise the lists match item by item in order, so reordered items or an extra
+            // duplicate make them differ.
+            return 
+                (
+                    this.AooUO == other.AooUO ||
+                    this.AooUO != null &&
+                    this.AooUO.SequenceEqual(other.AooUO)
+                ) && 
+                (
+                    this.ResultCount == other.ResultCount ||
+                    this.ResultCount != null &&
+                    this.ResultCount.Equals(other.ResultCount)
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() {
+            unchecked { // Overflow is fine, just wrap
+                // With both members null the hash stays 41. With AooUO hashing to a and
+                // ResultCount to r it is (2419 + a) * 59 + r = 142721 + 59a + r.
+                int hash = 41;
+                if (this.AooUO != null)
+                    hash = hash * 59 + this.AooUO.GetHashCode();
+                if (this.ResultCount != null)
+                    hash = hash * 59 + this.ResultCount.GetHashCode();
+                return hash;
+            }
+        }
+    }
+}

@@ -1,0 +1,110 @@
+using System;
+using System.Linq;
+using System.IO;
+using System.Text;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Alreza.Websuite2.Connector.Newtonsoft.Json;
+using Alreza.Websuite2.Connector.Newtonsoft.Json.Converters;
+
+namespace Alreza.Websuite2.Connector.IxCe.Model {
+    /// <summary>
+    /// rcElencoCampiTipoDocResponse
+    /// </summary>
+    [DataContract]
+    public class RcElencoCampiTipoDocResponse :  IEquatable<RcElencoCampiTipoDocResponse>
+    { 
+        /// <summary>
+        /// Initializes a new instance for deserialization
+        /// </summary>
+        [JsonConstructor]
+        protected RcElencoCampiTipoDocResponse() {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the RcElencoCampiTipoDocResponse class
+        /// </summary>
+        /// <param name="Campi">Campi (required)</param>
+        public RcElencoCampiTipoDocResponse(List<RcCampoTipoDocInfo> Campi = null) {
+            // The deserialization constructor and the public setter skip this check, so Campi can
+            // still end up null. With no argument the default null makes this throw
+            // InvalidDataException.
+            if (Campi == null)
+                throw new InvalidDataException("Campi is a required property for RcElencoCampiTipoDocResponse and cannot be null");
+            this.Campi = Campi;
+        }
+
+        /// <summary>
+        /// Gets or Sets Campi
+        /// </summary>
+        [DataMember(Name="campi", EmitDefaultValue=false)]
+        public List<RcCampoTipoDocInfo> Campi { get; set; }
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()  {
+            // A null Campi appends nothing, so its label is followed by an empty value.
+            var sb = new StringBuilder();
+            sb.Append("class RcElencoCampiTipoDocResponse {\n");
+            sb.Append("  Campi: ").Append(Campi).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
+  
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public string ToJson() {
+            // While Campi is null it is left out of the JSON, because it is marked
+            // EmitDefaultValue=false.
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="obj">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object obj) {
+            // Any other type, or null, becomes null through the cast and so compares unequal.
+            return this.Equals(obj as RcElencoCampiTipoDocResponse);
+        }
+
+        /// <summary>
+        /// Returns true if RcElencoCampiTipoDocResponse instances are equal
+        /// </summary>
+        /// <param name="other">Instance of RcElencoCampiTipoDocResponse to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(RcElencoCampiTipoDocResponse other) {
+            if (other == null)
+                return false;
+
+            // The lists match when both are the same object, including both null. Otherwise they
+            // match item by item in order, so reordered items or an extra duplicate make them
+            // differ. Two empty lists match.
+            return 
+                (
+                    this.Campi == other.Campi ||
+                    this.Campi != null &&
+                    this.Campi.SequenceEqual(other.Campi)
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() {
+            unchecked { // Overflow is fine, just wrap
+                // A null Campi leaves the hash at 41. A Campi hashing to c gives 41 * 59 + c =
+                // 2419 + c.
+                int hash = 41;
+                if (this.Campi != null)
+                    hash = hash * 59 + this.Campi.GetHashCode();
+                return hash;
+            }
+        }
+    }
+}
