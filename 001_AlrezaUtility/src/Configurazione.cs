@@ -3,7 +3,7 @@ using System.Reflection;
 using System.Text;
 using System.IO;
 using Alreza.Utility;
-using Alreza.Utility.Convert;
+using static Alreza.Utility.Convert;
 
 namespace Alreza.Utility
 {

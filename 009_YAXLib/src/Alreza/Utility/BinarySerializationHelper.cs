@@ -2,8 +2,12 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.IO;
 namespace Alreza.Utility
 {
-    public class BinarySerializationHelper
+    public class BinarySerializationHelper : IBinarySerializationHelper
     {
+        T IBinarySerializationHelper.Deserialize<T>(byte[] data) => Deserialize<T>(data);
+
+        byte[] IBinarySerializationHelper.Serialize(object obj) => Serialize(obj);
+
         public static T Deserialize<T>(byte[] data)
         {
             using (MemoryStream memStream = new MemoryStream(data))
