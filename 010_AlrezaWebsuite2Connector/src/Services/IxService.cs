@@ -682,7 +682,7 @@ namespace Alreza.Websuite2.Connector.Services
             filtri.Add(filti2);
             RiCriteriRicercaFattureRicezione criteri = new RiCriteriRicercaFattureRicezione
             {
-                FiltriFattureRicezione = filtri
+                FiltriAvanzati = filtri
             };
             // skip and take are null, so every page of matching profiles is fetched.
             RiElencoProfiliFattureRicezioneResponse profili = GetProfiliFattureRicezione(identificativoAoo, criteri, null, null, null, 

@@ -7,7 +7,7 @@ using Alreza.Websuite2.Connector.IxCe.Api;
 using Alreza.Websuite2.Connector.IxCe.Client;
 using Alreza.Websuite2.Connector.IxCe.Model;
 using Alreza.Websuite2.Connector.Models;
-using Alreza.Websuite2.Connector.Newtonsoft.Json;
+using Newtonsoft.Json;
 using Alreza.Websuite2.Connector.SwaggerClient;
 using RcAggiungiDocumentoRequest = Alreza.Websuite2.Connector.IxCe.Model.RcAggiungiDocumentoRequest;
 using RcAggiungiProfiloDocumentoRequest = Alreza.Websuite2.Connector.IxCe.Model.RcAggiungiProfiloDocumentoRequest;
@@ -262,7 +262,7 @@ namespace Alreza.Websuite2.Connector.Services
             // The same criteri object is reused for every page request, so the filter stays
             // identical across pages.
             RcCriteriRicercaClassiConservazione criteri = new RcCriteriRicercaClassiConservazione() {Configurate = true} ;
-            RcElencoClassiResponse result = api.GetClassiAoos(identificativoAoo, criteri, tok, filter, skip, take, sortBy,
+            RcElencoClassiResponse result = api.GetClassiAoos(identificativoAoo, criteri, tok, filter, take, skip, sortBy,
                 sortDirection);
             if (skip is null && take is null)
             {

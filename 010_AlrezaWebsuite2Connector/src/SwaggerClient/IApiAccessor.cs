@@ -1,5 +1,5 @@
 using System;
-using Alreza.Websuite2.Connector.RestSharp;
+using RestSharp;
 
 namespace Alreza.Websuite2.Connector.SwaggerClient
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Alreza.Websuite2.Connector.Com.Model;
 using Alreza.Websuite2.Connector.Ix.Model;
 
 namespace Alreza.Websuite2.Connector.Com.Services
@@ -33,35 +32,35 @@ namespace Alreza.Websuite2.Connector.Com.Services
 
         #region Uffici
 
-        public Model.RiElencoAooUOResponseCom ElencoAooUO(string identificativoAoo, string filter, NullableInt32Com skip, NullableInt32Com take, string sortedBy, string sortDirection)
+        public RiElencoAooUOResponseCom ElencoAooUO(string identificativoAoo, string filter, NullableInt32Com skip, NullableInt32Com take, string sortedBy, string sortDirection)
         {
             // COM clients cannot pass a .NET Nullable<int>, so skip and take arrive as
             // NullableInt32Com wrappers. A null wrapper means "not given" and becomes a null int?,
             // which is different from a wrapper holding 0. The service result is turned back into
             // the COM response type by an explicit conversion. That conversion is what lets the
             // COM type differ from the service type, so it must exist for each pair used here.
-            return (Model.RiElencoAooUOResponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).ElencoAooUO(identificativoAoo, filter, skip == null ? (int?)null : skip.RealValue, take == null ? (int?)null : take.RealValue, sortedBy, sortDirection);
+            return (RiElencoAooUOResponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).ElencoAooUO(identificativoAoo, filter, skip == null ? (int?)null : skip.RealValue, take == null ? (int?)null : take.RealValue, sortedBy, sortDirection);
         }
 
-        public Model.RiElencoAoosResponseCom ElencoAoos(string filter, NullableInt32Com skip, NullableInt32Com take, string sortedBy, string sortDirection)
+        public RiElencoAoosResponseCom ElencoAoos(string filter, NullableInt32Com skip, NullableInt32Com take, string sortedBy, string sortDirection)
         {
-            return (Model.RiElencoAoosResponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).ElencoAoos(filter, skip == null ? (int?)null : skip.RealValue, take == null ? (int?)null : take.RealValue, sortedBy, sortDirection);
+            return (RiElencoAoosResponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).ElencoAoos(filter, skip == null ? (int?)null : skip.RealValue, take == null ? (int?)null : take.RealValue, sortedBy, sortDirection);
         }
 
-        public Model.RiAooResponseCom GetAoo(string identificativoAoo)
+        public RiAooResponseCom GetAoo(string identificativoAoo)
         {
             // The value from the manager is cast to the service-layer IIxService because this
             // class implements a COM interface with the same simple name. If the manager returns
             // an object that does not implement the service interface, the cast throws
             // InvalidCastException.
-            return (Model.RiAooResponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetAoo(identificativoAoo);
+            return (RiAooResponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetAoo(identificativoAoo);
         }
 
         #endregion
 
         #region Fatture Elettroniche
 
-        public RiCaricaFatturaResponseCom CaricaFattura(string identificativoAoo, Model.RiCaricaFatturaRequestCom fatturaRequest)
+        public RiCaricaFatturaResponseCom CaricaFattura(string identificativoAoo, RiCaricaFatturaRequestCom fatturaRequest)
         {
             // The request goes through two conversions. The COM request is converted to the
             // service request first. The service response is then converted back to the COM
@@ -73,7 +72,7 @@ namespace Alreza.Websuite2.Connector.Com.Services
         /// This is the same as CaricaFattura, except that the upload is addressed to the unit
         /// identificativoUO inside the given office.
         /// </summary>
-        public RiCaricaFatturaResponseCom CaricaFatturaUO(string identificativoAoo, string identificativoUO, Model.RiCaricaFatturaRequestCom fatturaRequest)
+        public RiCaricaFatturaResponseCom CaricaFatturaUO(string identificativoAoo, string identificativoUO, RiCaricaFatturaRequestCom fatturaRequest)
         {
             return (RiCaricaFatturaResponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).CaricaFatturaUO(identificativoAoo, identificativoUO, (RiCaricaFatturaRequest)fatturaRequest);
         }
@@ -84,12 +83,12 @@ namespace Alreza.Websuite2.Connector.Com.Services
         /// </summary>
         public RiElencoFattureElettronicheResponseCom GetFattureElettroniche(string identificativoAoo, RiCriteriRicercaFattureElettronicheCom criteri, string filter, NullableInt32Com skip, NullableInt32Com take, string sortedBy, string sortDirection)
         {
-            return (Model.RiElencoFattureElettronicheResponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetFattureElettroniche(identificativoAoo, (RiCriteriRicercaFattureElettroniche)criteri, filter, skip == null ? (int?)null : skip.RealValue, take == null ? (int?)null : take.RealValue, sortedBy, sortDirection);
+            return (RiElencoFattureElettronicheResponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetFattureElettroniche(identificativoAoo, (RiCriteriRicercaFattureElettroniche)criteri, filter, skip == null ? (int?)null : skip.RealValue, take == null ? (int?)null : take.RealValue, sortedBy, sortDirection);
         }
 
         public RiElencoFattureElettronicheResponseCom GetFattureElettronicheUO(string identificativoAoo, RiCriteriRicercaFattureElettronicheCom criteri, string identificativoUO, string filter, NullableInt32Com skip, NullableInt32Com take, string sortedBy, string sortDirection)
         {
-            return (Model.RiElencoFattureElettronicheResponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetFattureElettronicheUO(identificativoAoo, (RiCriteriRicercaFattureElettroniche)criteri, identificativoUO, filter, skip == null ? (int?)null : skip.RealValue, take == null ? (int?)null : take.RealValue, sortedBy, sortDirection);
+            return (RiElencoFattureElettronicheResponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetFattureElettronicheUO(identificativoAoo, (RiCriteriRicercaFattureElettroniche)criteri, identificativoUO, filter, skip == null ? (int?)null : skip.RealValue, take == null ? (int?)null : take.RealValue, sortedBy, sortDirection);
         }
         
         /// <summary>
@@ -124,14 +123,14 @@ namespace Alreza.Websuite2.Connector.Com.Services
 
         #region Fatture Ricezione
 
-        public RiCountFattureRicezioneResponseCom GetCountFattureRicezione(string identificativoAoo, Model.RiCriteriCountFattureRicezioneCom criteri)
+        public RiCountFattureRicezioneResponseCom GetCountFattureRicezione(string identificativoAoo, RiCriteriCountFattureRicezioneCom criteri)
         {
-            return (Model.RiCountFattureRicezioneResponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetCountFattureRicezione(identificativoAoo, (RiCriteriCountFattureRicezione)criteri);
+            return (RiCountFattureRicezioneResponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetCountFattureRicezione(identificativoAoo, (RiCriteriCountFattureRicezione)criteri);
         }
         
         public RiFatturaRicezioneResponseCom GetFatturaRicezioneByIndiceLotto(string identificativoFattura, NullableInt32Com indiceLotto)
         {
-            return (Model.RiFatturaRicezioneResponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetFatturaRicezioneByIndiceLotto(identificativoFattura, indiceLotto == null ? new Nullable<int>() : indiceLotto.RealValue);
+            return (RiFatturaRicezioneResponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetFatturaRicezioneByIndiceLotto(identificativoFattura, indiceLotto == null ? new Nullable<int>() : indiceLotto.RealValue);
         }
 
         /// <summary>
@@ -147,12 +146,12 @@ namespace Alreza.Websuite2.Connector.Com.Services
 
         public RiLottoFattureRicezioneResponseCom GetFatturaRicezioneLotto(string identificativoFattura)
         {
-            return (Model.RiLottoFattureRicezioneResponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetFatturaRicezioneLotto(identificativoFattura);
+            return (RiLottoFattureRicezioneResponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetFatturaRicezioneLotto(identificativoFattura);
         }
         
         public RiElencoFattureRicezioneResponseCom GetFattureRicezione(string identificativoAoo, RiCriteriRicercaFattureRicezioneCom criteri, string filter, NullableInt32Com skip, NullableInt32Com take, string sortedBy, string sortDirection)
         {
-            return (Model.RiElencoFattureRicezioneResponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetFattureRicezione(identificativoAoo, (RiCriteriRicercaFattureRicezione)criteri, filter, skip == null ? (int?)null : skip.RealValue, take == null ? (int?)null : take.RealValue, sortedBy, sortDirection);
+            return (RiElencoFattureRicezioneResponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetFattureRicezione(identificativoAoo, (RiCriteriRicercaFattureRicezione)criteri, filter, skip == null ? (int?)null : skip.RealValue, take == null ? (int?)null : take.RealValue, sortedBy, sortDirection);
         }
 
         public StreamCom GetHtmlFatturaRicezione(string identificativoFattura)
@@ -189,7 +188,7 @@ namespace Alreza.Websuite2.Connector.Com.Services
         {
             // This follows the same null-wrapper rule for skip and take as the other paged
             // searches.
-            return (Model.RiElencoProfiliFattureRicezioneResponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetProfiliFattureRicezione(identificativoAoo, (RiCriteriRicercaFattureRicezione)criteri, filter, skip == null? (int?)null:skip.RealValue, take == null? (int?)null:take.RealValue, sortedBy, sortDirection);
+            return (RiElencoProfiliFattureRicezioneResponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetProfiliFattureRicezione(identificativoAoo, (RiCriteriRicercaFattureRicezione)criteri, filter, skip == null? (int?)null:skip.RealValue, take == null? (int?)null:take.RealValue, sortedBy, sortDirection);
         }
 
         /// <summary>
@@ -198,7 +197,7 @@ namespace Alreza.Websuite2.Connector.Com.Services
         /// </summary>
         public RiElencoStatiFattureRicezioneResponseCom GetStatiFattura(string identificativoFattura, NullableInt32Com indiceLotto, string sortDirection)
         {
-            return (Model.RiElencoStatiFattureRicezioneResponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetStatiFattura(identificativoFattura, indiceLotto == null ? new Nullable<int>() : indiceLotto.RealValue, sortDirection);
+            return (RiElencoStatiFattureRicezioneResponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetStatiFattura(identificativoFattura, indiceLotto == null ? new Nullable<int>() : indiceLotto.RealValue, sortDirection);
         }
 
         #endregion
@@ -210,9 +209,9 @@ namespace Alreza.Websuite2.Connector.Com.Services
         /// different from false. The request is converted to the service request type before the
         /// call.
         /// </summary>
-        public RiAggiungiNotificaResponseCom AggiungiNotificaEsito(string identificativoFattura, Model.RiAggiungiNotificaRequestCom request, NullableBooleanCom accetta)
+        public RiAggiungiNotificaResponseCom AggiungiNotificaEsito(string identificativoFattura, RiAggiungiNotificaRequestCom request, NullableBooleanCom accetta)
         {
-            return (Model.RiAggiungiNotificaResponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).AggiungiNotificaEsito(identificativoFattura, (RiAggiungiNotificaRequest)request, accetta == null ? new Nullable<bool>() : accetta.RealValue);
+            return (RiAggiungiNotificaResponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).AggiungiNotificaEsito(identificativoFattura, (RiAggiungiNotificaRequest)request, accetta == null ? new Nullable<bool>() : accetta.RealValue);
         }
 
         public StreamCom DownloadNotificaFatturaRicezione(string identificativoNotifica)
@@ -257,22 +256,22 @@ namespace Alreza.Websuite2.Connector.Com.Services
 
         public RiNotificaFattRicezioneResponseCom GetNotificaFatturaRicezione(string identificativoNotifica)
         {
-            return (Model.RiNotificaFattRicezioneResponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetNotificaFatturaRicezione(identificativoNotifica);
+            return (RiNotificaFattRicezioneResponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetNotificaFatturaRicezione(identificativoNotifica);
         }
         
         public RiElencoNotificheFattRicezioneResponseCom GetNotificheFatturaRicezione(string identificativoFattura)
         {
-            return (Model.RiElencoNotificheFattRicezioneResponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetNotificheFatturaRicezione(identificativoFattura);
+            return (RiElencoNotificheFattRicezioneResponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetNotificheFatturaRicezione(identificativoFattura);
         }
 
         public RiElencoNotificheFattRicezioneResponseCom GetNotificheFatturaRicezioneByIndiceLotto(string identificativoFattura, NullableInt32Com indiceLotto)
         {
-            return (Model.RiElencoNotificheFattRicezioneResponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetNotificheFatturaRicezioneByIndiceLotto(identificativoFattura, indiceLotto == null? new Nullable<int>():indiceLotto.RealValue);
+            return (RiElencoNotificheFattRicezioneResponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetNotificheFatturaRicezioneByIndiceLotto(identificativoFattura, indiceLotto == null? new Nullable<int>():indiceLotto.RealValue);
         }
 
         public RiElencoStatiNotificheFattRicezioneResponseCom GetStatiNotifica(string identificativoNotifica, string sortDirection)
         {
-            return (Model.RiElencoStatiNotificheFattRicezioneResponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetStatiNotifica(identificativoNotifica, sortDirection);
+            return (RiElencoStatiNotificheFattRicezioneResponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetStatiNotifica(identificativoNotifica, sortDirection);
         }
 
         #endregion
@@ -283,7 +282,7 @@ namespace Alreza.Websuite2.Connector.Com.Services
         /// The count comes back as a service-side value and is converted to NullableInt32Com, so a
         /// COM client can receive "no value" as well as a number.
         /// </summary>
-        public NullableInt32Com CountFattureTrasmissione(string identificativoAoo, Model.RiCriteriRicercaFattureTrasmissioneCom criteri, string filter)
+        public NullableInt32Com CountFattureTrasmissione(string identificativoAoo, RiCriteriRicercaFattureTrasmissioneCom criteri, string filter)
         {
             return (NullableInt32Com)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).CountFattureTrasmissione(identificativoAoo, (RiCriteriRicercaFattureTrasmissione)criteri, filter);
         }
@@ -291,7 +290,7 @@ namespace Alreza.Websuite2.Connector.Com.Services
         /// <summary>
         /// This is the same as CountFattureTrasmissione, limited to the unit identificativoUO.
         /// </summary>
-        public NullableInt32Com CountFattureTrasmissioneUO(string identificativoAoo, string identificativoUO, Model.RiCriteriRicercaFattureTrasmissioneCom criteri, string filter)
+        public NullableInt32Com CountFattureTrasmissioneUO(string identificativoAoo, string identificativoUO, RiCriteriRicercaFattureTrasmissioneCom criteri, string filter)
         {
             return (NullableInt32Com)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).CountFattureTrasmissioneUO(identificativoAoo, identificativoUO, (RiCriteriRicercaFattureTrasmissione)criteri, filter);
         }
@@ -316,33 +315,33 @@ namespace Alreza.Websuite2.Connector.Com.Services
             return (StreamInfoCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetFatturaTrasmissionePdfWithInfo(identificativoFattura, indiceLotto == null? new Nullable<int>():indiceLotto.RealValue);
         }
         
-        public RiElencoFattureTrasmissioneReponseCom GetFattureTrasmissione(string identificativoAoo, Model.RiCriteriRicercaFattureTrasmissioneCom criteri, string filter, NullableInt32Com skip, NullableInt32Com take, string sortedBy, string sortDirection)
+        public RiElencoFattureTrasmissioneReponseCom GetFattureTrasmissione(string identificativoAoo, RiCriteriRicercaFattureTrasmissioneCom criteri, string filter, NullableInt32Com skip, NullableInt32Com take, string sortedBy, string sortDirection)
         {
             // The criteria are converted to the service criteria type. A null skip or take wrapper
             // becomes a null int?.
-            return (Model.RiElencoFattureTrasmissioneReponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetFattureTrasmissione(identificativoAoo, (RiCriteriRicercaFattureTrasmissione)criteri, filter, skip == null ? (int?)null : skip.RealValue, take == null ? (int?)null : take.RealValue, sortedBy, sortDirection);
+            return (RiElencoFattureTrasmissioneReponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetFattureTrasmissione(identificativoAoo, (RiCriteriRicercaFattureTrasmissione)criteri, filter, skip == null ? (int?)null : skip.RealValue, take == null ? (int?)null : take.RealValue, sortedBy, sortDirection);
         }
 
-        public RiElencoFattureTrasmissioneReponseCom GetFattureTrasmissioneUO(string identificativoAoo, string identificativoUO, Model.RiCriteriRicercaFattureTrasmissioneCom criteri, string filter, NullableInt32Com skip, NullableInt32Com take, string sortedBy, string sortDirection)
+        public RiElencoFattureTrasmissioneReponseCom GetFattureTrasmissioneUO(string identificativoAoo, string identificativoUO, RiCriteriRicercaFattureTrasmissioneCom criteri, string filter, NullableInt32Com skip, NullableInt32Com take, string sortedBy, string sortDirection)
         {
-            return (Model.RiElencoFattureTrasmissioneReponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetFattureTrasmissioneUO(identificativoAoo, identificativoUO, (RiCriteriRicercaFattureTrasmissione)criteri, filter, skip == null ? (int?)null : skip.RealValue, take == null ? (int?)null : take.RealValue, sortedBy, sortDirection);
+            return (RiElencoFattureTrasmissioneReponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetFattureTrasmissioneUO(identificativoAoo, identificativoUO, (RiCriteriRicercaFattureTrasmissione)criteri, filter, skip == null ? (int?)null : skip.RealValue, take == null ? (int?)null : take.RealValue, sortedBy, sortDirection);
         }
         
         public RiElencoProfiliFattureTrasmissioneReponseCom GetProfiliFattureTrasmissione(string identificativoAoo, RiCriteriRicercaFattureTrasmissioneCom criteri, string filter, NullableInt32Com skip, NullableInt32Com take, string sortedBy, string sortDirection)
         {
-            return (Model.RiElencoProfiliFattureTrasmissioneReponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetProfiliFattureTrasmissione(identificativoAoo, (RiCriteriRicercaFattureTrasmissione)criteri, filter, skip == null ? (int?)null : skip.RealValue, take == null ? (int?)null : take.RealValue, sortedBy, sortDirection);
+            return (RiElencoProfiliFattureTrasmissioneReponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetProfiliFattureTrasmissione(identificativoAoo, (RiCriteriRicercaFattureTrasmissione)criteri, filter, skip == null ? (int?)null : skip.RealValue, take == null ? (int?)null : take.RealValue, sortedBy, sortDirection);
         }
 
         public RiElencoProfiliFattureTrasmissioneReponseCom GetProfiliFattureTrasmissioneUO(string identificativoAoo, string identificativoUO, RiCriteriRicercaFattureTrasmissioneCom criteri, string filter, NullableInt32Com skip, NullableInt32Com take, string sortedBy, string sortDirection)
         {
-            return (Model.RiElencoProfiliFattureTrasmissioneReponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetProfiliFattureTrasmissioneUO(identificativoAoo, identificativoUO, (RiCriteriRicercaFattureTrasmissione)criteri, filter, skip == null ? (int?)null : skip.RealValue, take == null ? (int?)null : take.RealValue, sortedBy, sortDirection);
+            return (RiElencoProfiliFattureTrasmissioneReponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetProfiliFattureTrasmissioneUO(identificativoAoo, identificativoUO, (RiCriteriRicercaFattureTrasmissione)criteri, filter, skip == null ? (int?)null : skip.RealValue, take == null ? (int?)null : take.RealValue, sortedBy, sortDirection);
         }
         
         #endregion
 
         #region Notifiche Fatture Trasmissione
 
-        public NullableInt32Com CountNotifiche(string identificativoFattura, Model.RiCriteriRicercaFattureTrasmissioneNotificheCom criteri, string filter)
+        public NullableInt32Com CountNotifiche(string identificativoFattura, RiCriteriRicercaFattureTrasmissioneNotificheCom criteri, string filter)
         {
             return (NullableInt32Com)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).CountNotifiche(identificativoFattura, (RiCriteriRicercaFattureTrasmissioneNotifiche)criteri, filter);
         }
@@ -360,21 +359,21 @@ namespace Alreza.Websuite2.Connector.Com.Services
             return (StreamInfoCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetNotificaFileWithInfo(identificativoFattura, identificativoNotifica == null ? new Nullable<long>() : (long?)identificativoNotifica.RealValue);
         }
         
-        public RiElencoFattureTrasmissioneNotificheResponseCom GetNotifiche(string identificativoFattura, Model.RiCriteriRicercaFattureTrasmissioneNotificheCom criteri, string filter, NullableInt32Com skip, NullableInt32Com take, string sortedBy, string sortDirection)
+        public RiElencoFattureTrasmissioneNotificheResponseCom GetNotifiche(string identificativoFattura, RiCriteriRicercaFattureTrasmissioneNotificheCom criteri, string filter, NullableInt32Com skip, NullableInt32Com take, string sortedBy, string sortDirection)
         {
-            return (Model.RiElencoFattureTrasmissioneNotificheResponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetNotifiche(identificativoFattura, (RiCriteriRicercaFattureTrasmissioneNotifiche)criteri, filter, skip == null ? (int?)null : skip.RealValue, take == null ? (int?)null : take.RealValue, sortedBy, sortDirection);
+            return (RiElencoFattureTrasmissioneNotificheResponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetNotifiche(identificativoFattura, (RiCriteriRicercaFattureTrasmissioneNotifiche)criteri, filter, skip == null ? (int?)null : skip.RealValue, take == null ? (int?)null : take.RealValue, sortedBy, sortDirection);
         }
 
         /// <summary>
         /// The file-specific criteria type is converted to its service counterpart before the
         /// download.
         /// </summary>
-        public StreamCom GetNotificheFile(string identificativoFattura, Model.RiCriteriRicercaFattureTrasmissioneNotificheFileCom criteri)
+        public StreamCom GetNotificheFile(string identificativoFattura, RiCriteriRicercaFattureTrasmissioneNotificheFileCom criteri)
         {
             return (StreamCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetNotificheFile(identificativoFattura, (RiCriteriRicercaFattureTrasmissioneNotificheFile)criteri);
         }
 
-        public StreamInfoCom GetNotificheFileWithInfo(string identificativoFattura, Model.RiCriteriRicercaFattureTrasmissioneNotificheFileCom criteri)
+        public StreamInfoCom GetNotificheFileWithInfo(string identificativoFattura, RiCriteriRicercaFattureTrasmissioneNotificheFileCom criteri)
         {
             return (StreamInfoCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetNotificheFileWithInfo(identificativoFattura, (RiCriteriRicercaFattureTrasmissioneNotificheFile)criteri);
         }
@@ -398,7 +397,7 @@ namespace Alreza.Websuite2.Connector.Com.Services
         {
             // This follows the same null-wrapper rule for skip and take as the other paged
             // searches.
-            return (Model.RiElencoNotificheDFResponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetNotificheFattElett(identificativoFattura, filter, skip==null?(int?)null:skip.RealValue, take == null?(int?)null:take.RealValue, sortedBy, sortDirection);
+            return (RiElencoNotificheDFResponseCom)((Alreza.Websuite2.Connector.Services.IIxService)_connectorManager.IxService).GetNotificheFattElett(identificativoFattura, filter, skip==null?(int?)null:skip.RealValue, take == null?(int?)null:take.RealValue, sortedBy, sortDirection);
         }
 
         #endregion

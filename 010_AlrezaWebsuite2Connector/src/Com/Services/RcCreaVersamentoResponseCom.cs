@@ -58,7 +58,7 @@ namespace Alreza.Websuite2.Connector.Com.Services
         {
             if (value == null)
                 return null;
-            return new RcCreaVersamentoResponse(identificativo: value.Identificativo,campiMetadati: (List<RcConfCampoMetadatoDocumento>)value.CampiMetadati,estensioni: (List<string>)value.Estensioni,tipoChiusura: (RcCreaVersamentoResponse.TipoChiusuraEnum?)value.TipoChiusura,dataChiusura: (DateTime?)value.DataChiusura)
+            return new RcCreaVersamentoResponse(Identificativo: value.Identificativo,CampiMetadati: (List<RcConfCampoMetadatoDocumento>)value.CampiMetadati,Estensioni: (List<string>)value.Estensioni,TipoChiusura: (RcCreaVersamentoResponse.TipoChiusuraEnum?)value.TipoChiusura,DataChiusura: (DateTime?)value.DataChiusura)
             {
                 Identificativo = value.Identificativo,
                 CampiMetadati = (List<RcConfCampoMetadatoDocumento>)value.CampiMetadati,

@@ -52,7 +52,7 @@ namespace Alreza.Websuite2.Connector.Com.Services
         {
             if (value == null)
                 return null;
-            return new RcCriteriRicercaClassiConservazione(tipiModello: (List<RcTipiModelloClasse>)value.TipiModello,configurate: (bool?)value.Configurate)
+            return new RcCriteriRicercaClassiConservazione(TipiModello: (List<RcTipiModelloClasse>)value.TipiModello,Configurate: (bool?)value.Configurate)
             {
                 TipiModello = (List<RcTipiModelloClasse>)value.TipiModello,
                 Configurate = (bool?)value.Configurate,

@@ -52,7 +52,7 @@ namespace Alreza.Websuite2.Connector.Com.Services
         {
             if (value == null)
                 return null;
-            return new RcCriteriRicercaDocumenti(criteriRicerca: (List<RcCriterioRicerca>)value.CriteriRicerca,criteriOrdinamento: (List<RcCriterioOrdinamento>)value.CriteriOrdinamento)
+            return new RcCriteriRicercaDocumenti(CriteriRicerca: (List<RcCriterioRicerca>)value.CriteriRicerca,CriteriOrdinamento: (List<RcCriterioOrdinamento>)value.CriteriOrdinamento)
             {
                 CriteriRicerca = (List<RcCriterioRicerca>)value.CriteriRicerca,
                 CriteriOrdinamento = (List<RcCriterioOrdinamento>)value.CriteriOrdinamento,

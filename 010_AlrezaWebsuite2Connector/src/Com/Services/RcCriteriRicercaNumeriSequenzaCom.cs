@@ -53,7 +53,7 @@ namespace Alreza.Websuite2.Connector.Com.Services
         {
             if (value == null)
                 return null;
-            return new RcCriteriRicercaNumeriSequenza(criteriRicerca: (List<RcCriterioRicercaNumeroSequenza>)value.CriteriRicerca,criteriOrdinamento: (List<RcCriterioOrdinamentoNumeriSequenza>)value.CriteriOrdinamento)
+            return new RcCriteriRicercaNumeriSequenza(CriteriRicerca: (List<RcCriterioRicercaNumeroSequenza>)value.CriteriRicerca,CriteriOrdinamento: (List<RcCriterioOrdinamentoNumeriSequenza>)value.CriteriOrdinamento)
             {
                 CriteriRicerca = (List<RcCriterioRicercaNumeroSequenza>)value.CriteriRicerca,
                 CriteriOrdinamento = (List<RcCriterioOrdinamentoNumeriSequenza>)value.CriteriOrdinamento,

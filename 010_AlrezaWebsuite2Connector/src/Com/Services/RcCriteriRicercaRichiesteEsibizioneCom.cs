@@ -49,7 +49,7 @@ namespace Alreza.Websuite2.Connector.Com.Services
         {
             if (value == null)
                 return null;
-            return new RcCriteriRicercaRichiesteEsibizione(statiRichieste: (List<RcStatiRichiesteEsibizioneRicerca>)value.StatiRichieste)
+            return new RcCriteriRicercaRichiesteEsibizione(StatiRichieste: (List<RcStatiRichiesteEsibizioneRicerca>)value.StatiRichieste)
             {
                 StatiRichieste = (List<RcStatiRichiesteEsibizioneRicerca>)value.StatiRichieste,
             };

@@ -51,7 +51,7 @@ namespace Alreza.Websuite2.Connector.Com.Services
         {
             if (value == null)
                 return null;
-            return new RcCriteriRicercaSequenzeNumeriche(criteriRicerca: (List<RcCriterioRicercaSequenza>)value.CriteriRicerca,criteriOrdinamento: (List<CriterioOrdinamentoSequenza>)value.CriteriOrdinamento)
+            return new RcCriteriRicercaSequenzeNumeriche(CriteriRicerca: (List<RcCriterioRicercaSequenza>)value.CriteriRicerca,CriteriOrdinamento: (List<CriterioOrdinamentoSequenza>)value.CriteriOrdinamento)
             {
                 CriteriRicerca = (List<RcCriterioRicercaSequenza>)value.CriteriRicerca,
                 CriteriOrdinamento = (List<CriterioOrdinamentoSequenza>)value.CriteriOrdinamento,

@@ -47,7 +47,7 @@ namespace Alreza.Websuite2.Connector.Com.Services
         {
             if (value == null)
                 return null;
-            return new RcCriteriRicercaSezionaliIva(attivi: (bool?)value.Attivi)
+            return new RcCriteriRicercaSezionaliIva(Attivi: (bool?)value.Attivi)
             {
                 Attivi = (bool?)value.Attivi,
             };

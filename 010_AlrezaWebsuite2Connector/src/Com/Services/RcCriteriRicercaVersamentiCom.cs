@@ -53,7 +53,7 @@ namespace Alreza.Websuite2.Connector.Com.Services
         {
             if (value == null)
                 return null;
-            return new RcCriteriRicercaVersamenti(statiVersamenti: (List<RcStatiVersamentiRicerca>)value.StatiVersamenti,gruppoStati: (RcCriteriRicercaVersamenti.GruppoStatiEnum?)value.GruppoStati,includiRiservatezze: (bool?)value.IncludiRiservatezze)
+            return new RcCriteriRicercaVersamenti(StatiVersamenti: (List<RcStatiVersamentiRicerca>)value.StatiVersamenti,GruppoStati: (RcCriteriRicercaVersamenti.GruppoStatiEnum?)value.GruppoStati,IncludiRiservatezze: (bool?)value.IncludiRiservatezze)
             {
                 StatiVersamenti = (List<RcStatiVersamentiRicerca>)value.StatiVersamenti,
                 IncludiRiservatezze = (bool?)value.IncludiRiservatezze,

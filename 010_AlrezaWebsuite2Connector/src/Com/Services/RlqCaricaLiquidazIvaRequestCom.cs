@@ -50,7 +50,7 @@ namespace Alreza.Websuite2.Connector.Com.Services
                 return null;
 
             // The initializer runs after the constructor and sets the same two values again.
-            return new LiquidazioneIva.Model.RlqCaricaLiquidazIvaRequest(liquidazIvaFile: value.LiquidazIvaFile, idEsterno: value.IdEsterno)
+            return new LiquidazioneIva.Model.RlqCaricaLiquidazIvaRequest(LiquidazIvaFile: value.LiquidazIvaFile, IdEsterno: value.IdEsterno)
                 {
                     LiquidazIvaFile = value.LiquidazIvaFile,
                     IdEsterno = value.IdEsterno,

@@ -48,7 +48,7 @@ namespace Alreza.Websuite2.Connector.Com.Services
             if (value == null)
                 return null;
 
-            return new LiquidazioneIva.Model.RlqCaricaLiquidazIvaResponse(liquidazIva: value.LiquidazIva)
+            return new LiquidazioneIva.Model.RlqCaricaLiquidazIvaResponse(LiquidazIva: value.LiquidazIva)
                 {
                     LiquidazIva = value.LiquidazIva,
                 };

@@ -53,7 +53,7 @@ namespace Alreza.Websuite2.Connector.Com.Services
 
             // The initializer runs after the constructor, so the list values assigned in the
             // initializer are the ones the model keeps.
-            return new LiquidazioneIva.Model.RlqCriteriRicercaLiquidazIva(statiLiquidazioniIva: value.StatiLiquidazioniIva, filtriAvanzatiLiquidazioniIva: value.FiltriAvanzatiLiquidazioniIva)
+            return new LiquidazioneIva.Model.RlqCriteriRicercaLiquidazIva(StatiLiquidazioniIva: value.StatiLiquidazioniIva, FiltriAvanzatiLiquidazioniIva: value.FiltriAvanzatiLiquidazioniIva)
                 {
                     StatiLiquidazioniIva = value.StatiLiquidazioniIva,
                     FiltriAvanzatiLiquidazioniIva = value.FiltriAvanzatiLiquidazioniIva,

@@ -52,7 +52,7 @@ namespace Alreza.Websuite2.Connector.Com.Services
 
             // Initializer assignments follow the constructor call, so these values are the ones
             // that stay on the model.
-            return new LiquidazioneIva.Model.RlqCriteriRicercaLiquidazIvaNotifiche(statiSdI: value.StatiSdI, tipiDiStato: value.TipiDiStato)
+            return new LiquidazioneIva.Model.RlqCriteriRicercaLiquidazIvaNotifiche(StatiSdI: value.StatiSdI, TipiDiStato: value.TipiDiStato)
                 {
                     StatiSdI = value.StatiSdI,
                     TipiDiStato = value.TipiDiStato,

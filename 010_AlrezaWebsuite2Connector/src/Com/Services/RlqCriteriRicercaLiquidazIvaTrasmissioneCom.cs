@@ -57,7 +57,7 @@ namespace Alreza.Websuite2.Connector.Com.Services
             // The constructor takes its arguments in a different order from the properties, but
             // they are passed by name. The initializer then assigns all three values again after
             // construction.
-            return new LiquidazioneIva.Model.RlqCriteriRicercaLiquidazIvaTrasmissione(statiElaborazione: value.StatiElaborazione, range: value.Range, filtriAvanzati: value.FiltriAvanzati)
+            return new LiquidazioneIva.Model.RlqCriteriRicercaLiquidazIvaTrasmissione(StatiElaborazione: value.StatiElaborazione, Range: value.Range, FiltriAvanzati: value.FiltriAvanzati)
                 {
                     Range = value.Range,
                     StatiElaborazione = value.StatiElaborazione,

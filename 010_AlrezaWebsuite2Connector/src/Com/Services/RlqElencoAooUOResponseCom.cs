@@ -51,7 +51,7 @@ namespace Alreza.Websuite2.Connector.Com.Services
             if (value == null)
                 return null;
 
-            return new LiquidazioneIva.Model.RlqElencoAooUOResponse(aooUO: value.AooUO, resultCount: value.ResultCount)
+            return new LiquidazioneIva.Model.RlqElencoAooUOResponse(AooUO: value.AooUO, ResultCount: value.ResultCount)
                 {
                     AooUO = value.AooUO,
                     ResultCount = value.ResultCount,

@@ -51,7 +51,7 @@ namespace Alreza.Websuite2.Connector.Com.Services
             if (value == null)
                 return null;
 
-            return new LiquidazioneIva.Model.RlqElencoAoosResponse(aoos: value.Aoos, resultCount: value.ResultCount)
+            return new LiquidazioneIva.Model.RlqElencoAoosResponse(Aoos: value.Aoos, ResultCount: value.ResultCount)
                 {
                     Aoos = value.Aoos,
                     ResultCount = value.ResultCount,

@@ -53,7 +53,7 @@ namespace Alreza.Websuite2.Connector.Com.Services
 
             // The initializer runs after the constructor, so these assignments decide the final
             // model values.
-            return new LiquidazioneIva.Model.RlqElencoNotificheLiquidazIvaResponse(notifiche: value.Notifiche, resultCount: value.ResultCount)
+            return new LiquidazioneIva.Model.RlqElencoNotificheLiquidazIvaResponse(Notifiche: value.Notifiche, ResultCount: value.ResultCount)
                 {
                     Notifiche = value.Notifiche,
                     ResultCount = value.ResultCount,

@@ -51,7 +51,7 @@ namespace Alreza.Websuite2.Connector.Com.Services
             if (value == null)
                 return null;
 
-            return new LiquidazioneIva.Model.RlqElencoNotificheResponse(notifiche: value.Notifiche, resultCount: value.ResultCount)
+            return new LiquidazioneIva.Model.RlqElencoNotificheResponse(Notifiche: value.Notifiche, ResultCount: value.ResultCount)
                 {
                     Notifiche = value.Notifiche,
                     ResultCount = value.ResultCount,

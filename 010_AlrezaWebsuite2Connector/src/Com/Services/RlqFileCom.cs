@@ -51,7 +51,7 @@ namespace Alreza.Websuite2.Connector.Com.Services
             if (value == null)
                 return null;
 
-            return new LiquidazioneIva.Model.RlqFileInfo(nome: value.Nome, buffer: value.Buffer)
+            return new LiquidazioneIva.Model.RlqFileInfo(Nome: value.Nome, Buffer: value.Buffer)
                 {
                     Nome = value.Nome,
                     Buffer = value.Buffer,

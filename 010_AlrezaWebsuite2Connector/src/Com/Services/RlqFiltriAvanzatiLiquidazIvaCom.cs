@@ -47,7 +47,7 @@ namespace Alreza.Websuite2.Connector.Com.Services
             if (value == null)
                 return null;
 
-            return new LiquidazioneIva.Model.RlqFiltriAvanzatiLiquidazIva(filtri: value.Filtri)
+            return new LiquidazioneIva.Model.RlqFiltriAvanzatiLiquidazIva(Filtri: value.Filtri)
                 {
                     Filtri = value.Filtri,
                 };

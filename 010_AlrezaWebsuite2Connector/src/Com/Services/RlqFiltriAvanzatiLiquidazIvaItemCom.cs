@@ -51,7 +51,7 @@ namespace Alreza.Websuite2.Connector.Com.Services
             if (value == null)
                 return null;
 
-            return new LiquidazioneIva.Model.RlqFiltriAvanzatiLiquidazIvaItem(field: value.Field, valore: value.Valore)
+            return new LiquidazioneIva.Model.RlqFiltriAvanzatiLiquidazIvaItem(Field: value.Field, Valore: value.Valore)
                 {
                     Field = value.Field,
                     Valore = value.Valore,

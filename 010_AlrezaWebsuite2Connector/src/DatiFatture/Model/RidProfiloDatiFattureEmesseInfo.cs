@@ -4,8 +4,8 @@ using System.IO;
 using System.Text;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using Alreza.Websuite2.Connector.Newtonsoft.Json;
-using Alreza.Websuite2.Connector.Newtonsoft.Json.Converters;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
 
 namespace Alreza.Websuite2.Connector.DatiFatture.Model
 { 
@@ -260,7 +260,7 @@ namespace Alreza.Websuite2.Connector.DatiFatture.Model
         /// the public constructor run. A record read from JSON can hold null in any property, which
         /// is why Equals, GetHashCode and ToString all allow for nulls.
         /// </summary>
-        [Connector.Newtonsoft.Json.JsonConstructor]
+        [Newtonsoft.Json.JsonConstructor]
         protected RidProfiloDatiFattureEmesseInfo() { }
         /// <summary>
         /// Initializes a new instance of the <see cref="RidProfiloDatiFattureEmesseInfo" /> class.

@@ -4,8 +4,8 @@ using System.Linq;
 using System.IO;
 using System.Text;
 using System.Runtime.Serialization;
-using Alreza.Websuite2.Connector.Newtonsoft.Json;
-using Alreza.Websuite2.Connector.Newtonsoft.Json.Converters;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
 using Alreza.Websuite2.Connector.DatiFatture.Model;
 
 namespace Alreza.Websuite2.Connector.DatiFatture.Model {
@@ -224,8 +224,8 @@ namespace Alreza.Websuite2.Connector.DatiFatture.Model
     using System.Linq;
     using System.Text;
     using System.Runtime.Serialization;
-    using Alreza.Websuite2.Connector.Newtonsoft.Json;
-    using Alreza.Websuite2.Connector.Newtonsoft.Json.Converters;
+    using Newtonsoft.Json;
+    using Newtonsoft.Json.Converters;
     
     /// <summary>
     /// Search criteria for notifications: positions, SdI states and state types. Each is an
@@ -360,8 +360,8 @@ namespace Alreza.Websuite2.Connector.DatiFatture.Model
     using System.Linq;
     using System.Text;
     using System.Runtime.Serialization;
-    using Alreza.Websuite2.Connector.Newtonsoft.Json;
-    using Alreza.Websuite2.Connector.Newtonsoft.Json.Converters;
+    using Newtonsoft.Json;
+    using Newtonsoft.Json.Converters;
     
     /// <summary>
     /// Notification criteria for files. They match the notification criteria but carry no state
@@ -478,8 +478,8 @@ namespace Alreza.Websuite2.Connector.DatiFatture.Model
     using System.Linq;
     using System.Text;
     using System.Runtime.Serialization;
-    using Alreza.Websuite2.Connector.Newtonsoft.Json;
-    using Alreza.Websuite2.Connector.Newtonsoft.Json.Converters;
+    using Newtonsoft.Json;
+    using Newtonsoft.Json.Converters;
     
     /// <summary>
     /// Search criteria for received invoice data. They have the same shape as the issued-invoice
@@ -679,8 +679,8 @@ namespace Alreza.Websuite2.Connector.DatiFatture.Model
     using System.Linq;
     using System.Text;
     using System.Runtime.Serialization;
-    using Alreza.Websuite2.Connector.Newtonsoft.Json;
-    using Alreza.Websuite2.Connector.Newtonsoft.Json.Converters;
+    using Newtonsoft.Json;
+    using Newtonsoft.Json.Converters;
     
     /// <summary>
     /// Details of a corrected invoice record. The public constructor requires IdentificativoTrasm,

@@ -4,7 +4,7 @@ using System.IO;
 using System.Text;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using Alreza.Websuite2.Connector.Newtonsoft.Json;
+using Newtonsoft.Json;
 
 namespace Alreza.Websuite2.Connector.Ix.Model {
     /// <summary>

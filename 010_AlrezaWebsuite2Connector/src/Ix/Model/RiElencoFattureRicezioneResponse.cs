@@ -4,8 +4,8 @@ using System.IO;
 using System.Runtime.Serialization;
 using System.Text;
 using System.Collections.Generic;
-using Alreza.Websuite2.Connector.Newtonsoft.Json;
-using Alreza.Websuite2.Connector.Newtonsoft.Json.Converters;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
 namespace Alreza.Websuite2.Connector.Ix.Model
 {
     /// <summary>

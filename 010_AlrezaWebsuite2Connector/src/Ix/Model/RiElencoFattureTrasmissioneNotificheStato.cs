@@ -3,8 +3,8 @@ using System.Linq;
 using System.IO;
 using System.Runtime.Serialization;
 using System.Text;
-using Alreza.Websuite2.Connector.Newtonsoft.Json;
-using Alreza.Websuite2.Connector.Newtonsoft.Json.Converters;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
 namespace Alreza.Websuite2.Connector.Ix.Model
 {
     /// <summary>
@@ -22,7 +22,7 @@ namespace Alreza.Websuite2.Connector.Ix.Model
         /// <summary>
         /// Gets or Sets Tipo
         /// </summary>
-        [JsonConverter(typeof(Alreza.Websuite2.Connector.Newtonsoft.Json.Converters.StringEnumConverter))]
+        [JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
         public enum TipoEnum
         {
             /// <summary>

@@ -5,7 +5,7 @@ using System.Text;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using Alreza.Websuite2.Connector.Newtonsoft.Json;
+using Newtonsoft.Json;
 
 namespace Alreza.Websuite2.Connector.Ix.Model {
     /// <summary>

@@ -4,7 +4,7 @@ using System.IO;
 using System.Text;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using Alreza.Websuite2.Connector.Newtonsoft.Json;
+using Newtonsoft.Json;
 using FileParameter = Alreza.Websuite2.Connector.Ix.Client.FileParameter;
 using OpenAPIDateConverter = Alreza.Websuite2.Connector.Ix.Client.OpenAPIDateConverter;
 
@@ -266,7 +266,7 @@ namespace Alreza.Websuite2.Connector.Ix.Model
             // Indented JSON. Member names come from the DataMember attributes, which
             // Newtonsoft.Json honors, and null members are left out because of
             // EmitDefaultValue=false. Newtonsoft.Json here binds to
-            // Alreza.Websuite2.Connector.Newtonsoft.Json through the enclosing namespaces.
+            // Newtonsoft.Json through the enclosing namespaces.
             return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 

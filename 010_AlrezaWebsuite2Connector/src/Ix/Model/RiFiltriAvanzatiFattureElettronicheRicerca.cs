@@ -53,7 +53,7 @@ namespace Alreza.Websuite2.Connector.Ix.Model
         public string ToJson()
         {
             // With no using for it in this file, Newtonsoft.Json still binds to
-            // Alreza.Websuite2.Connector.Newtonsoft.Json through the enclosing namespaces.
+            // Newtonsoft.Json through the enclosing namespaces.
             return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 

@@ -4,7 +4,7 @@ using System.IO;
 using System.Text;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using Alreza.Websuite2.Connector.Newtonsoft.Json;
+using Newtonsoft.Json;
 using FileParameter = Alreza.Websuite2.Connector.Ix.Client.FileParameter;
 using OpenAPIDateConverter = Alreza.Websuite2.Connector.Ix.Client.OpenAPIDateConverter;
 

@@ -25,7 +25,7 @@ namespace Alreza.Websuite2.Connector.Ix.Model
             /// Enum SEZIONALEIVA for value: SEZIONALEIVA
             /// </summary>
             [EnumMember(Value = "SEZIONALEIVA")]
-            SEZIONALEIVA = 0        }
+            SezionaleIva = 0        }
         /// <summary>
         /// Gets or Sets Nome
         /// </summary>

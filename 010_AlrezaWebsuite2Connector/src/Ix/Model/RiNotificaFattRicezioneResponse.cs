@@ -4,8 +4,8 @@ using System.IO;
 using System.Text;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using Alreza.Websuite2.Connector.Newtonsoft.Json;
-using Alreza.Websuite2.Connector.Newtonsoft.Json.Converters;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
 using OpenAPIDateConverter = Alreza.Websuite2.Connector.Ix.Client.OpenAPIDateConverter;
 
 namespace Alreza.Websuite2.Connector.Ix.Model
@@ -442,7 +442,7 @@ namespace Alreza.Websuite2.Connector.Ix.Model
         public string ToJson()
         {
             // Newtonsoft.Json here resolves through the enclosing namespaces to
-            // Alreza.Websuite2.Connector.Newtonsoft.Json, the same namespace the JsonConverter
+            // Newtonsoft.Json, the same namespace the JsonConverter
             // and JsonConstructor attributes come from. Keeping them paired is what makes those
             // attributes take effect. Because the class carries DataContract, only DataMember
             // properties are written, under the names given there.

@@ -4,7 +4,7 @@ using System.IO;
 using System.Text;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using Alreza.Websuite2.Connector.Newtonsoft.Json;
+using Newtonsoft.Json;
 using OpenAPIDateConverter = Alreza.Websuite2.Connector.Ix.Client.OpenAPIDateConverter;
 
 namespace Alreza.Websuite2.Connector.Ix.Model
@@ -160,7 +160,7 @@ namespace Alreza.Websuite2.Connector.Ix.Model
         public string ToJson()
         {
             // Newtonsoft.Json resolves through the enclosing namespaces to
-            // Alreza.Websuite2.Connector.Newtonsoft.Json, the namespace the file's attributes
+            // Newtonsoft.Json, the namespace the file's attributes
             // also use. Only DataMember properties are written, under the names given there.
             return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }

@@ -3,8 +3,8 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
 using System.Text;
-using Alreza.Websuite2.Connector.Newtonsoft.Json;
-using Alreza.Websuite2.Connector.Newtonsoft.Json.Converters;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
 using System.Xml;
 using System.Xml.Serialization;
 

@@ -3,8 +3,8 @@ using System.Linq;
 using System.IO;
 using System.Text;
 using System.Runtime.Serialization;
-using Alreza.Websuite2.Connector.Newtonsoft.Json;
-using Alreza.Websuite2.Connector.Newtonsoft.Json.Converters;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
 
 namespace Alreza.Websuite2.Connector.Ix.Model
 { 
@@ -23,7 +23,7 @@ namespace Alreza.Websuite2.Connector.Ix.Model
         /// <summary>
         /// Getter/Setter for StatoEnum
         /// </summary>
-        [JsonConverter(typeof(Alreza.Websuite2.Connector.Newtonsoft.Json.Converters.StringEnumConverter))]
+        [JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
         public enum StatoEnum
         {
             
@@ -234,7 +234,7 @@ namespace Alreza.Websuite2.Connector.Ix.Model
         /// <summary>
         /// Getter/Setter for StatoElaborazioneEnum
         /// </summary>
-        [JsonConverter(typeof(Alreza.Websuite2.Connector.Newtonsoft.Json.Converters.StringEnumConverter))]
+        [JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
         public enum StatoElaborazioneEnum
         {
             

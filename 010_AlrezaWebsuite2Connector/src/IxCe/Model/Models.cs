@@ -4,7 +4,7 @@ using System.IO;
 using System.Runtime.Serialization;
 using System.Text;
 using System.Collections.Generic;
-using Alreza.Websuite2.Connector.Newtonsoft.Json;
+using Newtonsoft.Json;
 namespace Alreza.Websuite2.Connector.IxCe.Model {
 
     /// <summary>
@@ -18,7 +18,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
         /// Motore formula da applicare.
         /// </summary>
         /// <value>Motore formula da applicare.</value>
-        [JsonConverter(typeof(Alreza.Websuite2.Connector.Newtonsoft.Json.Converters.StringEnumConverter))]
+        [JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
         public enum TipoFormulaEnum
         {
             /// <summary>
@@ -206,7 +206,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
         /// Tipologia vincolo. OBBLIGATORIO: il campo è obbligatorio durante la fase di importazione dei documenti. UNIVOCO: il campo non può assumere valori duplicati all&#39;interno della stessa collezione. SOLALETTURA: il campo non può essere modificato successivamente alle fasi di import. NONMODIFICABILE: valore del campo non mutabile.
         /// </summary>
         /// <value>Tipologia vincolo. OBBLIGATORIO: il campo è obbligatorio durante la fase di importazione dei documenti. UNIVOCO: il campo non può assumere valori duplicati all&#39;interno della stessa collezione. SOLALETTURA: il campo non può essere modificato successivamente alle fasi di import. NONMODIFICABILE: valore del campo non mutabile.</value>
-        [JsonConverter(typeof(Alreza.Websuite2.Connector.Newtonsoft.Json.Converters.StringEnumConverter))]
+        [JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
         public enum TipoEnum
         {
             /// <summary>
@@ -350,7 +350,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
         /// Stato corrente del documento all&#39;interno del processo di trattamento previsto all&#39;interno della piattaforma di conservazione.
         /// </summary>
         /// <value>Stato corrente del documento all&#39;interno del processo di trattamento previsto all&#39;interno della piattaforma di conservazione.</value>
-        [JsonConverter(typeof(Alreza.Websuite2.Connector.Newtonsoft.Json.Converters.StringEnumConverter))]
+        [JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
         public enum StatoEnum
         {
             /// <summary>
@@ -490,7 +490,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
         /// Tipologia di errore quando il documento all&#39;interno del processo pervenisse ad uno stato di errore. ErroreGenerico: errore non codificato all&#39;interno della piattaforma; ErroreVerificaFirma: errore durante la verifica della firma; ErroreVerificaFirmaAllegato: errore durante la verifica della firma di un allegato; ErroreVerificaMarcatura: errore durante la verifica della marcatura; ErroreVerificaMarcaturaAllegato: errore durante la verifica della marcatura di un allegato; ErroreFirma: errore durante la firma; ErroreFirmaAllegato: errore durante la firma di un allegato; ErroreVerificaHash: errore durante la verifica dell&#39;hash; ErroreVerificaHashAllegato: errore durante la verifica dell&#39;hash di un allegato; ErroreAssegnamentoDateConservazione: errore durante l&#39;assegnamento delle date di conservazione. 
         /// </summary>
         /// <value>Tipologia di errore quando il documento all&#39;interno del processo pervenisse ad uno stato di errore. ErroreGenerico: errore non codificato all&#39;interno della piattaforma; ErroreVerificaFirma: errore durante la verifica della firma; ErroreVerificaFirmaAllegato: errore durante la verifica della firma di un allegato; ErroreVerificaMarcatura: errore durante la verifica della marcatura; ErroreVerificaMarcaturaAllegato: errore durante la verifica della marcatura di un allegato; ErroreFirma: errore durante la firma; ErroreFirmaAllegato: errore durante la firma di un allegato; ErroreVerificaHash: errore durante la verifica dell&#39;hash; ErroreVerificaHashAllegato: errore durante la verifica dell&#39;hash di un allegato; ErroreAssegnamentoDateConservazione: errore durante l&#39;assegnamento delle date di conservazione. </value>
-        [JsonConverter(typeof(Alreza.Websuite2.Connector.Newtonsoft.Json.Converters.StringEnumConverter))]
+        [JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
         public enum ErroreEnum
         {
             /// <summary>

@@ -2,7 +2,7 @@ using System;
 using System.Text;
 using System.IO;
 using System.Runtime.Serialization;
-using Alreza.Websuite2.Connector.Newtonsoft.Json;
+using Newtonsoft.Json;
 
 namespace Alreza.Websuite2.Connector.IxCe.Model {
     /// <summary>

@@ -2,12 +2,12 @@ using System;
 using System.Linq;
 using System.IO;
 using System.Text;
-using Alreza.Websuite2.Connector.Newtonsoft.Json;
-using Alreza.Websuite2.Connector.Newtonsoft.Json.Converters;
-using Alreza.Websuite2.Connector.Newtonsoft.Json.Linq;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using OpenAPIDateConverter = Alreza.Websuite2.Connector.Newtonsoft.Json.Converters.IsoDateTimeConverter;
+using OpenAPIDateConverter = Newtonsoft.Json.Converters.IsoDateTimeConverter;
 
 namespace Alreza.Websuite2.Connector.IxCe.Model
 {

@@ -6,8 +6,8 @@ using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 using System.Xml;
-using Alreza.Websuite2.Connector.Newtonsoft.Json;
-using Alreza.Websuite2.Connector.Newtonsoft.Json.Converters;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
 
 namespace Alreza.Websuite2.Connector.IxCe.Model
 {

@@ -3,8 +3,8 @@ using System.IO;
 using System.Runtime.Serialization;
 using System.Text;
 using System.Linq;
-using Alreza.Websuite2.Connector.Newtonsoft.Json;
-using Alreza.Websuite2.Connector.Newtonsoft.Json.Converters;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
 namespace Alreza.Websuite2.Connector.IxCe.Model
 {
     /// <summary>

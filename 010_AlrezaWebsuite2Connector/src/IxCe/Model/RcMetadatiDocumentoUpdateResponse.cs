@@ -3,7 +3,7 @@ using System.Linq;
 using System.IO;
 using System.Text;
 using System.Runtime.Serialization;
-using Alreza.Websuite2.Connector.Newtonsoft.Json;
+using Newtonsoft.Json;
 using Alreza.Websuite2.Connector.IO.Swagger.Client;
 
 namespace Alreza.Websuite2.Connector.IxCe.Model {

@@ -2,8 +2,8 @@ using System;
 using System.Linq;
 using System.IO;
 using System.Text;
-using Alreza.Websuite2.Connector.Newtonsoft.Json;
-using Alreza.Websuite2.Connector.Newtonsoft.Json.Converters;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 

@@ -2,8 +2,8 @@ using System;
 using System.Linq;
 using System.Text;
 using System.Runtime.Serialization;
-using Alreza.Websuite2.Connector.Newtonsoft.Json;
-using Alreza.Websuite2.Connector.Newtonsoft.Json.Converters;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
 
 namespace Alreza.Websuite2.Connector.IxCe.Model {
     /// <summary>

@@ -3,8 +3,8 @@ using System.Linq;
 using System.IO;
 using System.Text;
 using System.Runtime.Serialization;
-using Alreza.Websuite2.Connector.Newtonsoft.Json;
-using Alreza.Websuite2.Connector.Newtonsoft.Json.Converters;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
 
 namespace Alreza.Websuite2.Connector.IxCe.Model {
@@ -120,7 +120,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
             /// as "PA", in place of numbers. Renaming a member keeps the wire format, but changing
             /// its Value does not.
             /// </summary>
-            [JsonConverter(typeof(Alreza.Websuite2.Connector.Newtonsoft.Json.Converters.StringEnumConverter))]
+            [JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
     
             public enum TipoEnum
             {

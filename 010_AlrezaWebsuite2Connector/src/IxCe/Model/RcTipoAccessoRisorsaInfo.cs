@@ -3,8 +3,8 @@ using System.Linq;
 using System.IO;
 using System.Text;
 using System.Runtime.Serialization;
-using Alreza.Websuite2.Connector.Newtonsoft.Json;
-using Alreza.Websuite2.Connector.Newtonsoft.Json.Converters;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
 
 namespace Alreza.Websuite2.Connector.IxCe.Model {
@@ -148,7 +148,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
             /// Numbers and strings match RcTipoAccessoInfo.TipoEnum, so a cast between them keeps
             /// the name.
             /// </summary>
-            [JsonConverter(typeof(Alreza.Websuite2.Connector.Newtonsoft.Json.Converters.StringEnumConverter))]
+            [JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
     
             public enum AccessoEnum
             {
@@ -176,7 +176,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
             /// The only resource. The C# name differs from the wire value "C_CLASSICONS", so
             /// renaming the member leaves the JSON unchanged, but editing the Value changes it.
             /// </summary>
-            [JsonConverter(typeof(Alreza.Websuite2.Connector.Newtonsoft.Json.Converters.StringEnumConverter))]
+            [JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
     
             public enum RisorsaEnum
             {

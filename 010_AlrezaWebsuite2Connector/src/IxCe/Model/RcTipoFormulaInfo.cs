@@ -3,8 +3,8 @@ using System.Linq;
 using System.IO;
 using System.Text;
 using System.Runtime.Serialization;
-using Alreza.Websuite2.Connector.Newtonsoft.Json;
-using Alreza.Websuite2.Connector.Newtonsoft.Json.Converters;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
 
 namespace Alreza.Websuite2.Connector.IxCe.Model {
@@ -119,7 +119,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
             /// EnumMember strings, so changing a Value breaks existing payloads, while reordering
             /// changes only the numbers, hashes and casts.
             /// </summary>
-            [JsonConverter(typeof(Alreza.Websuite2.Connector.Newtonsoft.Json.Converters.StringEnumConverter))]
+            [JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
     
             public enum TipoEnum
             {

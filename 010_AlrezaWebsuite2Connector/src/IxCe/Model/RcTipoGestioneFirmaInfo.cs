@@ -3,8 +3,8 @@ using System.Linq;
 using System.IO;
 using System.Text;
 using System.Runtime.Serialization;
-using Alreza.Websuite2.Connector.Newtonsoft.Json;
-using Alreza.Websuite2.Connector.Newtonsoft.Json.Converters;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
 
 namespace Alreza.Websuite2.Connector.IxCe.Model {
@@ -124,7 +124,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
             /// RcTipoGestioneMarcaturaInfo.TipoEnum maps by number, so NESSUNA stays NESSUNA while
             /// VALIDAMARCATURA (1) would become VERIFICAFIRMA.
             /// </summary>
-            [JsonConverter(typeof(Alreza.Websuite2.Connector.Newtonsoft.Json.Converters.StringEnumConverter))]
+            [JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
     
             public enum TipoEnum
             {

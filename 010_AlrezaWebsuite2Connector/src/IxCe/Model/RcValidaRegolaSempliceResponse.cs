@@ -13,7 +13,7 @@ using System.Linq;
 using System.IO;
 using System.Text;
 using System.Runtime.Serialization;
-using Alreza.Websuite2.Connector.Newtonsoft.Json;
+using Newtonsoft.Json;
 
 namespace Alreza.Websuite2.Connector.IxCe.Model
 { 

@@ -12,7 +12,7 @@ using System;
 using System.Linq;
 using System.Text;
 using System.Runtime.Serialization;
-using Alreza.Websuite2.Connector.Newtonsoft.Json;
+using Newtonsoft.Json;
 
 namespace Alreza.Websuite2.Connector.IxCe.Model
 { 

@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using System.Text;
 using System.Linq;
-using Alreza.Websuite2.Connector.Newtonsoft.Json;
+using Newtonsoft.Json;
 using System.Runtime.Serialization;
 using OpenAPIDateConverter = Alreza.Websuite2.Connector.IxCe.Client.OpenAPIDateConverter;
 
@@ -17,7 +17,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
         /// <summary>
         /// Gets or Sets Stato
         /// </summary>
-        [JsonConverter(typeof(Alreza.Websuite2.Connector.Newtonsoft.Json.Converters.StringEnumConverter))]
+        [JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
         public enum StatoEnum
         {
             /// <summary>
@@ -266,7 +266,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
         /// <summary>
         /// Gets or Sets StatoIndicizzazione
         /// </summary>
-        [JsonConverter(typeof(Alreza.Websuite2.Connector.Newtonsoft.Json.Converters.StringEnumConverter))]
+        [JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
         public enum StatoIndicizzazioneEnum
         {
             /// <summary>
@@ -515,7 +515,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
         /// <summary>
         /// Gets or Sets StatoRapportoVersamento
         /// </summary>
-        [JsonConverter(typeof(Alreza.Websuite2.Connector.Newtonsoft.Json.Converters.StringEnumConverter))]
+        [JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
         public enum StatoRapportoVersamentoEnum
         {
             /// <summary>
@@ -584,7 +584,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
         /// <summary>
         /// Gets or Sets StatoIndiceVersamento
         /// </summary>
-        [JsonConverter(typeof(Alreza.Websuite2.Connector.Newtonsoft.Json.Converters.StringEnumConverter))]
+        [JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
         public enum StatoIndiceVersamentoEnum
         {
             /// <summary>
@@ -653,7 +653,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
         /// <summary>
         /// Gets or Sets TipoChiusura
         /// </summary>
-        [JsonConverter(typeof(Alreza.Websuite2.Connector.Newtonsoft.Json.Converters.StringEnumConverter))]
+        [JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
         public enum TipoChiusuraEnum
         {
             /// <summary>
@@ -677,7 +677,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
         /// <summary>
         /// Gets or Sets Errore
         /// </summary>
-        [JsonConverter(typeof(Alreza.Websuite2.Connector.Newtonsoft.Json.Converters.StringEnumConverter))]
+        [JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
         public enum ErroreEnum
         {
             /// <summary>

@@ -2,8 +2,8 @@ using System;
 using System.Linq;
 using System.Text;
 using System.Collections.Generic;
-using Alreza.Websuite2.Connector.Newtonsoft.Json;
-using Alreza.Websuite2.Connector.Newtonsoft.Json.Converters;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
 using System.Runtime.Serialization;
 
 namespace Alreza.Websuite2.Connector.LiquidazioneIva.Model

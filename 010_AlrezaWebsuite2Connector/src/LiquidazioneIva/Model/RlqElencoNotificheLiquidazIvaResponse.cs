@@ -3,7 +3,7 @@ using System.Linq;
 using System.IO;
 using System.Text;
 using System.Collections.Generic;
-using Alreza.Websuite2.Connector.Newtonsoft.Json;
+using Newtonsoft.Json;
 using System.Runtime.Serialization;
 
 namespace Alreza.Websuite2.Connector.LiquidazioneIva.Model

@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.IO;
 using System.Text;
-using Alreza.Websuite2.Connector.Newtonsoft.Json;
+using Newtonsoft.Json;
 using System.Runtime.Serialization;
 
 namespace Alreza.Websuite2.Connector.LiquidazioneIva.Model

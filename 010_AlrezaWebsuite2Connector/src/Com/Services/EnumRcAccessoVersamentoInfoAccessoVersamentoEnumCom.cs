@@ -1,0 +1,26 @@
+using System.Runtime.Serialization;
+
+namespace Alreza.Websuite2.Connector.Com.Services
+{
+    /// <summary>
+    /// COM copy of RcAccessoVersamentoInfo.AccessoVersamentoEnum, member for member and number for number.
+    /// </summary>
+    [DataContract]
+    public enum EnumRcAccessoVersamentoInfoAccessoVersamentoEnumCom
+    {
+        [EnumMember(Value = "READ")]
+        READ = 0,
+
+        [EnumMember(Value = "MODIFY")]
+        MODIFY = 1,
+
+        [EnumMember(Value = "CREATE")]
+        CREATE = 2,
+
+        [EnumMember(Value = "DELETE")]
+        DELETE = 3,
+
+        [EnumMember(Value = "FULL")]
+        FULL = 4
+    }
+}
