@@ -91,11 +91,27 @@ namespace Android.Content
 
 		public virtual Android.Content.Res.Resources Resources => Android.Standin.Device.Resources;
 
+		public virtual void StartActivity(Intent intent) => Android.Standin.Device.StartActivity(null, intent, null);
+
+		public void StartActivity(Type type) => StartActivity(new Intent(this, type));
+
 		/// <summary>Records the grant; the stand-in's outside apps may read any file the app hands them.</summary>
 		public virtual void GrantUriPermission(string toPackage, Android.Net.Uri uri, ActivityFlags modeFlags)
 		{
 			Android.Standin.Device.UriGrants.Add(toPackage + " " + uri);
 		}
+	}
+
+	public class DialogClickEventArgs : EventArgs
+	{
+		public DialogClickEventArgs(int which) { Which = which; }
+
+		public int Which { get; }
+	}
+
+	public class ActivityNotFoundException : Java.Lang.RuntimeException
+	{
+		public ActivityNotFoundException(string message) : base(message) { }
 	}
 
 	public class ContextWrapper : Context
@@ -105,12 +121,21 @@ namespace Android.Content
 
 namespace Android.Content.Res
 {
-	/// <summary>Resolves drawable ids to placeholder drawables named after the resource.</summary>
+	/// <summary>Loads the app's drawables (Resources/drawable/name.png) by their resource id.</summary>
 	public class Resources : Java.Lang.Object
 	{
 		public Android.Graphics.Drawables.Drawable GetDrawable(int id)
 		{
-			return new Android.Graphics.Drawables.Drawable(Android.Standin.Device.ResourceName(id));
+			var (kind, name) = Android.Standin.Device.Resource(id);
+			string path = System.IO.Path.Combine(Android.Standin.Device.AppDir, "Resources", "drawable", name + ".png");
+			if (kind != "Drawable" || !System.IO.File.Exists(path))
+				throw new NotFoundException("Resource ID #0x" + id.ToString("x"));
+			return new Android.Graphics.Drawables.Drawable(name);
+		}
+
+		public class NotFoundException : Java.Lang.RuntimeException
+		{
+			public NotFoundException(string message) : base(message) { }
 		}
 	}
 }

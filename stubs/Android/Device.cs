@@ -56,6 +56,30 @@ namespace Android.Standin
 
 		internal static void EnsureManifest() => LoadManifest();
 
+		static Dictionary<string, string> _strings;
+		static HashSet<string> _styles;
+
+		/// <summary>The text of "@string/name" from Resources/values/strings.xml; other text is returned as it is.</summary>
+		public static string ResolveString(string value)
+		{
+			if (value == null)
+				return "";
+			if (!value.StartsWith("@string/"))
+				return value;
+			if (_strings == null)
+				_strings = ValuesFile("strings.xml").Elements("string").ToDictionary(e => (string)e.Attribute("name"), e => e.Value);
+			string name = value.Substring("@string/".Length);
+			return _strings.TryGetValue(name, out string text) ? text : throw new InvalidOperationException("No resource found for " + value);
+		}
+
+		static bool StyleExists(string value)
+		{
+			_styles ??= new HashSet<string>(ValuesFile("styles.xml").Elements("style").Select(e => (string)e.Attribute("name")));
+			return _styles.Contains(value.Substring("@style/".Length));
+		}
+
+		static XElement ValuesFile(string name) => XDocument.Load(Path.Combine(AppDir, "Resources", "values", name)).Root;
+
 		/// <summary>The app's generated Resource class (found in the assembly of the app's Application).</summary>
 		public static Type ResourceClass { get; set; }
 
