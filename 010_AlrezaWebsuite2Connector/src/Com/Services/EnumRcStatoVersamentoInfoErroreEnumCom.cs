@@ -14,5 +14,11 @@ namespace Alreza.Websuite2.Connector.Com.Services
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         ERRORECERTIFICATOFIRMA = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ERROREVERIFICADOCUMENTI = 2,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ERROREVERIFICAALLEGATI = 3,
     }
 }

@@ -129,7 +129,7 @@ namespace Alreza.Websuite2.Connector.Com.Services
                 if (IsNull)
                     return null;
                 else
-                    return (global::Alreza.Websuite2.Connector.IxCe.Model.RcVersamentoResponse.StatoEnum)Value;
+                    return (global::Alreza.Websuite2.Connector.IxCe.Model.RcVersamentoResponse.StatoEnum)Enum.Parse(typeof(global::Alreza.Websuite2.Connector.IxCe.Model.RcVersamentoResponse.StatoEnum), Value.ToString());
             }
         }
 
@@ -151,7 +151,7 @@ namespace Alreza.Websuite2.Connector.Com.Services
         {
             var comClass = new NullableRcVersamentoResponseStatoEnumCom();
             if (realValue.HasValue)
-                comClass.Value = (EnumRcVersamentoResponseStatoEnumCom)realValue.Value;
+                comClass.Value = (EnumRcVersamentoResponseStatoEnumCom)Enum.Parse(typeof(EnumRcVersamentoResponseStatoEnumCom), realValue.Value.ToString());
             return comClass;
         }
     }

@@ -357,7 +357,7 @@ namespace Alreza.Websuite2.Connector.Com.Services
 	}
 
 	/// <summary>
-	/// Optional overall status of a submission. It follows the same null and numeric-cast rules.
+	/// Optional overall status of a submission. It follows the same null rules and converts by member name.
 	/// </summary>
 	[Guid("2455C2EC-1A6C-4FB9-9A48-7B7121AC2D1A")]
 	[ComVisible(true)]
@@ -400,7 +400,7 @@ namespace Alreza.Websuite2.Connector.Com.Services
 			get
 			{
 				if (IsNull) return null;
-				return (IxCe.Model.RcStatoVersamentoInfo.StatoEnum?)Value;
+				return (IxCe.Model.RcStatoVersamentoInfo.StatoEnum?)System.Enum.Parse(typeof(IxCe.Model.RcStatoVersamentoInfo.StatoEnum), Value.ToString());
 			}
 		}
 
@@ -415,7 +415,7 @@ namespace Alreza.Websuite2.Connector.Com.Services
 		{
 			NullableRcStatoVersamentoInfoStatoEnumCom comClass = new NullableRcStatoVersamentoInfoStatoEnumCom();
 			if (realValue.HasValue)
-				comClass.Value = (EnumRcStatoVersamentoInfoStatoEnumCom)realValue;
+				comClass.Value = (EnumRcStatoVersamentoInfoStatoEnumCom)System.Enum.Parse(typeof(EnumRcStatoVersamentoInfoStatoEnumCom), realValue.Value.ToString());
 			return comClass;
 		}
 	}

@@ -565,9 +565,8 @@ namespace Alreza.Websuite2.Connector.Com.Services
                 }
                 else
                 {
-                  // The conversion is by number, so both enums must keep matching numeric values
-                  // for each member.
-                  return (Alreza.Websuite2.Connector.IxCe.Model.RcVersamentoInfo.StatoEnum?) Value;
+                  // The conversion is by name: the two enums number their members differently.
+                  return (Alreza.Websuite2.Connector.IxCe.Model.RcVersamentoInfo.StatoEnum?)Enum.Parse(typeof(Alreza.Websuite2.Connector.IxCe.Model.RcVersamentoInfo.StatoEnum), Value.ToString());
                 }
             }
         }
@@ -593,7 +592,7 @@ namespace Alreza.Websuite2.Connector.Com.Services
             NullableRcVersamentoInfoStatoEnumCom nullRcVersamentoInfoStatoEnumCom = new NullableRcVersamentoInfoStatoEnumCom();
             if (realValue != null)
             {
-                nullRcVersamentoInfoStatoEnumCom.Value = (EnumRcVersamentoInfoStatoEnumCom)realValue.Value;
+                nullRcVersamentoInfoStatoEnumCom.Value = (EnumRcVersamentoInfoStatoEnumCom)Enum.Parse(typeof(EnumRcVersamentoInfoStatoEnumCom), realValue.Value.ToString());
             }
             return nullRcVersamentoInfoStatoEnumCom;
         }

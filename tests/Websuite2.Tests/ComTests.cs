@@ -1,0 +1,69 @@
+using System.IO;
+using System.Linq;
+using System.Text;
+using Alreza.Websuite2.Connector.Com;
+using Alreza.Websuite2.Connector.Com.Services;
+using Alreza.Websuite2.Connector.Utility;
+using IxCeModel = Alreza.Websuite2.Connector.IxCe.Model;
+using IxModel = Alreza.Websuite2.Connector.Ix.Model;
+using Xunit;
+
+namespace Websuite2.Tests
+{
+    /// <summary>The COM root used as a COM caller would, the COM enum conversions and SHA-256.</summary>
+    public class ComTests : IClassFixture<StandIn>
+    {
+        private readonly StandIn _server;
+
+        public ComTests(StandIn server)
+        {
+            _server = server;
+        }
+
+        [Fact]
+        public void Com_manager_signs_in_lists_aoos_and_uploads_a_file_read_through_StreamCom()
+        {
+            var com = new Websuite2ConnectorManagerCom();
+            Assert.True(com.Login(_server.Url, "mario", "mario"));
+            var aoos = com.IxService.ElencoAoos(null, null, null, null, null);
+            Assert.Equal(3, aoos.Aoos.Count);
+
+            string path = Path.GetTempFileName();
+            File.WriteAllBytes(path, IxTests.Invoice("C-1"));
+            var stream = new StreamCom();
+            stream.Load(path);
+            var request = new RiCaricaFatturaRequestCom { FatturaFile = new RiFileCom { Nome = "com.xml", Buffer = new ListByte(IxTests.ReadAll(stream)) } };
+            string id = com.IxService.CaricaFattura("AOO3", request).Identificativo;
+
+            StreamCom back = com.IxService.GetFatturaTrasmissioneFile(id);
+            back.Save(path);
+            Assert.Equal(IxTests.Invoice("C-1"), File.ReadAllBytes(path));
+            File.Delete(path);
+        }
+
+        [Fact]
+        public void Com_enums_convert_to_the_model_member_of_the_same_name()
+        {
+            NullableRcVersamentoInfoStatoEnumCom chiuso = IxCeModel.RcVersamentoInfo.StatoEnum.CHIUSO;
+            Assert.Equal(EnumRcVersamentoInfoStatoEnumCom.CHIUSO, chiuso.Value);
+            Assert.Equal(IxCeModel.RcVersamentoInfo.StatoEnum.CHIUSO, (IxCeModel.RcVersamentoInfo.StatoEnum?)chiuso);
+            NullableRiStatoFattureRicezioneRicercaStatoEnumCom esito = IxModel.RiStatoFattureRicezioneRicerca.StatoEnum.ATTESAESITONEGATIVO;
+            Assert.Equal(EnumRiStatoFattureRicezioneRicercaStatoEnumCom.ATTESAESITONEGATIVO, esito.Value);
+            Assert.Null((IxCeModel.RcVersamentoInfo.StatoEnum?)new NullableRcVersamentoInfoStatoEnumCom());
+        }
+
+        [Fact]
+        public void Sha256_of_a_path_bytes_and_a_stream_agree()
+        {
+            byte[] data = Encoding.UTF8.GetBytes("abc");
+            string path = Path.GetTempFileName();
+            File.WriteAllBytes(path, data);
+            var sha = new Sha256Provider();
+            string hash = sha.Calculate(data);
+            Assert.Equal("ba7816bf8f01cfea414140de5dae2223b00361a396177a9cb410ff61f20015ad", hash.ToLowerInvariant());
+            Assert.Equal(hash, sha.Calculate(path));
+            Assert.Equal(hash, sha.Calculate(new MemoryStream(data)));
+            File.Delete(path);
+        }
+    }
+}
