@@ -91,6 +91,14 @@ namespace Android.Content
 
 		public virtual Android.Content.Res.Resources Resources => Android.Standin.Device.Resources;
 
+		public const string ConnectivityService = "connectivity";
+
+		/// <summary>The system services the app asks for (only connectivity).</summary>
+		public virtual object GetSystemService(string name)
+		{
+			return name == ConnectivityService ? new Android.Net.ConnectivityManager() : null;
+		}
+
 		public virtual void StartActivity(Intent intent) => Android.Standin.Device.StartActivity(null, intent, null);
 
 		public void StartActivity(Type type) => StartActivity(new Intent(this, type));

@@ -40,6 +40,20 @@ namespace Android.Net
 	}
 }
 
+namespace Android.Net
+{
+	/// <summary>The device's network state (Android.Standin.Device.NetworkConnected).</summary>
+	public class ConnectivityManager : Java.Lang.Object
+	{
+		public NetworkInfo ActiveNetworkInfo => Android.Standin.Device.NetworkConnected ? new NetworkInfo() : null;
+	}
+
+	public class NetworkInfo : Java.Lang.Object
+	{
+		public bool IsConnected => Android.Standin.Device.NetworkConnected;
+	}
+}
+
 namespace Android.Provider
 {
 	public static class Settings

@@ -33,6 +33,9 @@ namespace Android.Standin
 
 		public static Application App { get; private set; }
 
+		/// <summary>Whether the device has a network connection (on by default).</summary>
+		public static bool NetworkConnected { get; set; } = true;
+
 		/// <summary>Outside apps installed on the device, by package name.</summary>
 		public static Dictionary<string, OutsideApp> OutsideApps { get; } = new Dictionary<string, OutsideApp>();
 

@@ -43,6 +43,11 @@ namespace Android.Widget
 		public FrameLayout(Context context) : base(context) { }
 	}
 
+	public class TabWidget : LinearLayout
+	{
+		public TabWidget(Context context) : base(context) { }
+	}
+
 	public class ScrollView : FrameLayout
 	{
 		public ScrollView(Context context) : base(context) { }

@@ -65,6 +65,16 @@ namespace Arx.Adapters
             get { return clienti.Count; }
         }
 
+        /// <summary>
+        /// Una riga per cliente: ragione sociale e codice.
+        /// </summary>
+        public override View GetView(int position, View convertView, ViewGroup parent)
+        {
+            var view = convertView as TextView ?? new TextView(context);
+            view.Text = string.Format("{0} ({1})", clienti[position].RagioneSociale, clienti[position].Codice);
+            return view;
+        }
+
         #region Interfaccia ISectionIndexer
         public int GetPositionForSection(int section)
         {

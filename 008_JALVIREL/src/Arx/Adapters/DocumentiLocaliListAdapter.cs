@@ -115,6 +115,28 @@ namespace Arx.Adapters
             return position;
         }
 
+        /// <summary>
+        /// Le righe di intestazione del gruppo (stringhe) non si possono toccare.
+        /// </summary>
+        public override bool IsEnabled(int position)
+        {
+            return rows[position] is Documento;
+        }
+
+        /// <summary>
+        /// Disegna la riga: l'intestazione del gruppo, oppure numero, data, destinatario, mittente,
+        /// oggetto e stato della firma del documento.
+        /// </summary>
+        public override View GetView(int position, View convertView, ViewGroup parent)
+        {
+            var view = convertView as TextView ?? new TextView(context);
+            var doc = rows[position] as Documento;
+            view.Text = doc == null
+                ? (string)rows[position]
+                : String.Format("  {0} del {1:dd/MM/yyyy} | {2} | {3} | {4}{5}", doc.Numero, doc.Data, doc.Destinatario, doc.Mittente, doc.Oggetto, doc.Firmato ? " [firmato]" : "");
+            return view;
+        }
+
         public override int Count
         {
             get { return rows.Count; }

@@ -140,6 +140,28 @@ namespace Arx.Adapters
         }
 
         /// <summary>
+        /// Le righe di intestazione del gruppo (stringhe) non si possono toccare.
+        /// </summary>
+        public override bool IsEnabled(int position)
+        {
+            return _rows[position] is DocumentoServer;
+        }
+
+        /// <summary>
+        /// Disegna la riga: l'intestazione del gruppo, oppure numero, data, destinatario, mittente e
+        /// oggetto del documento.
+        /// </summary>
+        public override View GetView(int position, View convertView, ViewGroup parent)
+        {
+            var view = convertView as TextView ?? new TextView(_context);
+            var doc = _rows[position] as DocumentoServer;
+            view.Text = doc == null
+                ? (string)_rows[position]
+                : string.Format("  {0} del {1:dd/MM/yyyy} | {2} | {3} | {4}", doc.Numero, doc.Data, doc.Destinatario, doc.Mittente, doc.Oggetto);
+            return view;
+        }
+
+        /// <summary>
         /// Removes from Documenti only, so the grouped rows and Count stay unchanged after this
         /// call.
         /// </summary>

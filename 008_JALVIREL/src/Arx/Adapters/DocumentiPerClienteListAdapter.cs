@@ -44,6 +44,17 @@ namespace Arx.Adapters
         }
         #endregion
 
+        /// <summary>
+        /// Una riga per documento: numero, data, oggetto e stato della firma.
+        /// </summary>
+        public override View GetView(int position, View convertView, ViewGroup parent)
+        {
+            var doc = documenti[position];
+            var view = convertView as TextView ?? new TextView(context);
+            view.Text = string.Format("{0} del {1:dd/MM/yyyy} - {2}{3}", doc.Numero, doc.Data, doc.Oggetto, doc.Firmato ? " [firmato]" : "");
+            return view;
+        }
+
         public override int Count
         {
             get

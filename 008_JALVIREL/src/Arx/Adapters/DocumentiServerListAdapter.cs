@@ -185,6 +185,30 @@ namespace Arx.Adapters
         }
 
         /// <summary>
+        /// Disegna la riga: l'intestazione del gruppo sulla prima riga del gruppo, poi la casella che
+        /// seleziona il documento per lo scarico (numero, data, destinatario, mittente, oggetto).
+        /// </summary>
+        public override View GetView(int position, View convertView, ViewGroup parent)
+        {
+            var row = rowsDocumenti[position];
+            var doc = row.docServer;
+            var view = new LinearLayout(context);
+            if (row.showHeader)
+            {
+                view.AddView(new TextView(context) { Text = row.header });
+            }
+
+            var check = new CheckBox(context)
+            {
+                Text = string.Format("{0} del {1:dd/MM/yyyy} | {2} | {3} | {4}", doc.Numero, doc.Data, doc.Destinatario, doc.Mittente, doc.Oggetto),
+                Checked = doc.SelezionatoPerDownloadDaServer
+            };
+            check.CheckedChange += (s, e) => { doc.SelezionatoPerDownloadDaServer = e.IsChecked; };
+            view.AddView(check);
+            return view;
+        }
+
+        /// <summary>
         /// Returns the base type, so every row uses one view type and the header is shown or hidden
         /// inside the same layout.
         /// </summary>

@@ -12,7 +12,7 @@ namespace JALVIREL.Droid.XamarinBase.Screens.DocumentiLocali
     using Arx.Adapters;
     using Arx.BL;
     using Arx.BL.Managers;
-    using Arx.Constants;
+    using static Arx.Constants;
     using JALVIREL.BL.Managers;
     using JALVIREL.Utilities;
     using System;
