@@ -160,7 +160,6 @@ namespace Alreza.WebApi.Client.Arxivar.Model
     [DataContract] public class ProfessionalRoleOperationDTO { }
     [DataContract] public class ProfileMailResponseDTO { }
     [DataContract] public class ProfilePreviewDTO { }
-    [DataContract] public class ProfileResultDTO { }
     [DataContract] public class QueueAggregationInfoDto { }
     [DataContract] public class QueueAggregationStatusInfoDto { }
     [DataContract] public class QueueJobInfoDto { }
@@ -189,8 +188,6 @@ namespace Alreza.WebApi.Client.Arxivar.Model
     [DataContract] public class SearchConcreteDTO { }
     [DataContract] public class SearchCriteriaDto { }
     [DataContract] public class SearchCriteriaMultipleDto { }
-    [DataContract] public class SearchDTO { }
-    [DataContract] public class SelectDTO { }
     [DataContract] public class SendMailRequestDTO { }
     [DataContract] public class SendOutcomeRequestDTO { }
     [DataContract] public class SendToIxCeRequestDTO { }
