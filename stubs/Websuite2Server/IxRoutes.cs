@@ -12,17 +12,6 @@ namespace Websuite2Server
     /// </summary>
     public class IxRoutes
     {
-        /// <summary>A state an invoice went through, with the file it carries.</summary>
-        private class Evento
-        {
-            public long Identificativo { get; set; }
-            public string Tipo { get; set; }
-            public string Descrizione { get; set; }
-            public DateTime DataOra { get; set; }
-            public string NomeFile { get; set; }
-            public byte[] File { get; set; }
-        }
-
         private class Inviata
         {
             public string Identificativo { get; set; }
@@ -216,7 +205,7 @@ namespace Websuite2Server
             });
         }
 
-        private static string Base(string nomeFile)
+        internal static string Base(string nomeFile)
         {
             int dot = nomeFile.LastIndexOf('.');
             return dot > 0 ? nomeFile.Substring(0, dot) : nomeFile;
@@ -275,7 +264,7 @@ namespace Websuite2Server
             return s.Uo != null ? new { identificativo = s.Uo.Identificativo, nome = s.Uo.Nome } : new { identificativo = s.Aoo.Identificativo, nome = s.Aoo.Nome };
         }
 
-        private static object Utente(User u)
+        internal static object Utente(User u)
         {
             return new { identificativo = u.Identificativo, username = u.Username, nomeCompleto = u.NomeCompleto };
         }
@@ -296,7 +285,7 @@ namespace Websuite2Server
             return new { fatture = page, resultCount = count };
         }
 
-        private static string Alias(string field)
+        internal static string Alias(string field)
         {
             switch (field)
             {
@@ -309,7 +298,7 @@ namespace Websuite2Server
             }
         }
 
-        private static bool Matches(object row, string field, string valore)
+        internal static bool Matches(object row, string field, string valore)
         {
             string v = Store.Field(row, field);
             return valore == null || v == valore || v.StartsWith(valore, StringComparison.OrdinalIgnoreCase);
@@ -392,7 +381,7 @@ namespace Websuite2Server
             return new { stato = e.Tipo, identificativo = e.Identificativo, identificativoIX = s.Identificativo, descrizione = e.Descrizione, dataOra = e.DataOra };
         }
 
-        private static bool InRange(DateTime d, string range)
+        internal static bool InRange(DateTime d, string range)
         {
             var today = DateTime.Today;
             switch (range)

@@ -69,6 +69,8 @@ namespace Websuite2Server
         {
             var server = new Server { Store = Store.Load(dataFile) };
             IxRoutes.Register(server);
+            LiquidazioneIvaRoutes.Register(server);
+            DatiFattureRoutes.Register(server);
             var builder = WebApplication.CreateBuilder();
             builder.Logging.ClearProviders();
             builder.WebHost.UseUrls("http://127.0.0.1:" + port);

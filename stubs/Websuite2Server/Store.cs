@@ -143,11 +143,13 @@ namespace Websuite2Server
             return v == null ? "" : Convert.ToString(v, CultureInfo.InvariantCulture);
         }
 
-        public static object AooInfo(Aoo a)
+        /// <summary>An AOO as the lists give it; IX names its identifier kinds without underscores.</summary>
+        public static object AooInfo(Aoo a, string area)
         {
+            string sep = area == "ix" ? "" : "_";
             var ids = new List<object>();
-            if (a.PartitaIva != null) ids.Add(new { nome = "PARTITAIVA", valore = a.PartitaIva });
-            if (a.CodiceFiscale != null) ids.Add(new { nome = "CODICEFISCALE", valore = a.CodiceFiscale });
+            if (a.PartitaIva != null) ids.Add(new { nome = "PARTITA" + sep + "IVA", valore = a.PartitaIva });
+            if (a.CodiceFiscale != null) ids.Add(new { nome = "CODICE" + sep + "FISCALE", valore = a.CodiceFiscale });
             return new
             {
                 tipo = a.Tipo, identificativo = a.Identificativo, nome = a.Nome, descrizione = a.Descrizione,
@@ -165,7 +167,7 @@ namespace Websuite2Server
         {
             server.Add(area + "/aoos/elencoaoos", c =>
             {
-                var rows = c.Page(AoosOf(c.User).Select(AooInfo), out var count);
+                var rows = c.Page(AoosOf(c.User).Select(a => AooInfo(a, area)), out var count);
                 return new { aoos = rows, resultCount = count };
             });
             server.Add(area + "/aoos/elencoaoouo", c =>
