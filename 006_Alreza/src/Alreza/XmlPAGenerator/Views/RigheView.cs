@@ -1,0 +1,67 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Alreza.Utility.DataBinding;
+using Alreza.XmlPAGenerator.Models;
+
+namespace Alreza.XmlPAGenerator.Views
+{
+    /// <summary>
+    /// Wizard step Righe: one DatiRigaView per FatturaElettronicaBody of the invoice, one tab
+    /// each. Visible while the model is on the Righe step.
+    /// </summary>
+    public class RigheView : UserControl, IUcStep
+    {
+        private readonly BindingSource _bindingSource = new BindingSource();
+        private readonly TabControl tabBody = new TabControl { Name = "tabBody", Dock = DockStyle.Fill };
+        private readonly List<DatiRigaView> _datiRiga = new List<DatiRigaView>();
+
+        public RigheView()
+        {
+            Dock = DockStyle.Fill;
+            Controls.Add(tabBody);
+        }
+
+        public void Init(MainModel model)
+        {
+            _bindingSource.DataSource = model;
+            DataBindings.Add(BindableProperties.Visible, _bindingSource, ReflectionHelper<MainModel>.GetPropertyName(x => x.IsRighe), true, DataSourceUpdateMode.OnPropertyChanged);
+        }
+
+        /// <summary>
+        /// Builds a new DatiRigaView for each body (a view binds once, in its Init), dropping
+        /// those shown before.
+        /// </summary>
+        public void Carica(FatturaElettronicaBodyType[] bodies)
+        {
+            SuspendLayout();
+            foreach (TabPage page in tabBody.TabPages)
+            {
+                page.Dispose();
+            }
+
+            tabBody.TabPages.Clear();
+            _datiRiga.Clear();
+            for (var i = 0; i < bodies.Length; i++)
+            {
+                var datiRiga = new DatiRigaView { Dock = DockStyle.Fill };
+                datiRiga.Init(bodies[i]);
+                var page = new TabPage("Fattura " + (i + 1));
+                page.Controls.Add(datiRiga);
+                tabBody.TabPages.Add(page);
+                _datiRiga.Add(datiRiga);
+            }
+
+            ResumeLayout();
+        }
+
+        /// <summary>
+        /// Copies the rows edited in every list back into the bodies.
+        /// </summary>
+        public void SetDataSource()
+        {
+            _datiRiga.ForEach(datiRiga => datiRiga.SetDataSource());
+        }
+
+        Control IUcStep.Parent { get => Parent; set => Parent = value; }
+    }
+}
