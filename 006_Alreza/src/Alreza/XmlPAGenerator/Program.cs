@@ -56,7 +56,7 @@ namespace Alreza.XmlPAGenerator
             container.Register(Component.For<IMainView>().Instance(new MainView()));
             container.Register(Component.For<MainModel>().Instance(new MainModel()));
 
-            var assemblyDescriptor = AllTypes.FromAssembly(Assembly.GetExecutingAssembly());
+            var assemblyDescriptor = Classes.FromAssembly(Assembly.GetExecutingAssembly());
 
             // Every IUcStep type in this assembly can be resolved by its base class, its own type
             // or any interface. Transient lifestyle gives a new instance on each resolve.
@@ -65,14 +65,14 @@ namespace Alreza.XmlPAGenerator
                 .WithService.Base()
                 .WithService.Self()
                 .WithService.AllInterfaces()
-                .Configure(c => c.LifeStyle.Transient)
+                .LifestyleTransient()
                 );
-            container.Register(assemblyDescriptor
+            container.Register(Classes.FromAssembly(Assembly.GetExecutingAssembly())
                 .BasedOn<AbstractStepPresenter>()
                 .WithService.Base()
                 .WithService.Self()
                 .WithService.AllInterfaces()
-                .Configure(c => c.LifeStyle.Transient)
+                .LifestyleTransient()
                 );
 
             // MainPresenter is transient, so only the instance resolved in Main drives the main

@@ -21,7 +21,7 @@ namespace Alreza.XmlPAGenerator.Entities
             return val;
         }
 
-        public static String GetString(SoggettoEmittenteType tipo)
+        public static String GetString(this SoggettoEmittenteType tipo)
         {
             // Nessuno is the -1 placeholder for no choice and is not an official code, so it gets
             // no description suffix.
@@ -38,7 +38,7 @@ namespace Alreza.XmlPAGenerator.Entities
             }
         }
 
-        public static String GetString(RegimeFiscaleType tipo)
+        public static String GetString(this RegimeFiscaleType tipo)
         {
             if (tipo == RegimeFiscaleType.Nessuno)
             {
@@ -52,7 +52,7 @@ namespace Alreza.XmlPAGenerator.Entities
             }
         }
 
-        public static String GetString(SocioUnicoType tipo)
+        public static String GetString(this SocioUnicoType tipo)
         {
             if (tipo == SocioUnicoType.Nessuno)
             {
@@ -66,7 +66,7 @@ namespace Alreza.XmlPAGenerator.Entities
             }
         }
 
-        public static String GetString(StatoLiquidazioneType tipo)
+        public static String GetString(this StatoLiquidazioneType tipo)
         {
             if (tipo == StatoLiquidazioneType.Nessuno)
             {
@@ -243,7 +243,7 @@ namespace Alreza.XmlPAGenerator.Entities
             }
         }
 
-        public static String GetString(ModalitaPagamentoType tipo)
+        public static String GetString(this ModalitaPagamentoType tipo)
         {
             if (tipo == ModalitaPagamentoType.Nessuno)
             {

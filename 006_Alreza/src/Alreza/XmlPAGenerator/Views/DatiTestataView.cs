@@ -5,12 +5,6 @@ namespace Alreza.XmlPAGenerator.Views
 {
 	public partial class DatiTestataView : System.Windows.Forms.UserControl,IDatiTestataView,IUcStep
 	{
-		/// <summary>
-		/// This container is the usual Windows Forms holder for non-visual components. Anything
-		/// added to it is disposed along with it, so a component created outside it needs its own
-		/// disposal.
-		/// </summary>
-		private System.ComponentModel.IContainer components;
 		private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
 		private System.Windows.Forms.Panel panel1;
 		private Telerik.WinControls.UI.RadTextBox Txt_DatiTrasmissione_CodiceDestinatario;

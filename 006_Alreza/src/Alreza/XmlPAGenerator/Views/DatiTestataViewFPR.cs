@@ -6,18 +6,12 @@ using Alreza.XmlPAGenerator;
 using Alreza.XmlPAGenerator.Helper;
 using Alreza.Websuite2.Connector;
 using Alreza.Utility.FileSystem;
-using Alreza.Utility.Configurazione;
 
 namespace Alreza.XmlPAGenerator.Views
 {
     public partial class DatiTestataViewFPR : UserControl, IDatiTestataView, IUcStep
     {
         #region Component Designer generated code
-
-        /// <summary> 
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// Field names follow the invoice sections they edit, as Section_Subsection_Field, for

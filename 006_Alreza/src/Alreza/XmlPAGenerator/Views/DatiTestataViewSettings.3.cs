@@ -1,4 +1,3 @@
-using Alreza.Utility.Configurazione;
 using Alreza.Websuite2.Connector;
 using Alreza.XmlPAGenerator.Helper;
 using System.Windows.Forms;

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using Alreza.XmlPAGenerator.ViewModel;
 using System.Xml.Schema;
-using Alreza.Utility.Configurazione;
 using Telerik.WinControls.Data;
 using Alreza.XmlPAGenerator.Interfaces;
 using Alreza.Utility.FileSystem;

@@ -1,0 +1,137 @@
+// Stand-in for Telerik UI for WinForms (not available here): the DataBindings of the Rad controls.
+// Two Mono WinForms faults are worked around here, on Mono only:
+// - Binding.Check throws for a data member of three or more segments bound through a
+//   BindingSource; such a binding is made on the BindingSource's object instead, and is read
+//   again (or remade, when an object on its path was replaced) whenever that object raises
+//   PropertyChanged.
+// - A BindingSource over a single object does not refresh its bindings when the object raises
+//   PropertyChanged, as it does on .NET; the first Rad binding through such a BindingSource makes
+//   it reset its bindings on every PropertyChanged of its object.
+using System;
+using System.ComponentModel;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+
+namespace Telerik.WinControls.UI
+{
+    public class RadControlBindings
+    {
+        private static readonly bool IsMono = Type.GetType("Mono.Runtime") != null;
+        private static readonly ConditionalWeakTable<BindingSource, object> Refreshed = new ConditionalWeakTable<BindingSource, object>();
+        private readonly Control _control;
+
+        public RadControlBindings(Control control)
+        {
+            _control = control;
+        }
+
+        public int Count => _control.DataBindings.Count;
+
+        public Binding this[string propertyName] => _control.DataBindings[propertyName];
+
+        public Binding Add(string propertyName, object dataSource, string dataMember)
+        {
+            return Add(propertyName, dataSource, dataMember, false, DataSourceUpdateMode.OnValidation);
+        }
+
+        public Binding Add(string propertyName, object dataSource, string dataMember, bool formattingEnabled)
+        {
+            return Add(propertyName, dataSource, dataMember, formattingEnabled, DataSourceUpdateMode.OnValidation);
+        }
+
+        public Binding Add(string propertyName, object dataSource, string dataMember, bool formattingEnabled, DataSourceUpdateMode updateMode)
+        {
+            var bindingSource = dataSource as BindingSource;
+            object root = bindingSource?.DataSource;
+            if (IsMono && root != null)
+            {
+                var notifying = root as INotifyPropertyChanged;
+                if (notifying != null && !Refreshed.TryGetValue(bindingSource, out _))
+                {
+                    Refreshed.Add(bindingSource, root);
+                    notifying.PropertyChanged += (s, e) => bindingSource.ResetBindings(false);
+                }
+                if (!string.IsNullOrEmpty(dataMember) && dataMember.Split('.').Length >= 3)
+                {
+                    return new DeepBinding(_control, propertyName, root, dataMember, formattingEnabled, updateMode).Binding;
+                }
+            }
+            return _control.DataBindings.Add(propertyName, dataSource, dataMember, formattingEnabled, updateMode);
+        }
+
+        public void Add(Binding binding) => _control.DataBindings.Add(binding);
+
+        public void Remove(Binding binding) => _control.DataBindings.Remove(binding);
+
+        public void Clear() => _control.DataBindings.Clear();
+
+        private sealed class DeepBinding
+        {
+            private readonly Control _control;
+            private readonly string _propertyName;
+            private readonly object _root;
+            private readonly string[] _parentPath;
+            private readonly string _dataMember;
+            private readonly bool _formattingEnabled;
+            private readonly DataSourceUpdateMode _updateMode;
+            private object _parent;
+
+            public DeepBinding(Control control, string propertyName, object root, string dataMember, bool formattingEnabled, DataSourceUpdateMode updateMode)
+            {
+                _control = control;
+                _propertyName = propertyName;
+                _root = root;
+                _dataMember = dataMember;
+                string[] parts = dataMember.Split('.');
+                _parentPath = new string[parts.Length - 1];
+                Array.Copy(parts, _parentPath, _parentPath.Length);
+                _formattingEnabled = formattingEnabled;
+                _updateMode = updateMode;
+                Bind();
+                var notifying = root as INotifyPropertyChanged;
+                if (notifying != null)
+                {
+                    notifying.PropertyChanged += Root_PropertyChanged;
+                    _control.Disposed += (s, e) => notifying.PropertyChanged -= Root_PropertyChanged;
+                }
+            }
+
+            public Binding Binding { get; private set; }
+
+            private object Parent()
+            {
+                object current = _root;
+                foreach (string name in _parentPath)
+                {
+                    if (current == null)
+                    {
+                        return null;
+                    }
+                    PropertyInfo p = current.GetType().GetProperty(name);
+                    current = p == null ? null : p.GetValue(current, null);
+                }
+                return current;
+            }
+
+            private void Bind()
+            {
+                _parent = Parent();
+                Binding = _control.DataBindings.Add(_propertyName, _root, _dataMember, _formattingEnabled, _updateMode);
+            }
+
+            private void Root_PropertyChanged(object sender, PropertyChangedEventArgs e)
+            {
+                if (!ReferenceEquals(_parent, Parent()))
+                {
+                    _control.DataBindings.Remove(Binding);
+                    Bind();
+                }
+                else
+                {
+                    Binding.ReadValue();
+                }
+            }
+        }
+    }
+}
