@@ -179,5 +179,24 @@ namespace Arxivar.Tests
             Assert.Equal(4, api.ViewsBuilderGetSearch_0(1, 1, 0).Fields.Count);
             Assert.Equal("DOCNUMBER", api.ViewsBuilderGetSelect(1).Fields[0].Name);
         }
+
+        [Fact]
+        public async Task TaskRoutes_DocumentsApiAndTaskWorkV2Api()
+        {
+            var documents = new DocumentsApi(Service.Configuration);
+            Assert.True(documents.DocumentsGetForTaskHasDocument(100));
+            Assert.Equal(Server.Store.Document(2).Content.Length, documents.DocumentsGetForTask(100, 10).Length);
+            Assert.Equal(404, Assert.Throws<ApiException>(() => documents.DocumentsGetForTask(101, 10)).ErrorCode);
+            Assert.StartsWith("%PDF", new StreamReader(documents.DocumentsGetForTaskAttachement(101)).ReadToEnd());
+
+            var tasks = new TaskWorkV2Api(Service.Configuration);
+            await tasks.TaskWorkV2SetProfileForTaskWorkBySelectionDocumentOperationAsyncWithHttpInfo(10, "OP1", new System.Collections.Generic.List<int?> { 1, 2 });
+            var result = tasks.TaskWorkV2SetProfileForTaskWorkModelDocumentOperation(10, "OP1", new ProfileDTO
+            {
+                Fields = new System.Collections.Generic.List<FieldBaseDTO> { new OriginalFieldDTO { Value = "nuovo.pdf" } }
+            });
+            Assert.Equal(new[] { 1, 2, result.DocNumber.Value }, Server.Store.Tasks[0].Operations[0].Docnumbers);
+            Assert.Equal("nuovo.pdf", Server.Store.Document(result.DocNumber.Value).File);
+        }
     }
 }
