@@ -71,6 +71,7 @@ namespace Websuite2Server
             IxRoutes.Register(server);
             LiquidazioneIvaRoutes.Register(server);
             DatiFattureRoutes.Register(server);
+            IxCeRoutes.Register(server);
             var builder = WebApplication.CreateBuilder();
             builder.Logging.ClearProviders();
             builder.WebHost.UseUrls("http://127.0.0.1:" + port);
