@@ -1,12 +1,20 @@
 // Short example of the Websuite2 connector (010): sign in, list AOOs and UOs, upload an invoice to
-// IX (optional), list the sent invoices and download them, then the same through the COM root.
+// IX (optional), list the sent invoices and download them; then one deposit in preservation (IxCe),
+// one invoice-data file (DatiFatture) and one VAT settlement (LiquidazioneIva) sent and read back,
+// and the COM root and its service twins (a list, an upload, a download).
 // Usage: Websuite2Example <baseUrl> <user> <password> <aoo> [invoice.xml]
 using System;
 using System.IO;
 using System.Linq;
 using Alreza.Websuite2.Connector;
+using System.Collections.Generic;
+using System.Text;
 using Alreza.Websuite2.Connector.Com;
+using Alreza.Websuite2.Connector.Com.Services;
+using Alreza.Websuite2.Connector.DatiFatture.Model;
 using Alreza.Websuite2.Connector.Ix.Model;
+using Alreza.Websuite2.Connector.IxCe.Model;
+using Alreza.Websuite2.Connector.LiquidazioneIva.Model;
 
 public static class Program
 {
@@ -48,9 +56,54 @@ public static class Program
             return 1;
         }
 
+        // Preservation: a deposit in the AOO's first class, one document, closed, its index read back.
+        var ce = manager.IxCeService;
+        var classe = ce.GetClassiConfigurateAoos(args[3]).Classi.FirstOrDefault();
+        if (classe != null)
+        {
+            string versamento = ce.CreaVersamento("Esempio", null, args[3], classe.Identificativo).Identificativo;
+            string estensione = ce.GetEstensioniDocumentiVersamento(versamento).Estensioni.FirstOrDefault() ?? "txt";
+            string documento = ce.AggiungiDocumento(versamento, Encoding.UTF8.GetBytes("esempio"), "esempio." + estensione, new RcAggiungiDocumentoRequest(null,
+                new List<RcProfiloDocumento> { new RcProfiloDocumento(new List<RcCampoMetadatoDocumento> { new RcCampoMetadatoDocumento("Numero", "1") }) }));
+            Console.WriteLine("IxCe: " + versamento + " holds " + ce.GetElencoDocumentiVersamento(versamento).Documenti.Count + " document(s), "
+                + documento + " reads back \"" + new StreamReader(ce.DownloadDocumento(versamento, documento)).ReadToEnd() + "\"");
+            ce.ChiudiVersamento(versamento);
+            Console.WriteLine("IxCe: " + ce.StatoVersamento(versamento).Stato.Stato + ", index " + ce.DownloadIndiceVersamentoWithInfo(versamento).Filename);
+        }
+        try
+        {
+            ce.GetVersamento("V0");
+        }
+        catch (Exception ex)
+        {
+            Console.WriteLine("IxCe error: " + ex.Message);
+        }
+
+        // Invoice data: a DTE file with one document, then its transmission and profile.
+        var df = manager.DatiFattureService;
+        byte[] dte = Encoding.UTF8.GetBytes("<DatiFattura versione=\"DAT20\"><DTE><CessionarioCommittenteDTE><AltriDatiIdentificativi><Denominazione>Cliente</Denominazione></AltriDatiIdentificativi>"
+            + "<DatiFatturaBodyDTE><DatiGenerali><TipoDocumento>TD01</TipoDocumento><Data>2025-01-31</Data><Numero>15</Numero></DatiGenerali></DatiFatturaBodyDTE></CessionarioCommittenteDTE></DTE></DatiFattura>");
+        string datiFatture = df.CaricaDatiFatture(args[3], new RidCaricaDatiFattureRequest(new RidFileInfo("dte.xml", dte))).DatiFatture.Identificativo;
+        var emessa = df.GetDatiFattureEmesseElenco(args[3], null).DatiFatture.First(d => d.Identificativo == datiFatture);
+        Console.WriteLine("DatiFatture: " + datiFatture + " -> " + emessa.IdentificativoTrasm + ", document n. " + emessa.ProfiliDatiFatture[0].NumeroDoc);
+
+        // VAT settlement: one file uploaded, listed and its transmission profile read.
+        var lq = manager.LiquidazioneIvaService;
+        byte[] lipe = Encoding.UTF8.GetBytes("<Fornitura><Comunicazione><Frontespizio><AnnoImposta>2025</AnnoImposta></Frontespizio></Comunicazione></Fornitura>");
+        string liquidazione = lq.CaricaLiquidazioneIva(args[3], new RlqCaricaLiquidazIvaRequest(new RlqFileInfo("lipe.xml", lipe))).LiquidazIva.Identificativo;
+        Console.WriteLine("LiquidazioneIva: " + liquidazione + " listed " + lq.CountLiquidazioniIvaElenco(args[3], null) + ", year "
+            + lq.GetLiquidazioniIvaTrasmissioneElenco(args[3], null).LiquidazioniIva.First(l => l.Identificativo == liquidazione).Profilo.AnnoImposta);
+
+        // COM root and twins: a list, an upload and a download, as a COM caller would make them.
         var com = new Websuite2ConnectorManagerCom();
         com.Login(args[0], args[1], args[2]);
-        Console.WriteLine("COM: " + com.IxService.ElencoAoos(null, null, null, null, null).Aoos.Count + " AOO");
+        Console.WriteLine("COM: " + com.IxService.ElencoAoos(null, null, null, null, null).Aoos.Count + " AOO (IX), "
+            + com.IxCeService.ElencoAoos(null, null).Aoos.Count + " AOO (IxCe)");
+        var upload = new RidCaricaDatiFattureRequestCom { DatiFattureFile = new RidFileInfoCom { Nome = "com.xml", Buffer = new ListByte(dte) } };
+        Console.WriteLine("COM: uploaded " + com.DatiFattureService.CaricaDatiFatture(args[3], upload).DatiFatture.Identificativo);
+        string saved = Path.Combine(Path.GetTempPath(), "lipe_" + liquidazione + ".xml");
+        com.LiquidazioneIvaService.GetFileLiquidazioniIva(liquidazione).Save(saved);
+        Console.WriteLine("COM: downloaded " + saved + " (" + new FileInfo(saved).Length + " bytes)");
         com.Dispose();
         return 0;
     }
