@@ -163,7 +163,7 @@ namespace Websuite2Server
 
         private object Carica(Call c, Aoo aoo, Uo uo)
         {
-            var d = Deposito.FromBody(c, "datiFattureFile", aoo, uo);
+            var d = Deposito.FromBody<Deposito>(c, "datiFattureFile", aoo, uo);
             Registra(c, d);
             return new { datiFatture = DepositoInfo(d) };
         }
@@ -299,11 +299,6 @@ namespace Websuite2Server
                 ?? throw new StubException(404, "Posizione " + posizione + " non presente nella trasmissione " + t.Identificativo);
         }
 
-        private static object Utente(User u)
-        {
-            return new { identificativo = u.Identificativo, username = u.Username, nomeCompleto = u.NomeCompleto };
-        }
-
         private object DepositoInfo(Deposito d)
         {
             var t = _trasmissioni.FirstOrDefault(x => x.Deposito == d);
@@ -312,7 +307,7 @@ namespace Websuite2Server
             {
                 stato = d.Stato, statoElaborazione = d.StatoElaborazione, identificativo = d.Identificativo, nomeFile = d.NomeFile,
                 dimensioneFileKB = d.DimensioneKB, dataStato = d.Data, idEsterno = d.IdEsterno, infoEstese = new { tipoDoc = tipo },
-                identificativoTrasmAnnullabile = t != null && t.Tipo != "ANN" ? t.Identificativo : null, utente = Utente(d.Utente), aooUO = d.AooUO()
+                identificativoTrasmAnnullabile = t != null && t.Tipo != "ANN" ? t.Identificativo : null, utente = Deposito.UtenteInfo(d.Utente), aooUO = d.AooUO()
             };
         }
 
@@ -366,7 +361,7 @@ namespace Websuite2Server
             {
                 profiliDatiFatture = t.Documenti.Select(x => Profilo(t, x)), identificativo = d.Identificativo, identificativoTrasm = t.Identificativo,
                 identificativoIX = d.Identificativo, nomeFile = d.NomeFile, dimensioneFileKB = d.DimensioneKB, idFileSdi = t.IdFileSdi,
-                idEsterno = d.IdEsterno, utente = Utente(d.Utente), aooUO = d.AooUO(), stato = d.Stato, dataStato = d.Data
+                idEsterno = d.IdEsterno, utente = Deposito.UtenteInfo(d.Utente), aooUO = d.AooUO(), stato = d.Stato, dataStato = d.Data
             };
         }
 
@@ -382,7 +377,7 @@ namespace Websuite2Server
                     dataRegistrazione = d.DataRegistrazione, posizione = d.Posizione, tipoDoc = d.TipoDoc, numeroDoc = d.NumeroDoc,
                     dataDoc = d.DataDoc, dataStato = d.DataStato, isAnnullabile = d.AnnullatoDa == null, ultimoInvio = true,
                     identificativo = x.Identificativo, identificativoTrasm = t.Identificativo, nomeFile = x.NomeFile,
-                    dimensioneFileKB = x.DimensioneKB, idFileSdi = t.IdFileSdi, idEsterno = x.IdEsterno, utente = Utente(x.Utente), aooUO = x.AooUO()
+                    dimensioneFileKB = x.DimensioneKB, idFileSdi = t.IdFileSdi, idEsterno = x.IdEsterno, utente = Deposito.UtenteInfo(x.Utente), aooUO = x.AooUO()
                 };
             }));
         }
@@ -401,7 +396,7 @@ namespace Websuite2Server
                 docAnnullato = new { identificativo = t.Annullata.Deposito.Identificativo, nomeFile = t.Annullata.Deposito.NomeFile },
                 posizioneAnnullata = t.PosizioneAnnullata, dataStato = d.Data, identificativo = d.Identificativo, identificativoTrasm = t.Identificativo,
                 nomeFile = d.NomeFile, dimensioneFileKB = d.DimensioneKB, idFileSdi = t.IdFileSdi, idEsterno = d.IdEsterno,
-                utente = Utente(d.Utente), aooUO = d.AooUO()
+                utente = Deposito.UtenteInfo(d.Utente), aooUO = d.AooUO()
             };
         }
 

@@ -231,7 +231,7 @@ namespace Websuite2Server
             server.Add(D + "elencodocumentiversamento", c => ce.Documenti(c, (v, d) => new[] { DocumentoInfo(d) }));
             server.Add(D + "elencoprofilidocumentiversamento", c => ce.Documenti(c, (v, d) => d.Profili.Select(p => (object)new
             {
-                stato = "PRESOINCARICO", identificativo = d.Identificativo, nomeFile = d.NomeFile, utente = Utente(d.Utente), dataStato = d.Data,
+                stato = "PRESOINCARICO", identificativo = d.Identificativo, nomeFile = d.NomeFile, utente = Deposito.UtenteInfo(d.Utente), dataStato = d.Data,
                 campiMetadatiSistema = Hash(d), profiloDocumento = ProfiloInfo(p), numeroAllegati = d.Allegati.Count
             })));
             server.Add(D + "elencoprofilidocumentoversamento", c =>
@@ -273,7 +273,7 @@ namespace Websuite2Server
                 var d = ce.Doc(ce.Find(c), c.Id(1));
                 var rows = c.Page(d.Allegati.Select(a => (object)new
                 {
-                    stato = "PRESOINCARICO", identificativo = a.Identificativo, nomeFile = a.NomeFile, utente = Utente(a.Utente), dataStato = a.Data,
+                    stato = "PRESOINCARICO", identificativo = a.Identificativo, nomeFile = a.NomeFile, utente = Deposito.UtenteInfo(a.Utente), dataStato = a.Data,
                     campiMetadatiSistema = new[] { new { tipo = "HASH_SHA256", valore = a.Hash } }
                 }), out var n);
                 return new { allegati = rows, resultCount = n };
@@ -474,11 +474,6 @@ namespace Websuite2Server
             return new { stato = s.Stato, dataStato = s.Data };
         }
 
-        private static object Utente(User u)
-        {
-            return new { identificativo = u.Identificativo, username = u.Username, nomeCompleto = u.NomeCompleto };
-        }
-
         private static object AooUO(Versamento v)
         {
             var u = v.Uo;
@@ -491,7 +486,7 @@ namespace Websuite2Server
             {
                 stato = v.Stato, tipoChiusura = "STATICA", identificativo = v.Identificativo, descrizione = v.Descrizione,
                 classeConservazione = new { categoria = v.Classe.Categoria, identificativo = v.Classe.Identificativo, descrizione = v.Classe.Descrizione },
-                dataCreazione = v.DataCreazione, idEsterno = v.IdEsterno, dataStato = v.Stati.Last().Data, utente = Utente(v.Utente), aooUO = AooUO(v),
+                dataCreazione = v.DataCreazione, idEsterno = v.IdEsterno, dataStato = v.Stati.Last().Data, utente = Deposito.UtenteInfo(v.Utente), aooUO = AooUO(v),
                 dataChiusura = v.DataChiusura
             };
         }
@@ -501,7 +496,7 @@ namespace Websuite2Server
             return new
             {
                 stato = v.Stato, tipoChiusura = "STATICA", identificativo = v.Identificativo, descrizione = v.Descrizione, dataCreazione = v.DataCreazione,
-                idEsterno = v.IdEsterno, utente = Utente(v.Utente), isSistema = false, aoo = new { identificativo = v.Aoo.Identificativo, nome = v.Aoo.Nome },
+                idEsterno = v.IdEsterno, utente = Deposito.UtenteInfo(v.Utente), isSistema = false, aoo = new { identificativo = v.Aoo.Identificativo, nome = v.Aoo.Nome },
                 aooUO = AooUO(v), identificativoClasse = long.Parse(v.Classe.Identificativo), descrizioneClasse = v.Classe.Descrizione,
                 dataChiusura = v.DataChiusura, dataStato = v.Stati.Last().Data
             };
@@ -600,7 +595,7 @@ namespace Websuite2Server
         {
             return new
             {
-                stato = "PRESOINCARICO", identificativo = d.Identificativo, nomeFile = d.NomeFile, utente = Utente(d.Utente), dataStato = d.Data,
+                stato = "PRESOINCARICO", identificativo = d.Identificativo, nomeFile = d.NomeFile, utente = Deposito.UtenteInfo(d.Utente), dataStato = d.Data,
                 mimeType = "application/octet-stream", campiMetadatiSistema = Hash(d), profiliDocumento = d.Profili.Select(ProfiloInfo), numeroAllegati = d.Allegati.Count
             };
         }

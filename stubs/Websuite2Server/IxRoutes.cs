@@ -12,20 +12,10 @@ namespace Websuite2Server
     /// </summary>
     public class IxRoutes
     {
-        private class Inviata
+        private class Inviata : Deposito
         {
-            public string Identificativo { get; set; }
-            public Aoo Aoo { get; set; }
-            public Uo Uo { get; set; }
-            public string NomeFile { get; set; }
-            public byte[] File { get; set; }
-            public string IdEsterno { get; set; }
             public string SezionaleIva { get; set; }
-            public User Utente { get; set; }
-            public DateTime Data { get; set; }
-            public FatturaXml Xml { get; set; }
-            public string Stato { get; set; } = "PRESAINCARICO";
-            public List<Evento> Stati { get; } = new List<Evento>();
+            public FatturaXml Fattura { get; set; }
         }
 
         /// <summary>A received file, as seeded in data.json ("fattureRicezione").</summary>
@@ -109,7 +99,7 @@ namespace Websuite2Server
             server.Add("ix/fatturetrasmissione/getfatturatrasmissionepdf", c =>
             {
                 var s = ix.FindInviata(c, c.Id(0));
-                return new FileAnswer(FatturaXml.Pdf(s.Xml.Lines(s.Xml.Lotto(c.QInt("indiceLotto")))), Base(s.NomeFile) + ".pdf", "application/pdf");
+                return new FileAnswer(FatturaXml.Pdf(s.Fattura.Lines(s.Fattura.Lotto(c.QInt("indiceLotto")))), Base(s.NomeFile) + ".pdf", "application/pdf");
             });
 
             server.Add("ix/fatturetrasmissionenotifiche/countnotifiche", c => ix.StatiTrasmissione(c).Count());
@@ -118,7 +108,7 @@ namespace Websuite2Server
                 var s = ix.FindInviata(c, c.Id(0));
                 var rows = c.Page(ix.StatiTrasmissione(c).Select(e => StatoTrasmissione(s, e)), out var count);
                 // The states of a sent file are common to all its lotti; none is lotto-specific.
-                return new { statiComuni = rows, fatture = s.Xml.Lotti.Select(l => new { indiceLotto = l.IndiceLotto, statiSdI = new object[0] }), resultCount = count };
+                return new { statiComuni = rows, fatture = s.Fattura.Lotti.Select(l => new { indiceLotto = l.IndiceLotto, statiSdI = new object[0] }), resultCount = count };
             });
             server.Add("ix/fatturetrasmissionenotifiche/getnotificafile", c =>
             {
@@ -215,27 +205,10 @@ namespace Websuite2Server
 
         private object Carica(Call c, Aoo aoo, Uo uo)
         {
-            var file = c.Body?["fatturaFile"];
-            string nome = (string)file?["nome"];
-            string buffer = (string)file?["buffer"];
-            if (string.IsNullOrEmpty(nome) || string.IsNullOrEmpty(buffer))
-                throw new StubException(400, "fatturaFile con nome e contenuto è obbligatorio");
-            byte[] content = Convert.FromBase64String(buffer);
-            var sent = new Inviata
-            {
-                Identificativo = "IX" + _store.NextId(),
-                Aoo = aoo,
-                Uo = uo,
-                NomeFile = nome,
-                File = content,
-                IdEsterno = (string)c.Body["idEsterno"],
-                SezionaleIva = (c.Body["container"] as JsonArray)?.SelectMany(x => (x?["profilo"]?["metadati"] as JsonArray) ?? new JsonArray())
-                    .Where(m => (string)m?["nome"] == "SEZIONALEIVA").Select(m => (string)m["valore"]).FirstOrDefault(),
-                Utente = c.User,
-                Data = DateTime.Now,
-                Xml = FatturaXml.Parse(content)
-            };
-            sent.Stati.Add(new Evento { Identificativo = _store.NextId(), Tipo = "PRESAINCARICO", Descrizione = "Fattura presa in carico", DataOra = sent.Data, NomeFile = nome, File = content });
+            var sent = Deposito.FromBody<Inviata>(c, "fatturaFile", aoo, uo);
+            sent.SezionaleIva = (c.Body["container"] as JsonArray)?.SelectMany(x => (x?["profilo"]?["metadati"] as JsonArray) ?? new JsonArray())
+                .Where(m => (string)m?["nome"] == "SEZIONALEIVA").Select(m => (string)m["valore"]).FirstOrDefault();
+            sent.Fattura = FatturaXml.Parse(sent.File);
             _inviate.Add(sent);
             return new { identificativo = sent.Identificativo };
         }
@@ -248,8 +221,7 @@ namespace Websuite2Server
 
         private static Evento FindEvento(Inviata s, string id)
         {
-            return s.Stati.FirstOrDefault(e => e.Identificativo.ToString() == id)
-                ?? throw new StubException(404, "Notifica " + id + " non trovata");
+            return s.Evento(id);
         }
 
         private IEnumerable<Inviata> Inviate(Call c, string uo)
@@ -257,16 +229,6 @@ namespace Websuite2Server
             var aoo = c.Store.Aoo(c.User, c.Id(0));
             if (uo != null) c.Store.Uo(aoo, uo);
             return _inviate.Where(s => s.Aoo == aoo && (uo == null || s.Uo?.Identificativo == uo));
-        }
-
-        private static object AooUO(Inviata s)
-        {
-            return s.Uo != null ? new { identificativo = s.Uo.Identificativo, nome = s.Uo.Nome } : new { identificativo = s.Aoo.Identificativo, nome = s.Aoo.Nome };
-        }
-
-        internal static object Utente(User u)
-        {
-            return new { identificativo = u.Identificativo, username = u.Username, nomeCompleto = u.NomeCompleto };
         }
 
         private object Elettroniche(Call c, string uo)
@@ -277,7 +239,7 @@ namespace Websuite2Server
                 .Select(s => (object)new
                 {
                     stato = s.Stato, identificativo = s.Identificativo, nomeFile = s.NomeFile, dataStato = s.Data,
-                    idEsterno = s.IdEsterno, aooUO = AooUO(s)
+                    idEsterno = s.IdEsterno, aooUO = s.AooUO()
                 })
                 .Where(r => stati.Count == 0 || stati.Contains(Store.Field(r, "stato")))
                 .Where(r => filtri.All(f => Matches(r, Alias((string)f["field"]), (string)f["valore"])));
@@ -312,7 +274,7 @@ namespace Websuite2Server
             var filtri = (c.Body?["filtriAvanzati"] as JsonArray)?.SelectMany(f => (f?["fields"] as JsonArray) ?? new JsonArray()).ToList() ?? new List<JsonNode>();
             return Inviate(c, uo)
                 .Where(s => InRange(s.Data, range))
-                .SelectMany(s => s.Xml.Lotti.Select(l => ProfiloTrasmissione(s, l)))
+                .SelectMany(s => s.Fattura.Lotti.Select(l => ProfiloTrasmissione(s, l)))
                 .Where(r => stati.Count == 0 || stati.Contains(Store.Field(r, "statoElaborazione")))
                 .Where(r => filtri.All(f => Matches(r, Alias((string)f["field"]), (string)f["valore"])));
         }
@@ -334,10 +296,10 @@ namespace Websuite2Server
             var rows = c.Page(Trasmesse(c, uo).Select(s => (object)new
             {
                 identificativoFatturaTrasmissione = s.Identificativo, identificativo = s.Identificativo, idEsterno = s.IdEsterno,
-                progressivo = s.Xml.ProgressivoInvio, codiceDestinatario = s.Xml.CodiceDestinatario,
-                ccdaIdFiscale = s.Xml.CessionarioIdFiscale, ccdaDenominazioneGen = s.Xml.CessionarioDenominazione,
-                nomeFile = s.NomeFile, formatoTrasmissione = s.Xml.FormatoTrasmissione, utente = Utente(s.Utente), aooUO = AooUO(s),
-                profiliFattura = s.Xml.Lotti.Select(l => new
+                progressivo = s.Fattura.ProgressivoInvio, codiceDestinatario = s.Fattura.CodiceDestinatario,
+                ccdaIdFiscale = s.Fattura.CessionarioIdFiscale, ccdaDenominazioneGen = s.Fattura.CessionarioDenominazione,
+                nomeFile = s.NomeFile, formatoTrasmissione = s.Fattura.FormatoTrasmissione, utente = Deposito.UtenteInfo(s.Utente), aooUO = s.AooUO(),
+                profiliFattura = s.Fattura.Lotti.Select(l => new
                 {
                     stato = "PRESAINCARICO", statoElaborazione = "INELABORAZIONE", indiceLotto = l.IndiceLotto,
                     dgdTipoDocumento = l.TipoDocumento, dgdNumero = l.Numero, dgdData = l.Data, dgdDivisa = l.Divisa,
@@ -353,11 +315,11 @@ namespace Websuite2Server
             {
                 stato = "PRESAINCARICO", statoElaborazione = "INELABORAZIONE", identificativo = s.Identificativo,
                 identificativoFatturaTrasmissione = s.Identificativo, idEsterno = s.IdEsterno, indiceLotto = l.IndiceLotto,
-                progressivo = s.Xml.ProgressivoInvio, codiceDestinatario = s.Xml.CodiceDestinatario,
+                progressivo = s.Fattura.ProgressivoInvio, codiceDestinatario = s.Fattura.CodiceDestinatario,
                 dgdTipoDocumento = l.TipoDocumento, dgdNumero = l.Numero, dgdData = l.Data, dgdDivisa = l.Divisa,
-                ccdaIdFiscale = s.Xml.CessionarioIdFiscale, ccdaDenominazioneGen = s.Xml.CessionarioDenominazione,
-                dataStato = s.Data, utente = Utente(s.Utente), utenteUsername = s.Utente.Username, aooUO = AooUO(s),
-                ultimoInvio = true, nomeFile = s.NomeFile, formatoTrasmissione = s.Xml.FormatoTrasmissione
+                ccdaIdFiscale = s.Fattura.CessionarioIdFiscale, ccdaDenominazioneGen = s.Fattura.CessionarioDenominazione,
+                dataStato = s.Data, utente = Deposito.UtenteInfo(s.Utente), utenteUsername = s.Utente.Username, aooUO = s.AooUO(),
+                ultimoInvio = true, nomeFile = s.NomeFile, formatoTrasmissione = s.Fattura.FormatoTrasmissione
             };
         }
 
@@ -366,14 +328,14 @@ namespace Websuite2Server
             var s = FindInviata(c, c.Id(0));
             var tipi = c.Values("statiSdI", "stato").Concat(c.Values("tipiDiStato", "tipo")).ToList();
             var lotti = (c.Body?["indiciLotto"] as JsonArray)?.Select(x => (int)x).ToList();
-            if (lotti != null && lotti.Any(i => s.Xml.Lotti.All(l => l.IndiceLotto != i)))
+            if (lotti != null && lotti.Any(i => s.Fattura.Lotti.All(l => l.IndiceLotto != i)))
                 throw new StubException(404, "Lotto non presente nel file");
             return s.Stati.Where(e => tipi.Count == 0 || tipi.Contains(e.Tipo));
         }
 
         private static object StatoTrasmissione(Inviata s, Evento e)
         {
-            return new { tipo = e.Tipo, identificativo = e.Identificativo, descrizione = e.Descrizione, dataOra = e.DataOra, formatoTrasmissione = s.Xml.FormatoTrasmissione, nomeFile = e.NomeFile };
+            return new { tipo = e.Tipo, identificativo = e.Identificativo, descrizione = e.Descrizione, dataOra = e.DataOra, formatoTrasmissione = s.Fattura.FormatoTrasmissione, nomeFile = e.NomeFile };
         }
 
         private static object NotificaElett(Inviata s, Evento e)

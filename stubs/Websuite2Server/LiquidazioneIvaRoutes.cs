@@ -21,7 +21,7 @@ namespace Websuite2Server
 
             server.Add(L + "caricaliquidazioneiva", c =>
             {
-                var d = Deposito.FromBody(c, "liquidazIvaFile", c.Store.Aoo(c.User, c.Id(0)), null);
+                var d = Deposito.FromBody<Deposito>(c, "liquidazIvaFile", c.Store.Aoo(c.User, c.Id(0)), null);
                 lq._liquidazioni.Add(d);
                 return new { liquidazIva = Info(d) };
             });
@@ -87,17 +87,12 @@ namespace Websuite2Server
                 ?? throw new StubException(404, "Liquidazione IVA " + id + " non trovata");
         }
 
-        private static object Utente(User u)
-        {
-            return new { identificativo = u.Identificativo, username = u.Username, nomeCompleto = u.NomeCompleto };
-        }
-
         private static object Info(Deposito d)
         {
             return new
             {
                 stato = d.Stato, statoElaborazione = d.StatoElaborazione, identificativo = d.Identificativo, nomeFile = d.NomeFile,
-                dimensioneFileKB = d.DimensioneKB, dataStato = d.Data, idEsterno = d.IdEsterno, utente = Utente(d.Utente)
+                dimensioneFileKB = d.DimensioneKB, dataStato = d.Data, idEsterno = d.IdEsterno, utente = Deposito.UtenteInfo(d.Utente)
             };
         }
 
@@ -128,7 +123,7 @@ namespace Websuite2Server
             return new
             {
                 stato = "PRESAINCARICO", statoElaborazione = "INELABORAZIONE", identificativo = d.Identificativo, identificativoTrasm = "T" + d.Identificativo,
-                nomeFile = d.NomeFile, dimensioneFileKB = d.DimensioneKB, dataStato = d.Data, idEsterno = d.IdEsterno, utente = Utente(d.Utente),
+                nomeFile = d.NomeFile, dimensioneFileKB = d.DimensioneKB, dataStato = d.Data, idEsterno = d.IdEsterno, utente = Deposito.UtenteInfo(d.Utente),
                 utenteUsername = d.Utente.Username, codiceFiscale = d.Text("CodiceFiscale"), annoImposta = d.Text("AnnoImposta"),
                 profilo = new
                 {

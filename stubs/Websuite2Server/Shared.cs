@@ -37,14 +37,14 @@ namespace Websuite2Server
         public int DimensioneKB => (File.Length + 1023) / 1024;
 
         /// <summary>Reads {fileField: {nome, buffer}, idEsterno} from the body and records the upload.</summary>
-        public static Deposito FromBody(Call c, string fileField, Aoo aoo, Uo uo)
+        public static T FromBody<T>(Call c, string fileField, Aoo aoo, Uo uo) where T : Deposito, new()
         {
             var file = c.Body?[fileField];
             string nome = (string)file?["nome"];
             string buffer = (string)file?["buffer"];
             if (string.IsNullOrEmpty(nome) || string.IsNullOrEmpty(buffer))
                 throw new StubException(400, fileField + " con nome e contenuto è obbligatorio");
-            var d = new Deposito
+            var d = new T
             {
                 Identificativo = "IX" + c.Store.NextId(), Aoo = aoo, Uo = uo, NomeFile = nome, File = Convert.FromBase64String(buffer),
                 IdEsterno = (string)c.Body["idEsterno"], Utente = c.User, Data = DateTime.Now
@@ -65,6 +65,11 @@ namespace Websuite2Server
         public string Text(string name)
         {
             return Xml.Descendants().FirstOrDefault(e => e.Name.LocalName == name)?.Value;
+        }
+
+        public static object UtenteInfo(User u)
+        {
+            return new { identificativo = u.Identificativo, username = u.Username, nomeCompleto = u.NomeCompleto };
         }
 
         public object AooUO()
