@@ -1,9 +1,10 @@
 // Stand-in for Telerik UI for WinForms (not available here): the DataBindings of the Rad controls.
 // Two Mono WinForms faults are worked around here, on Mono only:
 // - Binding.Check throws for a data member of three or more segments bound through a
-//   BindingSource; such a binding is made on the BindingSource's object instead, and is read
-//   again (or remade, when an object on its path was replaced) whenever that object raises
-//   PropertyChanged.
+//   BindingSource, and a binding on a nested path keeps writing to the object it first found
+//   there. A data member with a dot is therefore bound as its last property on the object the
+//   path leads to; the binding is read again whenever the BindingSource's object raises
+//   PropertyChanged, and remade when an object on the path was replaced.
 // - A BindingSource over a single object does not refresh its bindings when the object raises
 //   PropertyChanged, as it does on .NET; the first Rad binding through such a BindingSource makes
 //   it reset its bindings on every PropertyChanged of its object.
@@ -52,7 +53,7 @@ namespace Telerik.WinControls.UI
                     Refreshed.Add(bindingSource, root);
                     notifying.PropertyChanged += (s, e) => bindingSource.ResetBindings(false);
                 }
-                if (!string.IsNullOrEmpty(dataMember) && dataMember.Split('.').Length >= 3)
+                if (!string.IsNullOrEmpty(dataMember) && dataMember.Contains("."))
                 {
                     return new DeepBinding(_control, propertyName, root, dataMember, formattingEnabled, updateMode).Binding;
                 }
@@ -72,7 +73,7 @@ namespace Telerik.WinControls.UI
             private readonly string _propertyName;
             private readonly object _root;
             private readonly string[] _parentPath;
-            private readonly string _dataMember;
+            private readonly string _member;
             private readonly bool _formattingEnabled;
             private readonly DataSourceUpdateMode _updateMode;
             private object _parent;
@@ -82,10 +83,10 @@ namespace Telerik.WinControls.UI
                 _control = control;
                 _propertyName = propertyName;
                 _root = root;
-                _dataMember = dataMember;
                 string[] parts = dataMember.Split('.');
                 _parentPath = new string[parts.Length - 1];
                 Array.Copy(parts, _parentPath, _parentPath.Length);
+                _member = parts[parts.Length - 1];
                 _formattingEnabled = formattingEnabled;
                 _updateMode = updateMode;
                 Bind();
@@ -114,22 +115,26 @@ namespace Telerik.WinControls.UI
                 return current;
             }
 
+            /// <summary>Binds to the object at the end of the path; nothing while that is null.</summary>
             private void Bind()
             {
                 _parent = Parent();
-                Binding = _control.DataBindings.Add(_propertyName, _root, _dataMember, _formattingEnabled, _updateMode);
+                Binding = _parent == null ? null : _control.DataBindings.Add(_propertyName, _parent, _member, _formattingEnabled, _updateMode);
             }
 
             private void Root_PropertyChanged(object sender, PropertyChangedEventArgs e)
             {
                 if (!ReferenceEquals(_parent, Parent()))
                 {
-                    _control.DataBindings.Remove(Binding);
+                    if (Binding != null)
+                    {
+                        _control.DataBindings.Remove(Binding);
+                    }
                     Bind();
                 }
                 else
                 {
-                    Binding.ReadValue();
+                    Binding?.ReadValue();
                 }
             }
         }
