@@ -67,7 +67,7 @@ namespace Alreza.XmlPAGenerator
                 .WithService.AllInterfaces()
                 .LifestyleTransient()
                 );
-            container.Register(Classes.FromAssembly(Assembly.GetExecutingAssembly())
+            container.Register(assemblyDescriptor
                 .BasedOn<AbstractStepPresenter>()
                 .WithService.Base()
                 .WithService.Self()
