@@ -45,7 +45,7 @@ namespace Alreza.XmlPAGenerator.Views
 
         private void MostraAttachment(AllegatiType model)
         {
-            lblAttachment.Text = model.Attachment == null ? "Nessun file caricato" : string.Format("{0:N0} byte", model.Attachment.Length);
+            lblAttachment.Text = model.Attachment == null || model.Attachment.Length == 0 ? "Nessun file caricato" : string.Format("{0:N0} byte", model.Attachment.Length);
         }
 
         private void BtnCaricaFile_Click(object sender, EventArgs e)

@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using Alreza.Utility.DataBinding;
 using Alreza.XmlPAGenerator.Models;
 using Telerik.WinControls.UI;
 
@@ -12,7 +11,6 @@ namespace Alreza.XmlPAGenerator.Views
     /// </summary>
     public class AnteprimaView : UserControl, IUcStep
     {
-        private readonly BindingSource _bindingSource = new BindingSource();
         private readonly RadTextBox Txt_Anteprima = new RadTextBox
         {
             Name = "Txt_Anteprima",
@@ -31,8 +29,10 @@ namespace Alreza.XmlPAGenerator.Views
 
         public void Init(MainModel model)
         {
-            _bindingSource.DataSource = model;
-            DataBindings.Add(BindableProperties.Visible, _bindingSource, ReflectionHelper<MainModel>.GetPropertyName(x => x.IsAnteprima), true, DataSourceUpdateMode.OnPropertyChanged);
+            // Set on every change of the model, as IntroView does (Mono's BindingSource does not
+            // refresh a Visible binding when the model raises PropertyChanged).
+            model.PropertyChanged += (s, e) => Visible = model.IsAnteprima;
+            Visible = model.IsAnteprima;
         }
 
         public string Anteprima

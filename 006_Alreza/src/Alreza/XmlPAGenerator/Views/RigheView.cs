@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Alreza.Utility.DataBinding;
 using Alreza.XmlPAGenerator.Models;
 
 namespace Alreza.XmlPAGenerator.Views
@@ -11,7 +10,6 @@ namespace Alreza.XmlPAGenerator.Views
     /// </summary>
     public class RigheView : UserControl, IUcStep
     {
-        private readonly BindingSource _bindingSource = new BindingSource();
         private readonly TabControl tabBody = new TabControl { Name = "tabBody", Dock = DockStyle.Fill };
         private readonly List<DatiRigaView> _datiRiga = new List<DatiRigaView>();
 
@@ -23,8 +21,10 @@ namespace Alreza.XmlPAGenerator.Views
 
         public void Init(MainModel model)
         {
-            _bindingSource.DataSource = model;
-            DataBindings.Add(BindableProperties.Visible, _bindingSource, ReflectionHelper<MainModel>.GetPropertyName(x => x.IsRighe), true, DataSourceUpdateMode.OnPropertyChanged);
+            // Set on every change of the model, as IntroView does (Mono's BindingSource does not
+            // refresh a Visible binding when the model raises PropertyChanged).
+            model.PropertyChanged += (s, e) => Visible = model.IsRighe;
+            Visible = model.IsRighe;
         }
 
         /// <summary>
