@@ -54,6 +54,9 @@ namespace JalvirelHost
 			string[] parts = line.Split(' ', 2, StringSplitOptions.RemoveEmptyEntries);
 			string verb = parts[0].ToLowerInvariant();
 			string arg = parts.Length > 1 ? parts[1].Trim() : "";
+			var touches = new[] { "type", "tap", "row", "tick", "tab", "menu", "swipe" };
+			if (touches.Contains(verb) && Device.Dialogs.Count > 0)
+				return "(a dialog is open: press one of its buttons, or Back)\n" + Screen();
 			try
 			{
 				switch (verb)
@@ -121,7 +124,9 @@ namespace JalvirelHost
 		public static string Screen()
 		{
 			var text = new StringBuilder(Device.Run(ScreenText));
-			List<string> events = Device.Events.Skip(_eventsShown).ToList();
+			List<string> events;
+			lock (Device.Events)
+				events = Device.Events.Skip(_eventsShown).ToList();
 			_eventsShown += events.Count;
 			foreach (string e in events)
 				text.AppendLine("(device: " + e + ")");

@@ -143,6 +143,12 @@ namespace Android.Standin
 			return false;
 		}
 
+		static void Event(string text)
+		{
+			lock (Events)
+				Events.Add(text);
+		}
+
 		static void Crash(Exception ex)
 		{
 			lock (Crashes)
@@ -177,7 +183,7 @@ namespace Android.Standin
 				throw new ActivityNotFoundException("No Activity found to handle " + intent);
 			lock (Outbox)
 				Outbox.Add(intent);
-			Events.Add("intent " + intent.Action + " handed to the device's apps");
+			Event("intent " + intent.Action + " handed to the device's apps");
 		}
 
 		static void Launch(Intent intent)
@@ -221,7 +227,7 @@ namespace Android.Standin
 				if (Stack.Count == 0)
 				{
 					AppClosed = true;
-					Events.Add("the app closed");
+					Event("the app closed");
 				}
 			});
 		}
@@ -230,7 +236,7 @@ namespace Android.Standin
 		{
 			Activity top = Stack.LastOrDefault();
 			top?.PerformStop();
-			Events.Add("started " + intent.Component);
+			Event("started " + intent.Component);
 			Result result;
 			Intent data;
 			try
@@ -239,11 +245,11 @@ namespace Android.Standin
 			}
 			catch (Exception ex)
 			{
-				Events.Add(intent.Component + " failed: " + ex.Message);
+				Event(intent.Component + " failed: " + ex.Message);
 				result = Result.Canceled;
 				data = null;
 			}
-			Events.Add(intent.Component + " returned " + result);
+			Event(intent.Component + " returned " + result);
 			if (requestCode != null && caller != null)
 				caller.PerformActivityResult(requestCode.Value, result, data);
 			top?.PerformResume();

@@ -32,6 +32,33 @@ namespace JALVIREL.Tests
 			db.InsertAll(values.Select(v => new ParametroConfigurazione { NomeParametro = v.Key, ValoreParametro = v.Value }));
 		}
 
+		/// <summary>Stores a client, as no screen of the app writes one.</summary>
+		public void SeedCliente(string codice, string ragioneSociale)
+		{
+			Directory.CreateDirectory(AppDataDir);
+			using var db = new SQLite.SQLiteConnection(Path.Combine(AppDataDir, "Arx.db3"));
+			db.CreateTable<Cliente>();
+			db.Insert(new Cliente { Codice = codice, RagioneSociale = ragioneSociale });
+		}
+
+		/// <summary>The commands that configure the app on the configuration screen and leave it with Back.</summary>
+		public static string[] Configure(string url, bool offline)
+		{
+			var commands = new List<string> { "press OK", "type editText_webApiUrl " + url, "type editText_user admin", "type editText_password admin",
+				"type editText_vista Documenti da firmare", "type editText_stato Firmato" };
+			if (!offline)
+				commands.Add("tap offline_checkbox");
+			commands.AddRange(new[] { "tap button_salva", "wait completato", "press OK", "back" });
+			return commands.ToArray();
+		}
+
+		/// <summary>The PDF files the app keeps.</summary>
+		public string[] Pdfs()
+		{
+			string dir = Path.Combine(AppDataDir, "ArxLocalSignDocs", "Pdf");
+			return Directory.Exists(dir) ? Directory.GetFiles(dir) : new string[0];
+		}
+
 		/// <summary>Starts the host, sends the commands one a line and returns its whole output.</summary>
 		public string Run(params string[] commands)
 		{

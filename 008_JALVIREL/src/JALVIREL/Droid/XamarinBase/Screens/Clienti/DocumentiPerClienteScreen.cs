@@ -57,7 +57,7 @@ namespace JALVIREL.Droid.XamarinBase.Screens.Clienti
         {
             // Resolves against whichever document was tapped last, so it needs docCorrente set
             // before the call; before any tap it is null.
-            return Path.Combine(ArxLocalDataPdf, docCorrente.NomeFile);
+            return Path.Combine(ArxLocalDataPdf, docCorrente.NomeFileUnivocoLocale);
         }
 
         protected override void OnCreate(Bundle bundle)
@@ -94,11 +94,8 @@ namespace JALVIREL.Droid.XamarinBase.Screens.Clienti
                                                {
                                                    Intent intentForFile;
 
-                                                   // Indexes the unfiltered list by the clicked row
-                                                   // position, so once a filter is active the position
-                                                   // refers to documentiFiltrati while the lookup uses
-                                                   // documenti.
-                                                   docCorrente = documenti[e.Position];
+                                                   // The row shown at the clicked position.
+                                                   docCorrente = documentiPerClienteListAdapter[e.Position];
 
                                                    intentForFile = ArxHelper.GetNamirialIntentForFile(OttieniPercorsoCompletoFileCorrente()); // Quando torna si effettuano dei cotrolli su di esso
 

@@ -93,9 +93,10 @@ namespace JALVIREL.Droid.XamarinBase.Screens.Server
             var docs = dizionarioRicerca.Where(v => v.Value.Contains(filtro)).Select(k => k.Key).ToList();
 
 
-            // On an empty list documentiFiltrati, the adapter and the title stay as they were.
+            // On an empty list the rows are cleared; documentiFiltrati and the title stay as they were.
             if (documenti == null || documenti.Count == 0)
             {
+                documentiServerListView.Adapter = null;
                 return;
             }
 
