@@ -27,7 +27,10 @@ namespace XmlPAGenerator.Tests
 
         public StartTests()
         {
-            File.Delete(SettingsFile);
+            if (File.Exists(SettingsFile))
+            {
+                File.Delete(SettingsFile);
+            }
             IWindsorContainer container = Program.BootStrapper();
             _model = container.Resolve<MainModel>();
             _presenter = (MainPresenter)container.Resolve<IMainPresenter>();
@@ -43,7 +46,7 @@ namespace XmlPAGenerator.Tests
             {
                 File.WriteAllBytes(SettingsFile, _savedSettings);
             }
-            else
+            else if (File.Exists(SettingsFile))
             {
                 File.Delete(SettingsFile);
             }
