@@ -100,7 +100,7 @@ namespace Alreza.XmlPAGenerator.Views
             pnlHeader.Controls.Add(lblTitolo);
             pnlHeader.Controls.Add(lblStep);
             pnlHeader.Dock = DockStyle.Top;
-            pnlHeader.Size = new Size(890, 56);
+            pnlHeader.Size = new Size(980, 56);
             pnlHeader.Name = "pnlHeader";
             // 
             // lblTitolo
@@ -129,13 +129,13 @@ namespace Alreza.XmlPAGenerator.Views
             pnlButtons.Controls.Add(BtnEnd);
             pnlButtons.Controls.Add(BtnCancel);
             pnlButtons.Dock = DockStyle.Bottom;
-            pnlButtons.Size = new Size(890, 44);
+            pnlButtons.Size = new Size(980, 44);
             pnlButtons.Name = "pnlButtons";
             // 
             // BtnBack
             // 
             BtnBack.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            BtnBack.Location = new Point(476, 9);
+            BtnBack.Location = new Point(566, 9);
             BtnBack.Name = "BtnBack";
             BtnBack.Size = new Size(96, 26);
             BtnBack.TabIndex = 0;
@@ -145,7 +145,7 @@ namespace Alreza.XmlPAGenerator.Views
             // BtnNext
             // 
             BtnNext.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            BtnNext.Location = new Point(578, 9);
+            BtnNext.Location = new Point(668, 9);
             BtnNext.Name = "BtnNext";
             BtnNext.Size = new Size(96, 26);
             BtnNext.TabIndex = 1;
@@ -155,7 +155,7 @@ namespace Alreza.XmlPAGenerator.Views
             // BtnEnd
             // 
             BtnEnd.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            BtnEnd.Location = new Point(680, 9);
+            BtnEnd.Location = new Point(770, 9);
             BtnEnd.Name = "BtnEnd";
             BtnEnd.Size = new Size(96, 26);
             BtnEnd.TabIndex = 2;
@@ -165,7 +165,7 @@ namespace Alreza.XmlPAGenerator.Views
             // BtnCancel
             // 
             BtnCancel.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            BtnCancel.Location = new Point(782, 9);
+            BtnCancel.Location = new Point(872, 9);
             BtnCancel.Name = "BtnCancel";
             BtnCancel.Size = new Size(96, 26);
             BtnCancel.TabIndex = 3;
@@ -174,7 +174,7 @@ namespace Alreza.XmlPAGenerator.Views
             // 
             // MainView
             // 
-            ClientSize = new Size(890, 700);
+            ClientSize = new Size(980, 700);
             Controls.Add(pnlContent);
             Controls.Add(pnlButtons);
             Controls.Add(pnlHeader);
