@@ -92,26 +92,12 @@ namespace JALVIREL.Droid.XamarinBase.Screens
 				return true;
 			}
 
-			string titolo = esito.Title;
-			string messaggio = esito.UserMessage;
-			if (messaggio == string.Empty)
-			{
-				switch (esito.EsitoNetwork)
-				{
-					case Arx.Constants.EsitoNetwork.ERRORE_URL:
-						titolo = "ERRORE URL";
-						messaggio = "L'indirizzo del server non è configurato correttamente.\r\nControllare le impostazioni e riprovare.";
-						break;
-					case Arx.Constants.EsitoNetwork.ERRORE_RETE:
-						titolo = "ERRORE RETE";
-						messaggio = "Collegamento internet non disponibile.\r\nControllare le impostazioni e riprovare.";
-						break;
-					default:
-						titolo = "ERRORE SERVER";
-						messaggio = "Il server Arxivar non risponde all'indirizzo dichiarato.\r\nControllare le impostazioni e riprovare.";
-						break;
-				}
-			}
+			// Without a message of its own the outcome's name is the title (ERRORE URL, ERRORE RETE,
+			// ERRORE SERVER).
+			string titolo = esito.UserMessage == string.Empty ? esito.EsitoNetwork.ToString().Replace('_', ' ') : esito.Title;
+			string messaggio = esito.UserMessage == string.Empty
+				? "Collegamento ad Arxivar non riuscito.\r\nControllare le impostazioni e la rete e riprovare."
+				: esito.UserMessage;
 
 			RunOnUiThread(() =>
 			{
