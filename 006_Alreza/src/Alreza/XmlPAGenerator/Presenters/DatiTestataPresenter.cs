@@ -3,12 +3,15 @@ using Alreza.XmlPAGenerator.Views;
 
 namespace Alreza.XmlPAGenerator.Presenters
 {
-    /// <summary>Testata step of a PA invoice (FPA12): DatiTestataView bound to the model's header.</summary>
-    public class DatiTestataPresenter : AbstractStepPresenter
+    /// <summary>
+    /// Testata step: a header view bound to the model's invoice header. Both header presenters
+    /// take part; each view shows itself only for its own invoice format.
+    /// </summary>
+    public abstract class TestataStepPresenter : AbstractStepPresenter
     {
-        private readonly DatiTestataView _view;
+        private readonly IDatiTestataView _view;
 
-        public DatiTestataPresenter(DatiTestataView view)
+        protected TestataStepPresenter(IDatiTestataView view)
         {
             _view = view;
         }
@@ -19,25 +22,22 @@ namespace Alreza.XmlPAGenerator.Presenters
             return true;
         }
 
-        public override IUcStep GetView() => _view;
+        public override IUcStep GetView() => (IUcStep)_view;
     }
 
-    /// <summary>Testata step of a private invoice (FPR12): DatiTestataViewFPR bound to the model's header.</summary>
-    public class DatiTestataFPRPresenter : AbstractStepPresenter
+    /// <summary>Header of a PA invoice (FPA12).</summary>
+    public class DatiTestataPresenter : TestataStepPresenter
     {
-        private readonly DatiTestataViewFPR _view;
-
-        public DatiTestataFPRPresenter(DatiTestataViewFPR view)
+        public DatiTestataPresenter(DatiTestataView view) : base(view)
         {
-            _view = view;
         }
+    }
 
-        public override bool Init(MainModel model)
+    /// <summary>Header of a private invoice (FPR12).</summary>
+    public class DatiTestataFPRPresenter : TestataStepPresenter
+    {
+        public DatiTestataFPRPresenter(DatiTestataViewFPR view) : base(view)
         {
-            _view.Init(model);
-            return true;
         }
-
-        public override IUcStep GetView() => _view;
     }
 }
