@@ -5,7 +5,6 @@ namespace Android.OS
 	public enum BuildVersionCodes
 	{
 		Froyo = 8,
-		Lollipop = 21,
 		P = 28
 	}
 

@@ -52,8 +52,6 @@ namespace Android.Views
 			_children.Add(child);
 		}
 
-		public void RemoveAllViews() => _children.Clear();
-
 		public override View FindViewById(int id)
 		{
 			return base.FindViewById(id) ?? _children.Select(c => c.FindViewById(id)).FirstOrDefault(v => v != null);
@@ -68,7 +66,6 @@ namespace Android.Views
 		string TitleFormatted { get; }
 		int Icon { get; }
 		ISubMenu SubMenu { get; }
-		bool HasSubMenu { get; }
 		IMenuItem SetIcon(int iconRes);
 	}
 
@@ -114,18 +111,6 @@ namespace Android.Views
 			_items.Add(item);
 			return sub;
 		}
-
-		/// <summary>Every item, the items of sub-menus right after their header.</summary>
-		public IEnumerable<IMenuItem> AllItems()
-		{
-			foreach (IMenuItem item in Items)
-			{
-				yield return item;
-				if (item.SubMenu is Menu sub)
-					foreach (IMenuItem child in sub.AllItems())
-						yield return child;
-			}
-		}
 	}
 
 	public class SubMenu : Menu, ISubMenu
@@ -156,7 +141,6 @@ namespace Android.Views
 		public string TitleFormatted { get; }
 		public int Icon { get; private set; }
 		public ISubMenu SubMenu { get; }
-		public bool HasSubMenu => SubMenu != null;
 
 		public IMenuItem SetIcon(int iconRes)
 		{
@@ -195,7 +179,6 @@ namespace Android.Views
 			if (view is Android.Widget.TextView text)
 			{
 				text.Text = Device.ResolveString((string)element.Attribute(AndroidNs + "text"));
-				text.Hint = Device.ResolveString((string)element.Attribute(AndroidNs + "hint"));
 				text.Password = ((string)element.Attribute(AndroidNs + "inputType") ?? "").Contains("Password");
 			}
 			if (view is Android.Widget.CompoundButton check)

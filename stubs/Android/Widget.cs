@@ -79,8 +79,6 @@ namespace Android.Widget
 			}
 		}
 
-		public string Hint { get; set; } = "";
-
 		/// <summary>True for a password field (inputType textPassword).</summary>
 		public bool Password { get; set; }
 
@@ -165,14 +163,11 @@ namespace Android.Widget
 
 		public virtual int GetItemViewType(int position) => 0;
 
-		public virtual int ViewTypeCount => 1;
-
 		/// <summary>A disabled row (such as a group header) takes no taps.</summary>
 		public virtual bool IsEnabled(int position) => true;
 
-		internal event EventHandler DataSetChanged;
-
-		public void NotifyDataSetChanged() => DataSetChanged?.Invoke(this, EventArgs.Empty);
+		/// <summary>Nothing to redraw: a list asks its adapter for the rows each time it is drawn.</summary>
+		public void NotifyDataSetChanged() { }
 	}
 
 	public abstract class BaseAdapter<T> : BaseAdapter
@@ -274,8 +269,6 @@ namespace Android.Widget
 		}
 
 		public void SetCurrentTabByTag(string tag) => CurrentTab = SetTab(_tabs.FindIndex(t => t.Tag == tag));
-
-		public void SetCurrentTab(int index) => CurrentTab = SetTab(index);
 
 		int SetTab(int index)
 		{
