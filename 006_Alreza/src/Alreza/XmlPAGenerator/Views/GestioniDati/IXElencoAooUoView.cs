@@ -51,7 +51,7 @@ namespace Alreza.XmlPAGenerator.Views.GestioniDati
             var ok = new RadButton { Text = "Ok", Size = new Size(90, 26), Anchor = AnchorStyles.Top | AnchorStyles.Right, Location = new Point(320, 8) };
             ok.Click += (s, e) => { if (SelectedDato != null) { DialogResult = DialogResult.OK; } };
             var annulla = new RadButton { Text = "Annulla", DialogResult = DialogResult.Cancel, Size = new Size(90, 26), Anchor = AnchorStyles.Top | AnchorStyles.Right, Location = new Point(420, 8) };
-            var buttons = new Panel { Dock = DockStyle.Bottom, Height = 42 };
+            var buttons = new Panel { Dock = DockStyle.Bottom, Size = new Size(520, 42) };
             buttons.Controls.Add(ok);
             buttons.Controls.Add(annulla);
             Controls.Add(_grid);
