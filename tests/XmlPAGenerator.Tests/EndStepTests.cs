@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using Alreza.XmlPACreator;
+using Alreza.XmlPAGenerator;
 using Alreza.XmlPAGenerator.Models;
 using Alreza.XmlPAGenerator.Presenters;
 using Alreza.XmlPAGenerator.Utilities;
