@@ -195,7 +195,7 @@ namespace XmlPAGenerator.Tests
 
             view.Fine();
 
-            Assert.Contains("RegimeFiscale", Assert.Single(_dialogs));
+            Assert.Matches(@"RegimeFiscale[^\[]*\[Linea [1-9]", Assert.Single(_dialogs));
             Assert.True(File.Exists(model.OutPutFileName));
             Assert.False(File.Exists(Path.Combine(_dir, "rf03.txt")));
         }

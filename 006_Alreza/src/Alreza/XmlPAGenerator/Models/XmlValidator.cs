@@ -60,7 +60,7 @@ namespace Alreza.XmlPAGenerator.Models
                     }
                 }
 
-                XDocument document = XDocument.Load(xmlPath);
+                XDocument document = XDocument.Load(xmlPath, LoadOptions.SetLineInfo);
                 
                 document.Validate(schemaSet, (sender, args) =>
                 {
