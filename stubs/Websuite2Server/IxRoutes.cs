@@ -210,6 +210,7 @@ namespace Websuite2Server
                 .Where(m => (string)m?["nome"] == "SEZIONALEIVA").Select(m => (string)m["valore"]).FirstOrDefault();
             sent.Fattura = FatturaXml.Parse(sent.File);
             _inviate.Add(sent);
+            Console.WriteLine("Caricata " + sent.Identificativo + " " + sent.NomeFile + " in " + aoo.Identificativo + (uo == null ? "" : "/" + uo.Identificativo) + ", SEZIONALEIVA " + sent.SezionaleIva);
             return new { identificativo = sent.Identificativo };
         }
 
