@@ -76,7 +76,7 @@ namespace XmlPAGenerator.Tests
         }
 
         /// <summary>A new invoice of the model, filled as a user would at the Testata and Righe steps.</summary>
-        private static MainModel NewModel()
+        internal static MainModel NewModel()
         {
             var model = new MainModel { Impostazioni = new Impostazioni() };
             var f = model.FatturaElettronica;

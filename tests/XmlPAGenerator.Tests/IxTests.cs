@@ -103,7 +103,7 @@ namespace XmlPAGenerator.Tests
             _form = (Form)((MainPresenter)container.Resolve<IMainPresenter>()).View;
             _form.Show();
             // A valid invoice, filled as the End step tests fill it; IX on, as in Impostazioni.
-            _model.FatturaElettronica = ((MainModel)typeof(EndStepTests).GetMethod("NewModel", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null)).FatturaElettronica;
+            _model.FatturaElettronica = EndStepTests.NewModel().FatturaElettronica;
             var impostazioni = _model.Impostazioni;
             impostazioni.InviaIX = true;
             impostazioni.IX_Url = server.Url;
