@@ -19,33 +19,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
         {
         }
 
-        /// <summary>
-        /// Metodo per l'eliminazione di un ticket dato l&#x27;ID dell&#x27;utente
-        /// </summary>
         public void AuthenticationDeleteLogonTicket(int? logonTicketId)
         {
             AuthenticationDeleteLogonTicketWithHttpInfo(logonTicketId);
         }
 
-        /// <summary>
-        /// Metodo per l'eliminazione di un ticket dato l&#x27;ID dell&#x27;utente
-        /// </summary>
         public ApiResponse<Object> AuthenticationDeleteLogonTicketWithHttpInfo(int? logonTicketId)
         {
             return AuthenticationDeleteLogonTicketRequest(logonTicketId).Call<Object>();
         }
 
-        /// <summary>
-        /// Metodo per l'eliminazione di un ticket dato l&#x27;ID dell&#x27;utente
-        /// </summary>
         public async System.Threading.Tasks.Task AuthenticationDeleteLogonTicketAsync(int? logonTicketId)
         {
             await AuthenticationDeleteLogonTicketAsyncWithHttpInfo(logonTicketId);
         }
 
-        /// <summary>
-        /// Metodo per l'eliminazione di un ticket dato l&#x27;ID dell&#x27;utente
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<Object>> AuthenticationDeleteLogonTicketAsyncWithHttpInfo(int? logonTicketId)
         {
             return await AuthenticationDeleteLogonTicketRequest(logonTicketId).CallAsync<Object>();
@@ -59,33 +47,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
                 .Path("logonTicketId", logonTicketId);
         }
 
-        /// <summary>
-        /// Metodo per l&#x27;eliminazione di un ticket dato l&#x27;ID dell&#x27;utente (Solo per amministratori)
-        /// </summary>
         public void AuthenticationDeleteLogonTicketAdmin(int? logonTicketId)
         {
             AuthenticationDeleteLogonTicketAdminWithHttpInfo(logonTicketId);
         }
 
-        /// <summary>
-        /// Metodo per l&#x27;eliminazione di un ticket dato l&#x27;ID dell&#x27;utente (Solo per amministratori)
-        /// </summary>
         public ApiResponse<Object> AuthenticationDeleteLogonTicketAdminWithHttpInfo(int? logonTicketId)
         {
             return AuthenticationDeleteLogonTicketAdminRequest(logonTicketId).Call<Object>();
         }
 
-        /// <summary>
-        /// Metodo per l&#x27;eliminazione di un ticket dato l&#x27;ID dell&#x27;utente (Solo per amministratori)
-        /// </summary>
         public async System.Threading.Tasks.Task AuthenticationDeleteLogonTicketAdminAsync(int? logonTicketId)
         {
             await AuthenticationDeleteLogonTicketAdminAsyncWithHttpInfo(logonTicketId);
         }
 
-        /// <summary>
-        /// Metodo per l&#x27;eliminazione di un ticket dato l&#x27;ID dell&#x27;utente (Solo per amministratori)
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<Object>> AuthenticationDeleteLogonTicketAdminAsyncWithHttpInfo(int? logonTicketId)
         {
             return await AuthenticationDeleteLogonTicketAdminRequest(logonTicketId).CallAsync<Object>();
@@ -99,33 +75,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
                 .Path("logonTicketId", logonTicketId);
         }
 
-        /// <summary>
-        /// Rende disponibili i claim dell&#x27;utente che ha richiamato i metodi
-        /// </summary>
         public List<ClaimInfoDTO> AuthenticationGetAcecssTokenClaims()
         {
             return AuthenticationGetAcecssTokenClaimsWithHttpInfo().Data;
         }
 
-        /// <summary>
-        /// Rende disponibili i claim dell&#x27;utente che ha richiamato i metodi
-        /// </summary>
         public ApiResponse<List<ClaimInfoDTO>> AuthenticationGetAcecssTokenClaimsWithHttpInfo()
         {
             return AuthenticationGetAcecssTokenClaimsRequest().Call<List<ClaimInfoDTO>>();
         }
 
-        /// <summary>
-        /// Rende disponibili i claim dell&#x27;utente che ha richiamato i metodi
-        /// </summary>
         public async System.Threading.Tasks.Task<List<ClaimInfoDTO>> AuthenticationGetAcecssTokenClaimsAsync()
         {
             return (await AuthenticationGetAcecssTokenClaimsAsyncWithHttpInfo()).Data;
         }
 
-        /// <summary>
-        /// Rende disponibili i claim dell&#x27;utente che ha richiamato i metodi
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<List<ClaimInfoDTO>>> AuthenticationGetAcecssTokenClaimsAsyncWithHttpInfo()
         {
             return await AuthenticationGetAcecssTokenClaimsRequest().CallAsync<List<ClaimInfoDTO>>();
@@ -136,33 +100,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
             return new ApiRequest(this, "AuthenticationGetAcecssTokenClaims", Method.GET, "/api/Authentication/getacecsstokenclaims", ApiRequest.None, ApiRequest.Json);
         }
 
-        /// <summary>
-        /// Rende disponibili i dati dell&#x27;utente corrente
-        /// </summary>
         public IdentityInfoDto AuthenticationGetIdentityInfo()
         {
             return AuthenticationGetIdentityInfoWithHttpInfo().Data;
         }
 
-        /// <summary>
-        /// Rende disponibili i dati dell&#x27;utente corrente
-        /// </summary>
         public ApiResponse<IdentityInfoDto> AuthenticationGetIdentityInfoWithHttpInfo()
         {
             return AuthenticationGetIdentityInfoRequest().Call<IdentityInfoDto>();
         }
 
-        /// <summary>
-        /// Rende disponibili i dati dell&#x27;utente corrente
-        /// </summary>
         public async System.Threading.Tasks.Task<IdentityInfoDto> AuthenticationGetIdentityInfoAsync()
         {
             return (await AuthenticationGetIdentityInfoAsyncWithHttpInfo()).Data;
         }
 
-        /// <summary>
-        /// Rende disponibili i dati dell&#x27;utente corrente
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<IdentityInfoDto>> AuthenticationGetIdentityInfoAsyncWithHttpInfo()
         {
             return await AuthenticationGetIdentityInfoRequest().CallAsync<IdentityInfoDto>();
@@ -173,33 +125,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
             return new ApiRequest(this, "AuthenticationGetIdentityInfo", Method.GET, "/api/Authentication/getidentityinfo", ApiRequest.None, ApiRequest.Json);
         }
 
-        /// <summary>
-        /// Rende disponibile l&#x27;informazione relativa ad un provider di autenticazione.
-        /// </summary>
         public LogonProviderInfoDto AuthenticationGetLogonProviderInfo(string id)
         {
             return AuthenticationGetLogonProviderInfoWithHttpInfo(id).Data;
         }
 
-        /// <summary>
-        /// Rende disponibile l&#x27;informazione relativa ad un provider di autenticazione.
-        /// </summary>
         public ApiResponse<LogonProviderInfoDto> AuthenticationGetLogonProviderInfoWithHttpInfo(string id)
         {
             return AuthenticationGetLogonProviderInfoRequest(id).Call<LogonProviderInfoDto>();
         }
 
-        /// <summary>
-        /// Rende disponibile l&#x27;informazione relativa ad un provider di autenticazione.
-        /// </summary>
         public async System.Threading.Tasks.Task<LogonProviderInfoDto> AuthenticationGetLogonProviderInfoAsync(string id)
         {
             return (await AuthenticationGetLogonProviderInfoAsyncWithHttpInfo(id)).Data;
         }
 
-        /// <summary>
-        /// Rende disponibile l&#x27;informazione relativa ad un provider di autenticazione.
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<LogonProviderInfoDto>> AuthenticationGetLogonProviderInfoAsyncWithHttpInfo(string id)
         {
             return await AuthenticationGetLogonProviderInfoRequest(id).CallAsync<LogonProviderInfoDto>();
@@ -213,33 +153,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
                 .Path("id", id);
         }
 
-        /// <summary>
-        /// Rende disponibile l&#x27;elenco dei provider di autenticazione.
-        /// </summary>
         public List<LogonProviderInfoDto> AuthenticationGetLogonProviderInfoList()
         {
             return AuthenticationGetLogonProviderInfoListWithHttpInfo().Data;
         }
 
-        /// <summary>
-        /// Rende disponibile l&#x27;elenco dei provider di autenticazione.
-        /// </summary>
         public ApiResponse<List<LogonProviderInfoDto>> AuthenticationGetLogonProviderInfoListWithHttpInfo()
         {
             return AuthenticationGetLogonProviderInfoListRequest().Call<List<LogonProviderInfoDto>>();
         }
 
-        /// <summary>
-        /// Rende disponibile l&#x27;elenco dei provider di autenticazione.
-        /// </summary>
         public async System.Threading.Tasks.Task<List<LogonProviderInfoDto>> AuthenticationGetLogonProviderInfoListAsync()
         {
             return (await AuthenticationGetLogonProviderInfoListAsyncWithHttpInfo()).Data;
         }
 
-        /// <summary>
-        /// Rende disponibile l&#x27;elenco dei provider di autenticazione.
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<List<LogonProviderInfoDto>>> AuthenticationGetLogonProviderInfoListAsyncWithHttpInfo()
         {
             return await AuthenticationGetLogonProviderInfoListRequest().CallAsync<List<LogonProviderInfoDto>>();
@@ -250,33 +178,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
             return new ApiRequest(this, "AuthenticationGetLogonProviderInfoList", Method.GET, "/api/Authentication/getlogonproviderinfolist", ApiRequest.None, ApiRequest.Json);
         }
 
-        /// <summary>
-        /// Rende disponibile l&#x27;URI di redirect a cui indirizzare il browser affinché il logon provider richiesto possa autenticare l&#x27;utente.
-        /// </summary>
         public AuthenticationTokenResponseDTO AuthenticationGetLogonProviderRedirectUri(AuthenticationTokenImplicitRequestDTO authenticationTokenImplicitRequest)
         {
             return AuthenticationGetLogonProviderRedirectUriWithHttpInfo(authenticationTokenImplicitRequest).Data;
         }
 
-        /// <summary>
-        /// Rende disponibile l&#x27;URI di redirect a cui indirizzare il browser affinché il logon provider richiesto possa autenticare l&#x27;utente.
-        /// </summary>
         public ApiResponse<AuthenticationTokenResponseDTO> AuthenticationGetLogonProviderRedirectUriWithHttpInfo(AuthenticationTokenImplicitRequestDTO authenticationTokenImplicitRequest)
         {
             return AuthenticationGetLogonProviderRedirectUriRequest(authenticationTokenImplicitRequest).Call<AuthenticationTokenResponseDTO>();
         }
 
-        /// <summary>
-        /// Rende disponibile l&#x27;URI di redirect a cui indirizzare il browser affinché il logon provider richiesto possa autenticare l&#x27;utente.
-        /// </summary>
         public async System.Threading.Tasks.Task<AuthenticationTokenResponseDTO> AuthenticationGetLogonProviderRedirectUriAsync(AuthenticationTokenImplicitRequestDTO authenticationTokenImplicitRequest)
         {
             return (await AuthenticationGetLogonProviderRedirectUriAsyncWithHttpInfo(authenticationTokenImplicitRequest)).Data;
         }
 
-        /// <summary>
-        /// Rende disponibile l&#x27;URI di redirect a cui indirizzare il browser affinché il logon provider richiesto possa autenticare l&#x27;utente.
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<AuthenticationTokenResponseDTO>> AuthenticationGetLogonProviderRedirectUriAsyncWithHttpInfo(AuthenticationTokenImplicitRequestDTO authenticationTokenImplicitRequest)
         {
             return await AuthenticationGetLogonProviderRedirectUriRequest(authenticationTokenImplicitRequest).CallAsync<AuthenticationTokenResponseDTO>();
@@ -290,33 +206,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
                 .Body(authenticationTokenImplicitRequest);
         }
 
-        /// <summary>
-        /// Rende disponibile l&#x27;elenco dei ticket presenti su DB relativi però a tutti gli utenti
-        /// </summary>
         public List<LogonTicketDto> AuthenticationGetLogonTicketAdmin()
         {
             return AuthenticationGetLogonTicketAdminWithHttpInfo().Data;
         }
 
-        /// <summary>
-        /// Rende disponibile l&#x27;elenco dei ticket presenti su DB relativi però a tutti gli utenti
-        /// </summary>
         public ApiResponse<List<LogonTicketDto>> AuthenticationGetLogonTicketAdminWithHttpInfo()
         {
             return AuthenticationGetLogonTicketAdminRequest().Call<List<LogonTicketDto>>();
         }
 
-        /// <summary>
-        /// Rende disponibile l&#x27;elenco dei ticket presenti su DB relativi però a tutti gli utenti
-        /// </summary>
         public async System.Threading.Tasks.Task<List<LogonTicketDto>> AuthenticationGetLogonTicketAdminAsync()
         {
             return (await AuthenticationGetLogonTicketAdminAsyncWithHttpInfo()).Data;
         }
 
-        /// <summary>
-        /// Rende disponibile l&#x27;elenco dei ticket presenti su DB relativi però a tutti gli utenti
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<List<LogonTicketDto>>> AuthenticationGetLogonTicketAdminAsyncWithHttpInfo()
         {
             return await AuthenticationGetLogonTicketAdminRequest().CallAsync<List<LogonTicketDto>>();
@@ -327,33 +231,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
             return new ApiRequest(this, "AuthenticationGetLogonTicketAdmin", Method.GET, "/api/Authentication/getlogonticketadmin", ApiRequest.None, ApiRequest.Json);
         }
 
-        /// <summary>
-        /// Metodo per l&#x27;ottenimento di un ticket dato il codice
-        /// </summary>
         public LogonTicketDto AuthenticationGetLogonTicketAdminByLogonTicket(string logonTicket)
         {
             return AuthenticationGetLogonTicketAdminByLogonTicketWithHttpInfo(logonTicket).Data;
         }
 
-        /// <summary>
-        /// Metodo per l&#x27;ottenimento di un ticket dato il codice
-        /// </summary>
         public ApiResponse<LogonTicketDto> AuthenticationGetLogonTicketAdminByLogonTicketWithHttpInfo(string logonTicket)
         {
             return AuthenticationGetLogonTicketAdminByLogonTicketRequest(logonTicket).Call<LogonTicketDto>();
         }
 
-        /// <summary>
-        /// Metodo per l&#x27;ottenimento di un ticket dato il codice
-        /// </summary>
         public async System.Threading.Tasks.Task<LogonTicketDto> AuthenticationGetLogonTicketAdminByLogonTicketAsync(string logonTicket)
         {
             return (await AuthenticationGetLogonTicketAdminByLogonTicketAsyncWithHttpInfo(logonTicket)).Data;
         }
 
-        /// <summary>
-        /// Metodo per l&#x27;ottenimento di un ticket dato il codice
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<LogonTicketDto>> AuthenticationGetLogonTicketAdminByLogonTicketAsyncWithHttpInfo(string logonTicket)
         {
             return await AuthenticationGetLogonTicketAdminByLogonTicketRequest(logonTicket).CallAsync<LogonTicketDto>();
@@ -367,33 +259,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
                 .Path("logonTicket", logonTicket);
         }
 
-        /// <summary>
-        /// Metodo per l&#x27;ottenimento di un ticket dato l&#x27;ID dell&#x27;utente
-        /// </summary>
         public List<LogonTicketDto> AuthenticationGetLogonTicketByUserRequestor()
         {
             return AuthenticationGetLogonTicketByUserRequestorWithHttpInfo().Data;
         }
 
-        /// <summary>
-        /// Metodo per l&#x27;ottenimento di un ticket dato l&#x27;ID dell&#x27;utente
-        /// </summary>
         public ApiResponse<List<LogonTicketDto>> AuthenticationGetLogonTicketByUserRequestorWithHttpInfo()
         {
             return AuthenticationGetLogonTicketByUserRequestorRequest().Call<List<LogonTicketDto>>();
         }
 
-        /// <summary>
-        /// Metodo per l&#x27;ottenimento di un ticket dato l&#x27;ID dell&#x27;utente
-        /// </summary>
         public async System.Threading.Tasks.Task<List<LogonTicketDto>> AuthenticationGetLogonTicketByUserRequestorAsync()
         {
             return (await AuthenticationGetLogonTicketByUserRequestorAsyncWithHttpInfo()).Data;
         }
 
-        /// <summary>
-        /// Metodo per l&#x27;ottenimento di un ticket dato l&#x27;ID dell&#x27;utente
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<List<LogonTicketDto>>> AuthenticationGetLogonTicketByUserRequestorAsyncWithHttpInfo()
         {
             return await AuthenticationGetLogonTicketByUserRequestorRequest().CallAsync<List<LogonTicketDto>>();
@@ -404,33 +284,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
             return new ApiRequest(this, "AuthenticationGetLogonTicketByUserRequestor", Method.GET, "/api/Authentication/getlogonticketbyuserrequestor", ApiRequest.None, ApiRequest.Json);
         }
 
-        /// <summary>
-        /// Rende disponibile il token di accesso per poter chiamare i metodi di api sicurizzati.
-        /// </summary>
         public AuthenticationTokenDTO AuthenticationGetToken(AuthenticationTokenRequestDTO authenticationTokenRequest)
         {
             return AuthenticationGetTokenWithHttpInfo(authenticationTokenRequest).Data;
         }
 
-        /// <summary>
-        /// Rende disponibile il token di accesso per poter chiamare i metodi di api sicurizzati.
-        /// </summary>
         public ApiResponse<AuthenticationTokenDTO> AuthenticationGetTokenWithHttpInfo(AuthenticationTokenRequestDTO authenticationTokenRequest)
         {
             return AuthenticationGetTokenRequest(authenticationTokenRequest).Call<AuthenticationTokenDTO>();
         }
 
-        /// <summary>
-        /// Rende disponibile il token di accesso per poter chiamare i metodi di api sicurizzati.
-        /// </summary>
         public async System.Threading.Tasks.Task<AuthenticationTokenDTO> AuthenticationGetTokenAsync(AuthenticationTokenRequestDTO authenticationTokenRequest)
         {
             return (await AuthenticationGetTokenAsyncWithHttpInfo(authenticationTokenRequest)).Data;
         }
 
-        /// <summary>
-        /// Rende disponibile il token di accesso per poter chiamare i metodi di api sicurizzati.
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<AuthenticationTokenDTO>> AuthenticationGetTokenAsyncWithHttpInfo(AuthenticationTokenRequestDTO authenticationTokenRequest)
         {
             return await AuthenticationGetTokenRequest(authenticationTokenRequest).CallAsync<AuthenticationTokenDTO>();
@@ -444,33 +312,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
                 .Body(authenticationTokenRequest);
         }
 
-        /// <summary>
-        /// Ottiene il token di accesso per l&#x27;utente ArxAssistant
-        /// </summary>
         public AuthenticationTokenDTO AuthenticationGetTokenArxAssistant()
         {
             return AuthenticationGetTokenArxAssistantWithHttpInfo().Data;
         }
 
-        /// <summary>
-        /// Ottiene il token di accesso per l&#x27;utente ArxAssistant
-        /// </summary>
         public ApiResponse<AuthenticationTokenDTO> AuthenticationGetTokenArxAssistantWithHttpInfo()
         {
             return AuthenticationGetTokenArxAssistantRequest().Call<AuthenticationTokenDTO>();
         }
 
-        /// <summary>
-        /// Ottiene il token di accesso per l&#x27;utente ArxAssistant
-        /// </summary>
         public async System.Threading.Tasks.Task<AuthenticationTokenDTO> AuthenticationGetTokenArxAssistantAsync()
         {
             return (await AuthenticationGetTokenArxAssistantAsyncWithHttpInfo()).Data;
         }
 
-        /// <summary>
-        /// Ottiene il token di accesso per l&#x27;utente ArxAssistant
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<AuthenticationTokenDTO>> AuthenticationGetTokenArxAssistantAsyncWithHttpInfo()
         {
             return await AuthenticationGetTokenArxAssistantRequest().CallAsync<AuthenticationTokenDTO>();
@@ -481,33 +337,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
             return new ApiRequest(this, "AuthenticationGetTokenArxAssistant", Method.GET, "/api/Authentication/gettokenarxassistant", ApiRequest.None, ApiRequest.Json);
         }
 
-        /// <summary>
-        /// Rende disponibile il token di accesso a partire da un ticket.
-        /// </summary>
         public AuthenticationTokenDTO AuthenticationGetTokenByLogonTicket(AuthenticationTokenByLogonTicketRequestDTO logonTicketRequest)
         {
             return AuthenticationGetTokenByLogonTicketWithHttpInfo(logonTicketRequest).Data;
         }
 
-        /// <summary>
-        /// Rende disponibile il token di accesso a partire da un ticket.
-        /// </summary>
         public ApiResponse<AuthenticationTokenDTO> AuthenticationGetTokenByLogonTicketWithHttpInfo(AuthenticationTokenByLogonTicketRequestDTO logonTicketRequest)
         {
             return AuthenticationGetTokenByLogonTicketRequest(logonTicketRequest).Call<AuthenticationTokenDTO>();
         }
 
-        /// <summary>
-        /// Rende disponibile il token di accesso a partire da un ticket.
-        /// </summary>
         public async System.Threading.Tasks.Task<AuthenticationTokenDTO> AuthenticationGetTokenByLogonTicketAsync(AuthenticationTokenByLogonTicketRequestDTO logonTicketRequest)
         {
             return (await AuthenticationGetTokenByLogonTicketAsyncWithHttpInfo(logonTicketRequest)).Data;
         }
 
-        /// <summary>
-        /// Rende disponibile il token di accesso a partire da un ticket.
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<AuthenticationTokenDTO>> AuthenticationGetTokenByLogonTicketAsyncWithHttpInfo(AuthenticationTokenByLogonTicketRequestDTO logonTicketRequest)
         {
             return await AuthenticationGetTokenByLogonTicketRequest(logonTicketRequest).CallAsync<AuthenticationTokenDTO>();
@@ -521,33 +365,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
                 .Body(logonTicketRequest);
         }
 
-        /// <summary>
-        /// Rende disponibili le informazioni relative al token di tipo ticket ed all&#x27;access token utente per l&#x27;autenticazione a partire da un logon ticket.
-        /// </summary>
         public AccessTokenInfoDTO AuthenticationGetTokenInfoByLogonTicket(AuthenticationTokenByLogonTicketRequestDTO logonTicketRequest)
         {
             return AuthenticationGetTokenInfoByLogonTicketWithHttpInfo(logonTicketRequest).Data;
         }
 
-        /// <summary>
-        /// Rende disponibili le informazioni relative al token di tipo ticket ed all&#x27;access token utente per l&#x27;autenticazione a partire da un logon ticket.
-        /// </summary>
         public ApiResponse<AccessTokenInfoDTO> AuthenticationGetTokenInfoByLogonTicketWithHttpInfo(AuthenticationTokenByLogonTicketRequestDTO logonTicketRequest)
         {
             return AuthenticationGetTokenInfoByLogonTicketRequest(logonTicketRequest).Call<AccessTokenInfoDTO>();
         }
 
-        /// <summary>
-        /// Rende disponibili le informazioni relative al token di tipo ticket ed all&#x27;access token utente per l&#x27;autenticazione a partire da un logon ticket.
-        /// </summary>
         public async System.Threading.Tasks.Task<AccessTokenInfoDTO> AuthenticationGetTokenInfoByLogonTicketAsync(AuthenticationTokenByLogonTicketRequestDTO logonTicketRequest)
         {
             return (await AuthenticationGetTokenInfoByLogonTicketAsyncWithHttpInfo(logonTicketRequest)).Data;
         }
 
-        /// <summary>
-        /// Rende disponibili le informazioni relative al token di tipo ticket ed all&#x27;access token utente per l&#x27;autenticazione a partire da un logon ticket.
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<AccessTokenInfoDTO>> AuthenticationGetTokenInfoByLogonTicketAsyncWithHttpInfo(AuthenticationTokenByLogonTicketRequestDTO logonTicketRequest)
         {
             return await AuthenticationGetTokenInfoByLogonTicketRequest(logonTicketRequest).CallAsync<AccessTokenInfoDTO>();
@@ -561,33 +393,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
                 .Body(logonTicketRequest);
         }
 
-        /// <summary>
-        /// Rende disponibili le informazioni relative al token di accesso per l&#x27;autenticazione.
-        /// </summary>
         public AccessTokenInfoDTO AuthenticationGetUserAuthenticationAccessTokenInfo(AuthenticationTokenRequestDTO authenticationTokenRequest)
         {
             return AuthenticationGetUserAuthenticationAccessTokenInfoWithHttpInfo(authenticationTokenRequest).Data;
         }
 
-        /// <summary>
-        /// Rende disponibili le informazioni relative al token di accesso per l&#x27;autenticazione.
-        /// </summary>
         public ApiResponse<AccessTokenInfoDTO> AuthenticationGetUserAuthenticationAccessTokenInfoWithHttpInfo(AuthenticationTokenRequestDTO authenticationTokenRequest)
         {
             return AuthenticationGetUserAuthenticationAccessTokenInfoRequest(authenticationTokenRequest).Call<AccessTokenInfoDTO>();
         }
 
-        /// <summary>
-        /// Rende disponibili le informazioni relative al token di accesso per l&#x27;autenticazione.
-        /// </summary>
         public async System.Threading.Tasks.Task<AccessTokenInfoDTO> AuthenticationGetUserAuthenticationAccessTokenInfoAsync(AuthenticationTokenRequestDTO authenticationTokenRequest)
         {
             return (await AuthenticationGetUserAuthenticationAccessTokenInfoAsyncWithHttpInfo(authenticationTokenRequest)).Data;
         }
 
-        /// <summary>
-        /// Rende disponibili le informazioni relative al token di accesso per l&#x27;autenticazione.
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<AccessTokenInfoDTO>> AuthenticationGetUserAuthenticationAccessTokenInfoAsyncWithHttpInfo(AuthenticationTokenRequestDTO authenticationTokenRequest)
         {
             return await AuthenticationGetUserAuthenticationAccessTokenInfoRequest(authenticationTokenRequest).CallAsync<AccessTokenInfoDTO>();
@@ -601,33 +421,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
                 .Body(authenticationTokenRequest);
         }
 
-        /// <summary>
-        /// Rende disponibile l&#x27;URI di redirect a cui indirizzare il browser affinché Windows autentichi l&#x27;utente.
-        /// </summary>
         public AuthenticationTokenResponseDTO AuthenticationGetWindowsLogonRedirectUri(AuthenticationTokenImplicitRequestDTO authenticationTokenImplicitRequestDto)
         {
             return AuthenticationGetWindowsLogonRedirectUriWithHttpInfo(authenticationTokenImplicitRequestDto).Data;
         }
 
-        /// <summary>
-        /// Rende disponibile l&#x27;URI di redirect a cui indirizzare il browser affinché Windows autentichi l&#x27;utente.
-        /// </summary>
         public ApiResponse<AuthenticationTokenResponseDTO> AuthenticationGetWindowsLogonRedirectUriWithHttpInfo(AuthenticationTokenImplicitRequestDTO authenticationTokenImplicitRequestDto)
         {
             return AuthenticationGetWindowsLogonRedirectUriRequest(authenticationTokenImplicitRequestDto).Call<AuthenticationTokenResponseDTO>();
         }
 
-        /// <summary>
-        /// Rende disponibile l&#x27;URI di redirect a cui indirizzare il browser affinché Windows autentichi l&#x27;utente.
-        /// </summary>
         public async System.Threading.Tasks.Task<AuthenticationTokenResponseDTO> AuthenticationGetWindowsLogonRedirectUriAsync(AuthenticationTokenImplicitRequestDTO authenticationTokenImplicitRequestDto)
         {
             return (await AuthenticationGetWindowsLogonRedirectUriAsyncWithHttpInfo(authenticationTokenImplicitRequestDto)).Data;
         }
 
-        /// <summary>
-        /// Rende disponibile l&#x27;URI di redirect a cui indirizzare il browser affinché Windows autentichi l&#x27;utente.
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<AuthenticationTokenResponseDTO>> AuthenticationGetWindowsLogonRedirectUriAsyncWithHttpInfo(AuthenticationTokenImplicitRequestDTO authenticationTokenImplicitRequestDto)
         {
             return await AuthenticationGetWindowsLogonRedirectUriRequest(authenticationTokenImplicitRequestDto).CallAsync<AuthenticationTokenResponseDTO>();
@@ -641,33 +449,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
                 .Body(authenticationTokenImplicitRequestDto);
         }
 
-        /// <summary>
-        /// Genera un ticket
-        /// </summary>
         public LogonTicketDto AuthenticationInsertLogonTicket(LogonTicketRequestDto ticketRequest)
         {
             return AuthenticationInsertLogonTicketWithHttpInfo(ticketRequest).Data;
         }
 
-        /// <summary>
-        /// Genera un ticket
-        /// </summary>
         public ApiResponse<LogonTicketDto> AuthenticationInsertLogonTicketWithHttpInfo(LogonTicketRequestDto ticketRequest)
         {
             return AuthenticationInsertLogonTicketRequest(ticketRequest).Call<LogonTicketDto>();
         }
 
-        /// <summary>
-        /// Genera un ticket
-        /// </summary>
         public async System.Threading.Tasks.Task<LogonTicketDto> AuthenticationInsertLogonTicketAsync(LogonTicketRequestDto ticketRequest)
         {
             return (await AuthenticationInsertLogonTicketAsyncWithHttpInfo(ticketRequest)).Data;
         }
 
-        /// <summary>
-        /// Genera un ticket
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<LogonTicketDto>> AuthenticationInsertLogonTicketAsyncWithHttpInfo(LogonTicketRequestDto ticketRequest)
         {
             return await AuthenticationInsertLogonTicketRequest(ticketRequest).CallAsync<LogonTicketDto>();
@@ -681,33 +477,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
                 .Body(ticketRequest);
         }
 
-        /// <summary>
-        /// Permette la disconnessione del portale logon con il browser.
-        /// </summary>
         public void AuthenticationPortalLogout(PortalLogoutRequestDto portalLogoutRequest)
         {
             AuthenticationPortalLogoutWithHttpInfo(portalLogoutRequest);
         }
 
-        /// <summary>
-        /// Permette la disconnessione del portale logon con il browser.
-        /// </summary>
         public ApiResponse<Object> AuthenticationPortalLogoutWithHttpInfo(PortalLogoutRequestDto portalLogoutRequest)
         {
             return AuthenticationPortalLogoutRequest(portalLogoutRequest).Call<Object>();
         }
 
-        /// <summary>
-        /// Permette la disconnessione del portale logon con il browser.
-        /// </summary>
         public async System.Threading.Tasks.Task AuthenticationPortalLogoutAsync(PortalLogoutRequestDto portalLogoutRequest)
         {
             await AuthenticationPortalLogoutAsyncWithHttpInfo(portalLogoutRequest);
         }
 
-        /// <summary>
-        /// Permette la disconnessione del portale logon con il browser.
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<Object>> AuthenticationPortalLogoutAsyncWithHttpInfo(PortalLogoutRequestDto portalLogoutRequest)
         {
             return await AuthenticationPortalLogoutRequest(portalLogoutRequest).CallAsync<Object>();
@@ -721,33 +505,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
                 .Body(portalLogoutRequest);
         }
 
-        /// <summary>
-        /// Metodo per il refresh del token corrente dell&#x27;utente. Se il metodo va in errore e l&#x27;eccezione restituita è una AccessTokenRefreshException vuol dire che il refresh token utilizzato non e piu valido (ad esempio perche &#x27;e scaduto). In questo caso nel portale act bisogna reindirizzare l&#x27;utente verso la pagina di login.
-        /// </summary>
         public AuthenticationTokenDTO AuthenticationRefresh(RefreshTokenRequestDTO refreshTokenRequest)
         {
             return AuthenticationRefreshWithHttpInfo(refreshTokenRequest).Data;
         }
 
-        /// <summary>
-        /// Metodo per il refresh del token corrente dell&#x27;utente. Se il metodo va in errore e l&#x27;eccezione restituita è una AccessTokenRefreshException vuol dire che il refresh token utilizzato non e piu valido (ad esempio perche &#x27;e scaduto). In questo caso nel portale act bisogna reindirizzare l&#x27;utente verso la pagina di login.
-        /// </summary>
         public ApiResponse<AuthenticationTokenDTO> AuthenticationRefreshWithHttpInfo(RefreshTokenRequestDTO refreshTokenRequest)
         {
             return AuthenticationRefreshRequest(refreshTokenRequest).Call<AuthenticationTokenDTO>();
         }
 
-        /// <summary>
-        /// Metodo per il refresh del token corrente dell&#x27;utente. Se il metodo va in errore e l&#x27;eccezione restituita è una AccessTokenRefreshException vuol dire che il refresh token utilizzato non e piu valido (ad esempio perche &#x27;e scaduto). In questo caso nel portale act bisogna reindirizzare l&#x27;utente verso la pagina di login.
-        /// </summary>
         public async System.Threading.Tasks.Task<AuthenticationTokenDTO> AuthenticationRefreshAsync(RefreshTokenRequestDTO refreshTokenRequest)
         {
             return (await AuthenticationRefreshAsyncWithHttpInfo(refreshTokenRequest)).Data;
         }
 
-        /// <summary>
-        /// Metodo per il refresh del token corrente dell&#x27;utente. Se il metodo va in errore e l&#x27;eccezione restituita è una AccessTokenRefreshException vuol dire che il refresh token utilizzato non e piu valido (ad esempio perche &#x27;e scaduto). In questo caso nel portale act bisogna reindirizzare l&#x27;utente verso la pagina di login.
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<AuthenticationTokenDTO>> AuthenticationRefreshAsyncWithHttpInfo(RefreshTokenRequestDTO refreshTokenRequest)
         {
             return await AuthenticationRefreshRequest(refreshTokenRequest).CallAsync<AuthenticationTokenDTO>();
@@ -761,33 +533,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
                 .Body(refreshTokenRequest);
         }
 
-        /// <summary>
-        /// Rende disponibili le informazioni relative al token di accesso per l&#x27;autenticazione.
-        /// </summary>
         public AccessTokenInfoDTO AuthenticationRefreshAuthenticationAccessTokenInfo(AuthenticationRefreshTokenRequestDTO authenticationRefreshTokenRequest)
         {
             return AuthenticationRefreshAuthenticationAccessTokenInfoWithHttpInfo(authenticationRefreshTokenRequest).Data;
         }
 
-        /// <summary>
-        /// Rende disponibili le informazioni relative al token di accesso per l&#x27;autenticazione.
-        /// </summary>
         public ApiResponse<AccessTokenInfoDTO> AuthenticationRefreshAuthenticationAccessTokenInfoWithHttpInfo(AuthenticationRefreshTokenRequestDTO authenticationRefreshTokenRequest)
         {
             return AuthenticationRefreshAuthenticationAccessTokenInfoRequest(authenticationRefreshTokenRequest).Call<AccessTokenInfoDTO>();
         }
 
-        /// <summary>
-        /// Rende disponibili le informazioni relative al token di accesso per l&#x27;autenticazione.
-        /// </summary>
         public async System.Threading.Tasks.Task<AccessTokenInfoDTO> AuthenticationRefreshAuthenticationAccessTokenInfoAsync(AuthenticationRefreshTokenRequestDTO authenticationRefreshTokenRequest)
         {
             return (await AuthenticationRefreshAuthenticationAccessTokenInfoAsyncWithHttpInfo(authenticationRefreshTokenRequest)).Data;
         }
 
-        /// <summary>
-        /// Rende disponibili le informazioni relative al token di accesso per l&#x27;autenticazione.
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<AccessTokenInfoDTO>> AuthenticationRefreshAuthenticationAccessTokenInfoAsyncWithHttpInfo(AuthenticationRefreshTokenRequestDTO authenticationRefreshTokenRequest)
         {
             return await AuthenticationRefreshAuthenticationAccessTokenInfoRequest(authenticationRefreshTokenRequest).CallAsync<AccessTokenInfoDTO>();

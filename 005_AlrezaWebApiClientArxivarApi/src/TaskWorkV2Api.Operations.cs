@@ -19,33 +19,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
         {
         }
 
-        /// <summary>
-        /// Returns the task as the server reports it after the activate call, so callers can read its updated state without a second fetch.
-        /// </summary>
         public TaskWorkDTO TaskWorkV2ActivateTaskwork(int? taskWorkId)
         {
             return TaskWorkV2ActivateTaskworkWithHttpInfo(taskWorkId).Data;
         }
 
-        /// <summary>
-        /// Returns the task as the server reports it after the activate call, so callers can read its updated state without a second fetch.
-        /// </summary>
         public ApiResponse<TaskWorkDTO> TaskWorkV2ActivateTaskworkWithHttpInfo(int? taskWorkId)
         {
             return TaskWorkV2ActivateTaskworkRequest(taskWorkId).Call<TaskWorkDTO>();
         }
 
-        /// <summary>
-        /// Returns the task as the server reports it after the activate call, so callers can read its updated state without a second fetch.
-        /// </summary>
         public async System.Threading.Tasks.Task<TaskWorkDTO> TaskWorkV2ActivateTaskworkAsync(int? taskWorkId)
         {
             return (await TaskWorkV2ActivateTaskworkAsyncWithHttpInfo(taskWorkId)).Data;
         }
 
-        /// <summary>
-        /// Returns the task as the server reports it after the activate call, so callers can read its updated state without a second fetch.
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<TaskWorkDTO>> TaskWorkV2ActivateTaskworkAsyncWithHttpInfo(int? taskWorkId)
         {
             return await TaskWorkV2ActivateTaskworkRequest(taskWorkId).CallAsync<TaskWorkDTO>();
@@ -59,33 +47,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
                 .Path("taskWorkId", taskWorkId);
         }
 
-        /// <summary>
-        /// No body is returned; the WithHttpInfo form is the way to see status and headers, with the data typed as Object.
-        /// </summary>
         public void TaskWorkV2AutoAssign(int? taskworkId)
         {
             TaskWorkV2AutoAssignWithHttpInfo(taskworkId);
         }
 
-        /// <summary>
-        /// No body is returned; the WithHttpInfo form is the way to see status and headers, with the data typed as Object.
-        /// </summary>
         public ApiResponse<Object> TaskWorkV2AutoAssignWithHttpInfo(int? taskworkId)
         {
             return TaskWorkV2AutoAssignRequest(taskworkId).Call<Object>();
         }
 
-        /// <summary>
-        /// No body is returned; the WithHttpInfo form is the way to see status and headers, with the data typed as Object.
-        /// </summary>
         public async System.Threading.Tasks.Task TaskWorkV2AutoAssignAsync(int? taskworkId)
         {
             await TaskWorkV2AutoAssignAsyncWithHttpInfo(taskworkId);
         }
 
-        /// <summary>
-        /// No body is returned; the WithHttpInfo form is the way to see status and headers, with the data typed as Object.
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<Object>> TaskWorkV2AutoAssignAsyncWithHttpInfo(int? taskworkId)
         {
             return await TaskWorkV2AutoAssignRequest(taskworkId).CallAsync<Object>();
@@ -99,33 +75,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
                 .Path("taskworkId", taskworkId);
         }
 
-        /// <summary>
-        /// Checks eligibility only and changes nothing; the result is a list of CloseEligibleResult entries for the given ids.
-        /// </summary>
         public List<CloseEligibleResult> TaskWorkV2CanFinalizeTaskByIds(List<int?> taskworkids)
         {
             return TaskWorkV2CanFinalizeTaskByIdsWithHttpInfo(taskworkids).Data;
         }
 
-        /// <summary>
-        /// Checks eligibility only and changes nothing; the result is a list of CloseEligibleResult entries for the given ids.
-        /// </summary>
         public ApiResponse<List<CloseEligibleResult>> TaskWorkV2CanFinalizeTaskByIdsWithHttpInfo(List<int?> taskworkids)
         {
             return TaskWorkV2CanFinalizeTaskByIdsRequest(taskworkids).Call<List<CloseEligibleResult>>();
         }
 
-        /// <summary>
-        /// Checks eligibility only and changes nothing; the result is a list of CloseEligibleResult entries for the given ids.
-        /// </summary>
         public async System.Threading.Tasks.Task<List<CloseEligibleResult>> TaskWorkV2CanFinalizeTaskByIdsAsync(List<int?> taskworkids)
         {
             return (await TaskWorkV2CanFinalizeTaskByIdsAsyncWithHttpInfo(taskworkids)).Data;
         }
 
-        /// <summary>
-        /// Checks eligibility only and changes nothing; the result is a list of CloseEligibleResult entries for the given ids.
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<List<CloseEligibleResult>>> TaskWorkV2CanFinalizeTaskByIdsAsyncWithHttpInfo(List<int?> taskworkids)
         {
             return await TaskWorkV2CanFinalizeTaskByIdsRequest(taskworkids).CallAsync<List<CloseEligibleResult>>();
@@ -139,33 +103,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
                 .Body(taskworkids);
         }
 
-        /// <summary>
-        /// Same eligibility check as the id-only form, but driven by a TaskWorkCloseRequest instead of a bare id list.
-        /// </summary>
         public List<CloseEligibleResult> TaskWorkV2CanFinalizeTaskByIdsAndExitCodeAndPassword(TaskWorkCloseRequest closeRequest)
         {
             return TaskWorkV2CanFinalizeTaskByIdsAndExitCodeAndPasswordWithHttpInfo(closeRequest).Data;
         }
 
-        /// <summary>
-        /// Same eligibility check as the id-only form, but driven by a TaskWorkCloseRequest instead of a bare id list.
-        /// </summary>
         public ApiResponse<List<CloseEligibleResult>> TaskWorkV2CanFinalizeTaskByIdsAndExitCodeAndPasswordWithHttpInfo(TaskWorkCloseRequest closeRequest)
         {
             return TaskWorkV2CanFinalizeTaskByIdsAndExitCodeAndPasswordRequest(closeRequest).Call<List<CloseEligibleResult>>();
         }
 
-        /// <summary>
-        /// Same eligibility check as the id-only form, but driven by a TaskWorkCloseRequest instead of a bare id list.
-        /// </summary>
         public async System.Threading.Tasks.Task<List<CloseEligibleResult>> TaskWorkV2CanFinalizeTaskByIdsAndExitCodeAndPasswordAsync(TaskWorkCloseRequest closeRequest)
         {
             return (await TaskWorkV2CanFinalizeTaskByIdsAndExitCodeAndPasswordAsyncWithHttpInfo(closeRequest)).Data;
         }
 
-        /// <summary>
-        /// Same eligibility check as the id-only form, but driven by a TaskWorkCloseRequest instead of a bare id list.
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<List<CloseEligibleResult>>> TaskWorkV2CanFinalizeTaskByIdsAndExitCodeAndPasswordAsyncWithHttpInfo(TaskWorkCloseRequest closeRequest)
         {
             return await TaskWorkV2CanFinalizeTaskByIdsAndExitCodeAndPasswordRequest(closeRequest).CallAsync<List<CloseEligibleResult>>();
@@ -179,33 +131,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
                 .Body(closeRequest);
         }
 
-        /// <summary>
-        /// Same eligibility check as the id-only form, but driven by a TaskWorkCloseRequest instead of a bare id list.
-        /// </summary>
         public void TaskWorkV2DeleteTaskWorkById(int? taskWorkId)
         {
             TaskWorkV2DeleteTaskWorkByIdWithHttpInfo(taskWorkId);
         }
 
-        /// <summary>
-        /// Same eligibility check as the id-only form, but driven by a TaskWorkCloseRequest instead of a bare id list.
-        /// </summary>
         public ApiResponse<Object> TaskWorkV2DeleteTaskWorkByIdWithHttpInfo(int? taskWorkId)
         {
             return TaskWorkV2DeleteTaskWorkByIdRequest(taskWorkId).Call<Object>();
         }
 
-        /// <summary>
-        /// Same eligibility check as the id-only form, but driven by a TaskWorkCloseRequest instead of a bare id list.
-        /// </summary>
         public async System.Threading.Tasks.Task TaskWorkV2DeleteTaskWorkByIdAsync(int? taskWorkId)
         {
             await TaskWorkV2DeleteTaskWorkByIdAsyncWithHttpInfo(taskWorkId);
         }
 
-        /// <summary>
-        /// Same eligibility check as the id-only form, but driven by a TaskWorkCloseRequest instead of a bare id list.
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<Object>> TaskWorkV2DeleteTaskWorkByIdAsyncWithHttpInfo(int? taskWorkId)
         {
             return await TaskWorkV2DeleteTaskWorkByIdRequest(taskWorkId).CallAsync<Object>();
@@ -219,33 +159,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
                 .Path("taskWorkId", taskWorkId);
         }
 
-        /// <summary>
-        /// Performs the close described by the TaskWorkCloseRequest; the CanFinalize calls take the same request type and can be run first to check it.
-        /// </summary>
         public void TaskWorkV2FinalizeTaskByIdsAndExitCodeAndPassword(TaskWorkCloseRequest closeRequest)
         {
             TaskWorkV2FinalizeTaskByIdsAndExitCodeAndPasswordWithHttpInfo(closeRequest);
         }
 
-        /// <summary>
-        /// Performs the close described by the TaskWorkCloseRequest; the CanFinalize calls take the same request type and can be run first to check it.
-        /// </summary>
         public ApiResponse<Object> TaskWorkV2FinalizeTaskByIdsAndExitCodeAndPasswordWithHttpInfo(TaskWorkCloseRequest closeRequest)
         {
             return TaskWorkV2FinalizeTaskByIdsAndExitCodeAndPasswordRequest(closeRequest).Call<Object>();
         }
 
-        /// <summary>
-        /// Performs the close described by the TaskWorkCloseRequest; the CanFinalize calls take the same request type and can be run first to check it.
-        /// </summary>
         public async System.Threading.Tasks.Task TaskWorkV2FinalizeTaskByIdsAndExitCodeAndPasswordAsync(TaskWorkCloseRequest closeRequest)
         {
             await TaskWorkV2FinalizeTaskByIdsAndExitCodeAndPasswordAsyncWithHttpInfo(closeRequest);
         }
 
-        /// <summary>
-        /// Performs the close described by the TaskWorkCloseRequest; the CanFinalize calls take the same request type and can be run first to check it.
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<Object>> TaskWorkV2FinalizeTaskByIdsAndExitCodeAndPasswordAsyncWithHttpInfo(TaskWorkCloseRequest closeRequest)
         {
             return await TaskWorkV2FinalizeTaskByIdsAndExitCodeAndPasswordRequest(closeRequest).CallAsync<Object>();
@@ -259,33 +187,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
                 .Body(closeRequest);
         }
 
-        /// <summary>
-        /// Declared as Object rather than a typed DTO, so callers must interpret the payload themselves.
-        /// </summary>
         public Object TaskWorkV2GetActiveTaskWork(SelectDTO select, int? docnumber)
         {
             return TaskWorkV2GetActiveTaskWorkWithHttpInfo(select, docnumber).Data;
         }
 
-        /// <summary>
-        /// Declared as Object rather than a typed DTO, so callers must interpret the payload themselves.
-        /// </summary>
         public ApiResponse<Object> TaskWorkV2GetActiveTaskWorkWithHttpInfo(SelectDTO select, int? docnumber)
         {
             return TaskWorkV2GetActiveTaskWorkRequest(select, docnumber).Call<Object>();
         }
 
-        /// <summary>
-        /// Declared as Object rather than a typed DTO, so callers must interpret the payload themselves.
-        /// </summary>
         public async System.Threading.Tasks.Task<Object> TaskWorkV2GetActiveTaskWorkAsync(SelectDTO select, int? docnumber)
         {
             return (await TaskWorkV2GetActiveTaskWorkAsyncWithHttpInfo(select, docnumber)).Data;
         }
 
-        /// <summary>
-        /// Declared as Object rather than a typed DTO, so callers must interpret the payload themselves.
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<Object>> TaskWorkV2GetActiveTaskWorkAsyncWithHttpInfo(SelectDTO select, int? docnumber)
         {
             return await TaskWorkV2GetActiveTaskWorkRequest(select, docnumber).CallAsync<Object>();
@@ -302,33 +218,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
                 .Path("docnumber", docnumber);
         }
 
-        /// <summary>
-        /// Returns a SelectDTO that can be passed as the select argument of the calls that take one.
-        /// </summary>
         public SelectDTO TaskWorkV2GetDefaultSelect()
         {
             return TaskWorkV2GetDefaultSelectWithHttpInfo().Data;
         }
 
-        /// <summary>
-        /// Returns a SelectDTO that can be passed as the select argument of the calls that take one.
-        /// </summary>
         public ApiResponse<SelectDTO> TaskWorkV2GetDefaultSelectWithHttpInfo()
         {
             return TaskWorkV2GetDefaultSelectRequest().Call<SelectDTO>();
         }
 
-        /// <summary>
-        /// Returns a SelectDTO that can be passed as the select argument of the calls that take one.
-        /// </summary>
         public async System.Threading.Tasks.Task<SelectDTO> TaskWorkV2GetDefaultSelectAsync()
         {
             return (await TaskWorkV2GetDefaultSelectAsyncWithHttpInfo()).Data;
         }
 
-        /// <summary>
-        /// Returns a SelectDTO that can be passed as the select argument of the calls that take one.
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<SelectDTO>> TaskWorkV2GetDefaultSelectAsyncWithHttpInfo()
         {
             return await TaskWorkV2GetDefaultSelectRequest().CallAsync<SelectDTO>();
@@ -339,33 +243,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
             return new ApiRequest(this, "TaskWorkV2GetDefaultSelect", Method.GET, "/api/v2/TaskWork/getdefaultselect", ApiRequest.None, ApiRequest.Json);
         }
 
-        /// <summary>
-        /// Like TaskWorkV2GetActiveTaskWork, the result is untyped and its shape depends on the select passed in.
-        /// </summary>
         public Object TaskWorkV2GetDocumentsByProcessId(int? processId, SelectDTO select)
         {
             return TaskWorkV2GetDocumentsByProcessIdWithHttpInfo(processId, select).Data;
         }
 
-        /// <summary>
-        /// Like TaskWorkV2GetActiveTaskWork, the result is untyped and its shape depends on the select passed in.
-        /// </summary>
         public ApiResponse<Object> TaskWorkV2GetDocumentsByProcessIdWithHttpInfo(int? processId, SelectDTO select)
         {
             return TaskWorkV2GetDocumentsByProcessIdRequest(processId, select).Call<Object>();
         }
 
-        /// <summary>
-        /// Like TaskWorkV2GetActiveTaskWork, the result is untyped and its shape depends on the select passed in.
-        /// </summary>
         public async System.Threading.Tasks.Task<Object> TaskWorkV2GetDocumentsByProcessIdAsync(int? processId, SelectDTO select)
         {
             return (await TaskWorkV2GetDocumentsByProcessIdAsyncWithHttpInfo(processId, select)).Data;
         }
 
-        /// <summary>
-        /// Like TaskWorkV2GetActiveTaskWork, the result is untyped and its shape depends on the select passed in.
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<Object>> TaskWorkV2GetDocumentsByProcessIdAsyncWithHttpInfo(int? processId, SelectDTO select)
         {
             return await TaskWorkV2GetDocumentsByProcessIdRequest(processId, select).CallAsync<Object>();
@@ -382,33 +274,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
                 .Body(select);
         }
 
-        /// <summary>
-        /// Returns document filenames for the process as key/value pairs instead of full document data.
-        /// </summary>
         public List<KeyValueElementDto> TaskWorkV2GetDocumentsFilenameByProcessId(int? processId)
         {
             return TaskWorkV2GetDocumentsFilenameByProcessIdWithHttpInfo(processId).Data;
         }
 
-        /// <summary>
-        /// Returns document filenames for the process as key/value pairs instead of full document data.
-        /// </summary>
         public ApiResponse<List<KeyValueElementDto>> TaskWorkV2GetDocumentsFilenameByProcessIdWithHttpInfo(int? processId)
         {
             return TaskWorkV2GetDocumentsFilenameByProcessIdRequest(processId).Call<List<KeyValueElementDto>>();
         }
 
-        /// <summary>
-        /// Returns document filenames for the process as key/value pairs instead of full document data.
-        /// </summary>
         public async System.Threading.Tasks.Task<List<KeyValueElementDto>> TaskWorkV2GetDocumentsFilenameByProcessIdAsync(int? processId)
         {
             return (await TaskWorkV2GetDocumentsFilenameByProcessIdAsyncWithHttpInfo(processId)).Data;
         }
 
-        /// <summary>
-        /// Returns document filenames for the process as key/value pairs instead of full document data.
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<List<KeyValueElementDto>>> TaskWorkV2GetDocumentsFilenameByProcessIdAsyncWithHttpInfo(int? processId)
         {
             return await TaskWorkV2GetDocumentsFilenameByProcessIdRequest(processId).CallAsync<List<KeyValueElementDto>>();
@@ -422,33 +302,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
                 .Path("processId", processId);
         }
 
-        /// <summary>
-        /// Takes a list of task work ids and returns a list of TaskExitCodeDTO, so one call covers several tasks.
-        /// </summary>
         public List<TaskExitCodeDTO> TaskWorkV2GetExitCodesByTaskWorkIds(List<int?> taskWorkIds)
         {
             return TaskWorkV2GetExitCodesByTaskWorkIdsWithHttpInfo(taskWorkIds).Data;
         }
 
-        /// <summary>
-        /// Takes a list of task work ids and returns a list of TaskExitCodeDTO, so one call covers several tasks.
-        /// </summary>
         public ApiResponse<List<TaskExitCodeDTO>> TaskWorkV2GetExitCodesByTaskWorkIdsWithHttpInfo(List<int?> taskWorkIds)
         {
             return TaskWorkV2GetExitCodesByTaskWorkIdsRequest(taskWorkIds).Call<List<TaskExitCodeDTO>>();
         }
 
-        /// <summary>
-        /// Takes a list of task work ids and returns a list of TaskExitCodeDTO, so one call covers several tasks.
-        /// </summary>
         public async System.Threading.Tasks.Task<List<TaskExitCodeDTO>> TaskWorkV2GetExitCodesByTaskWorkIdsAsync(List<int?> taskWorkIds)
         {
             return (await TaskWorkV2GetExitCodesByTaskWorkIdsAsyncWithHttpInfo(taskWorkIds)).Data;
         }
 
-        /// <summary>
-        /// Takes a list of task work ids and returns a list of TaskExitCodeDTO, so one call covers several tasks.
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<List<TaskExitCodeDTO>>> TaskWorkV2GetExitCodesByTaskWorkIdsAsyncWithHttpInfo(List<int?> taskWorkIds)
         {
             return await TaskWorkV2GetExitCodesByTaskWorkIdsRequest(taskWorkIds).CallAsync<List<TaskExitCodeDTO>>();
@@ -462,33 +330,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
                 .Body(taskWorkIds);
         }
 
-        /// <summary>
-        /// The three schema getters share the same (taskWorkId, taskWorkDocumentOperationId) key; mask and standard operations both return MaskProfileSchemaDTO, model operations return ModelProfileSchemaDTO.
-        /// </summary>
         public MaskProfileSchemaDTO TaskWorkV2GetProfileSchemaForTaskWorkMaskDocumentOperation(int? taskWorkId, string taskWorkDocumentOperationId)
         {
             return TaskWorkV2GetProfileSchemaForTaskWorkMaskDocumentOperationWithHttpInfo(taskWorkId, taskWorkDocumentOperationId).Data;
         }
 
-        /// <summary>
-        /// The three schema getters share the same (taskWorkId, taskWorkDocumentOperationId) key; mask and standard operations both return MaskProfileSchemaDTO, model operations return ModelProfileSchemaDTO.
-        /// </summary>
         public ApiResponse<MaskProfileSchemaDTO> TaskWorkV2GetProfileSchemaForTaskWorkMaskDocumentOperationWithHttpInfo(int? taskWorkId, string taskWorkDocumentOperationId)
         {
             return TaskWorkV2GetProfileSchemaForTaskWorkMaskDocumentOperationRequest(taskWorkId, taskWorkDocumentOperationId).Call<MaskProfileSchemaDTO>();
         }
 
-        /// <summary>
-        /// The three schema getters share the same (taskWorkId, taskWorkDocumentOperationId) key; mask and standard operations both return MaskProfileSchemaDTO, model operations return ModelProfileSchemaDTO.
-        /// </summary>
         public async System.Threading.Tasks.Task<MaskProfileSchemaDTO> TaskWorkV2GetProfileSchemaForTaskWorkMaskDocumentOperationAsync(int? taskWorkId, string taskWorkDocumentOperationId)
         {
             return (await TaskWorkV2GetProfileSchemaForTaskWorkMaskDocumentOperationAsyncWithHttpInfo(taskWorkId, taskWorkDocumentOperationId)).Data;
         }
 
-        /// <summary>
-        /// The three schema getters share the same (taskWorkId, taskWorkDocumentOperationId) key; mask and standard operations both return MaskProfileSchemaDTO, model operations return ModelProfileSchemaDTO.
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<MaskProfileSchemaDTO>> TaskWorkV2GetProfileSchemaForTaskWorkMaskDocumentOperationAsyncWithHttpInfo(int? taskWorkId, string taskWorkDocumentOperationId)
         {
             return await TaskWorkV2GetProfileSchemaForTaskWorkMaskDocumentOperationRequest(taskWorkId, taskWorkDocumentOperationId).CallAsync<MaskProfileSchemaDTO>();
@@ -505,33 +361,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
                 .Path("taskWorkDocumentOperationId", taskWorkDocumentOperationId);
         }
 
-        /// <summary>
-        /// The three schema getters share the same (taskWorkId, taskWorkDocumentOperationId) key; mask and standard operations both return MaskProfileSchemaDTO, model operations return ModelProfileSchemaDTO.
-        /// </summary>
         public ModelProfileSchemaDTO TaskWorkV2GetProfileSchemaForTaskWorkModelDocumentOperation(int? taskWorkId, string taskWorkDocumentOperationId)
         {
             return TaskWorkV2GetProfileSchemaForTaskWorkModelDocumentOperationWithHttpInfo(taskWorkId, taskWorkDocumentOperationId).Data;
         }
 
-        /// <summary>
-        /// The three schema getters share the same (taskWorkId, taskWorkDocumentOperationId) key; mask and standard operations both return MaskProfileSchemaDTO, model operations return ModelProfileSchemaDTO.
-        /// </summary>
         public ApiResponse<ModelProfileSchemaDTO> TaskWorkV2GetProfileSchemaForTaskWorkModelDocumentOperationWithHttpInfo(int? taskWorkId, string taskWorkDocumentOperationId)
         {
             return TaskWorkV2GetProfileSchemaForTaskWorkModelDocumentOperationRequest(taskWorkId, taskWorkDocumentOperationId).Call<ModelProfileSchemaDTO>();
         }
 
-        /// <summary>
-        /// The three schema getters share the same (taskWorkId, taskWorkDocumentOperationId) key; mask and standard operations both return MaskProfileSchemaDTO, model operations return ModelProfileSchemaDTO.
-        /// </summary>
         public async System.Threading.Tasks.Task<ModelProfileSchemaDTO> TaskWorkV2GetProfileSchemaForTaskWorkModelDocumentOperationAsync(int? taskWorkId, string taskWorkDocumentOperationId)
         {
             return (await TaskWorkV2GetProfileSchemaForTaskWorkModelDocumentOperationAsyncWithHttpInfo(taskWorkId, taskWorkDocumentOperationId)).Data;
         }
 
-        /// <summary>
-        /// The three schema getters share the same (taskWorkId, taskWorkDocumentOperationId) key; mask and standard operations both return MaskProfileSchemaDTO, model operations return ModelProfileSchemaDTO.
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<ModelProfileSchemaDTO>> TaskWorkV2GetProfileSchemaForTaskWorkModelDocumentOperationAsyncWithHttpInfo(int? taskWorkId, string taskWorkDocumentOperationId)
         {
             return await TaskWorkV2GetProfileSchemaForTaskWorkModelDocumentOperationRequest(taskWorkId, taskWorkDocumentOperationId).CallAsync<ModelProfileSchemaDTO>();
@@ -548,33 +392,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
                 .Path("taskWorkDocumentOperationId", taskWorkDocumentOperationId);
         }
 
-        /// <summary>
-        /// The three schema getters share the same (taskWorkId, taskWorkDocumentOperationId) key; mask and standard operations both return MaskProfileSchemaDTO, model operations return ModelProfileSchemaDTO.
-        /// </summary>
         public MaskProfileSchemaDTO TaskWorkV2GetProfileSchemaForTaskWorkStandardDocumentOperation(int? taskWorkId, string taskWorkDocumentOperationId)
         {
             return TaskWorkV2GetProfileSchemaForTaskWorkStandardDocumentOperationWithHttpInfo(taskWorkId, taskWorkDocumentOperationId).Data;
         }
 
-        /// <summary>
-        /// The three schema getters share the same (taskWorkId, taskWorkDocumentOperationId) key; mask and standard operations both return MaskProfileSchemaDTO, model operations return ModelProfileSchemaDTO.
-        /// </summary>
         public ApiResponse<MaskProfileSchemaDTO> TaskWorkV2GetProfileSchemaForTaskWorkStandardDocumentOperationWithHttpInfo(int? taskWorkId, string taskWorkDocumentOperationId)
         {
             return TaskWorkV2GetProfileSchemaForTaskWorkStandardDocumentOperationRequest(taskWorkId, taskWorkDocumentOperationId).Call<MaskProfileSchemaDTO>();
         }
 
-        /// <summary>
-        /// The three schema getters share the same (taskWorkId, taskWorkDocumentOperationId) key; mask and standard operations both return MaskProfileSchemaDTO, model operations return ModelProfileSchemaDTO.
-        /// </summary>
         public async System.Threading.Tasks.Task<MaskProfileSchemaDTO> TaskWorkV2GetProfileSchemaForTaskWorkStandardDocumentOperationAsync(int? taskWorkId, string taskWorkDocumentOperationId)
         {
             return (await TaskWorkV2GetProfileSchemaForTaskWorkStandardDocumentOperationAsyncWithHttpInfo(taskWorkId, taskWorkDocumentOperationId)).Data;
         }
 
-        /// <summary>
-        /// The three schema getters share the same (taskWorkId, taskWorkDocumentOperationId) key; mask and standard operations both return MaskProfileSchemaDTO, model operations return ModelProfileSchemaDTO.
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<MaskProfileSchemaDTO>> TaskWorkV2GetProfileSchemaForTaskWorkStandardDocumentOperationAsyncWithHttpInfo(int? taskWorkId, string taskWorkDocumentOperationId)
         {
             return await TaskWorkV2GetProfileSchemaForTaskWorkStandardDocumentOperationRequest(taskWorkId, taskWorkDocumentOperationId).CallAsync<MaskProfileSchemaDTO>();
@@ -591,33 +423,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
                 .Path("taskWorkDocumentOperationId", taskWorkDocumentOperationId);
         }
 
-        /// <summary>
-        /// The three schema getters share the same (taskWorkId, taskWorkDocumentOperationId) key; mask and standard operations both return MaskProfileSchemaDTO, model operations return ModelProfileSchemaDTO.
-        /// </summary>
         public TaskWorkDTO TaskWorkV2GetTaskWorkById(int? taskWorkId)
         {
             return TaskWorkV2GetTaskWorkByIdWithHttpInfo(taskWorkId).Data;
         }
 
-        /// <summary>
-        /// The three schema getters share the same (taskWorkId, taskWorkDocumentOperationId) key; mask and standard operations both return MaskProfileSchemaDTO, model operations return ModelProfileSchemaDTO.
-        /// </summary>
         public ApiResponse<TaskWorkDTO> TaskWorkV2GetTaskWorkByIdWithHttpInfo(int? taskWorkId)
         {
             return TaskWorkV2GetTaskWorkByIdRequest(taskWorkId).Call<TaskWorkDTO>();
         }
 
-        /// <summary>
-        /// The three schema getters share the same (taskWorkId, taskWorkDocumentOperationId) key; mask and standard operations both return MaskProfileSchemaDTO, model operations return ModelProfileSchemaDTO.
-        /// </summary>
         public async System.Threading.Tasks.Task<TaskWorkDTO> TaskWorkV2GetTaskWorkByIdAsync(int? taskWorkId)
         {
             return (await TaskWorkV2GetTaskWorkByIdAsyncWithHttpInfo(taskWorkId)).Data;
         }
 
-        /// <summary>
-        /// The three schema getters share the same (taskWorkId, taskWorkDocumentOperationId) key; mask and standard operations both return MaskProfileSchemaDTO, model operations return ModelProfileSchemaDTO.
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<TaskWorkDTO>> TaskWorkV2GetTaskWorkByIdAsyncWithHttpInfo(int? taskWorkId)
         {
             return await TaskWorkV2GetTaskWorkByIdRequest(taskWorkId).CallAsync<TaskWorkDTO>();
@@ -631,33 +451,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
                 .Path("taskWorkId", taskWorkId);
         }
 
-        /// <summary>
-        /// Looked up by document number, not by task id; the returned list can hold several tasks.
-        /// </summary>
         public List<TaskWorkDTO> TaskWorkV2GetTaskWorkForAutoAssign(int? docnumber)
         {
             return TaskWorkV2GetTaskWorkForAutoAssignWithHttpInfo(docnumber).Data;
         }
 
-        /// <summary>
-        /// Looked up by document number, not by task id; the returned list can hold several tasks.
-        /// </summary>
         public ApiResponse<List<TaskWorkDTO>> TaskWorkV2GetTaskWorkForAutoAssignWithHttpInfo(int? docnumber)
         {
             return TaskWorkV2GetTaskWorkForAutoAssignRequest(docnumber).Call<List<TaskWorkDTO>>();
         }
 
-        /// <summary>
-        /// Looked up by document number, not by task id; the returned list can hold several tasks.
-        /// </summary>
         public async System.Threading.Tasks.Task<List<TaskWorkDTO>> TaskWorkV2GetTaskWorkForAutoAssignAsync(int? docnumber)
         {
             return (await TaskWorkV2GetTaskWorkForAutoAssignAsyncWithHttpInfo(docnumber)).Data;
         }
 
-        /// <summary>
-        /// Looked up by document number, not by task id; the returned list can hold several tasks.
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<List<TaskWorkDTO>>> TaskWorkV2GetTaskWorkForAutoAssignAsyncWithHttpInfo(int? docnumber)
         {
             return await TaskWorkV2GetTaskWorkForAutoAssignRequest(docnumber).CallAsync<List<TaskWorkDTO>>();
@@ -671,33 +479,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
                 .Path("docnumber", docnumber);
         }
 
-        /// <summary>
-        /// Takes a TaskWorkRequestDTO and returns an untyped Object, so callers must interpret the payload themselves.
-        /// </summary>
         public Object TaskWorkV2GetTasks(TaskWorkRequestDTO request)
         {
             return TaskWorkV2GetTasksWithHttpInfo(request).Data;
         }
 
-        /// <summary>
-        /// Takes a TaskWorkRequestDTO and returns an untyped Object, so callers must interpret the payload themselves.
-        /// </summary>
         public ApiResponse<Object> TaskWorkV2GetTasksWithHttpInfo(TaskWorkRequestDTO request)
         {
             return TaskWorkV2GetTasksRequest(request).Call<Object>();
         }
 
-        /// <summary>
-        /// Takes a TaskWorkRequestDTO and returns an untyped Object, so callers must interpret the payload themselves.
-        /// </summary>
         public async System.Threading.Tasks.Task<Object> TaskWorkV2GetTasksAsync(TaskWorkRequestDTO request)
         {
             return (await TaskWorkV2GetTasksAsyncWithHttpInfo(request)).Data;
         }
 
-        /// <summary>
-        /// Takes a TaskWorkRequestDTO and returns an untyped Object, so callers must interpret the payload themselves.
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<Object>> TaskWorkV2GetTasksAsyncWithHttpInfo(TaskWorkRequestDTO request)
         {
             return await TaskWorkV2GetTasksRequest(request).CallAsync<Object>();
@@ -711,33 +507,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
                 .Body(request);
         }
 
-        /// <summary>
-        /// Sends the target details in reassignRequest; TaskWorkV2ReassignUsersTaskById returns the UserCompleteDTO list associated with a task.
-        /// </summary>
         public void TaskWorkV2ReassignTaskById(int? taskworkid, TaskWorkReassignRequest reassignRequest)
         {
             TaskWorkV2ReassignTaskByIdWithHttpInfo(taskworkid, reassignRequest);
         }
 
-        /// <summary>
-        /// Sends the target details in reassignRequest; TaskWorkV2ReassignUsersTaskById returns the UserCompleteDTO list associated with a task.
-        /// </summary>
         public ApiResponse<Object> TaskWorkV2ReassignTaskByIdWithHttpInfo(int? taskworkid, TaskWorkReassignRequest reassignRequest)
         {
             return TaskWorkV2ReassignTaskByIdRequest(taskworkid, reassignRequest).Call<Object>();
         }
 
-        /// <summary>
-        /// Sends the target details in reassignRequest; TaskWorkV2ReassignUsersTaskById returns the UserCompleteDTO list associated with a task.
-        /// </summary>
         public async System.Threading.Tasks.Task TaskWorkV2ReassignTaskByIdAsync(int? taskworkid, TaskWorkReassignRequest reassignRequest)
         {
             await TaskWorkV2ReassignTaskByIdAsyncWithHttpInfo(taskworkid, reassignRequest);
         }
 
-        /// <summary>
-        /// Sends the target details in reassignRequest; TaskWorkV2ReassignUsersTaskById returns the UserCompleteDTO list associated with a task.
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<Object>> TaskWorkV2ReassignTaskByIdAsyncWithHttpInfo(int? taskworkid, TaskWorkReassignRequest reassignRequest)
         {
             return await TaskWorkV2ReassignTaskByIdRequest(taskworkid, reassignRequest).CallAsync<Object>();
@@ -754,33 +538,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
                 .Body(reassignRequest);
         }
 
-        /// <summary>
-        /// Sends the target details in reassignRequest; TaskWorkV2ReassignUsersTaskById returns the UserCompleteDTO list associated with a task.
-        /// </summary>
         public List<UserCompleteDTO> TaskWorkV2ReassignUsersTaskById(int? taskworkid)
         {
             return TaskWorkV2ReassignUsersTaskByIdWithHttpInfo(taskworkid).Data;
         }
 
-        /// <summary>
-        /// Sends the target details in reassignRequest; TaskWorkV2ReassignUsersTaskById returns the UserCompleteDTO list associated with a task.
-        /// </summary>
         public ApiResponse<List<UserCompleteDTO>> TaskWorkV2ReassignUsersTaskByIdWithHttpInfo(int? taskworkid)
         {
             return TaskWorkV2ReassignUsersTaskByIdRequest(taskworkid).Call<List<UserCompleteDTO>>();
         }
 
-        /// <summary>
-        /// Sends the target details in reassignRequest; TaskWorkV2ReassignUsersTaskById returns the UserCompleteDTO list associated with a task.
-        /// </summary>
         public async System.Threading.Tasks.Task<List<UserCompleteDTO>> TaskWorkV2ReassignUsersTaskByIdAsync(int? taskworkid)
         {
             return (await TaskWorkV2ReassignUsersTaskByIdAsyncWithHttpInfo(taskworkid)).Data;
         }
 
-        /// <summary>
-        /// Sends the target details in reassignRequest; TaskWorkV2ReassignUsersTaskById returns the UserCompleteDTO list associated with a task.
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<List<UserCompleteDTO>>> TaskWorkV2ReassignUsersTaskByIdAsyncWithHttpInfo(int? taskworkid)
         {
             return await TaskWorkV2ReassignUsersTaskByIdRequest(taskworkid).CallAsync<List<UserCompleteDTO>>();
@@ -794,25 +566,16 @@ namespace Alreza.WebApi.Client.Arxivar.Api
                 .Path("taskworkid", taskworkid);
         }
 
-        /// <summary>
-        /// Applies a selection of existing documents, given by docnumbers, to the task's document operation, and returns no body.
-        /// </summary>
         public void TaskWorkV2SetProfileForTaskWorkBySelectionDocumentOperation(int? taskWorkId, string taskWorkDocumentOperationId, List<int?> docnumbers)
         {
             TaskWorkV2SetProfileForTaskWorkBySelectionDocumentOperationWithHttpInfo(taskWorkId, taskWorkDocumentOperationId, docnumbers);
         }
 
-        /// <summary>
-        /// Applies a selection of existing documents, given by docnumbers, to the task's document operation, and returns no body.
-        /// </summary>
         public ApiResponse<Object> TaskWorkV2SetProfileForTaskWorkBySelectionDocumentOperationWithHttpInfo(int? taskWorkId, string taskWorkDocumentOperationId, List<int?> docnumbers)
         {
             return TaskWorkV2SetProfileForTaskWorkBySelectionDocumentOperationRequest(taskWorkId, taskWorkDocumentOperationId, docnumbers).Call<Object>();
         }
 
-        /// <summary>
-        /// Applies a selection of existing documents, given by docnumbers, to the task's document operation, and returns no body.
-        /// </summary>
         public async System.Threading.Tasks.Task TaskWorkV2SetProfileForTaskWorkBySelectionDocumentOperationAsync(int? taskWorkId, string taskWorkDocumentOperationId, List<int?> docnumbers)
         {
             await TaskWorkV2SetProfileForTaskWorkBySelectionDocumentOperationAsyncWithHttpInfo(taskWorkId, taskWorkDocumentOperationId, docnumbers);
@@ -856,9 +619,6 @@ namespace Alreza.WebApi.Client.Arxivar.Api
                 .Body(profile);
         }
 
-        /// <summary>
-        /// profile defaults to null, so the call compiles without one; the same applies to the model and standard variants below.
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<ProfileResultDTO>> TaskWorkV2SetProfileForTaskWorkStandardDocumentOperationAsyncWithHttpInfo(int? taskWorkId, string taskWorkDocumentOperationId, ProfileDTO profile = null)
         {
             return await TaskWorkV2SetProfileForTaskWorkStandardDocumentOperationRequest(taskWorkId, taskWorkDocumentOperationId, profile).CallAsync<ProfileResultDTO>();
@@ -876,33 +636,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
                 .Body(profile);
         }
 
-        /// <summary>
-        /// Applies one priority to every id in taskIds; the nullable int returned is the server's reply.
-        /// </summary>
         public int? TaskWorkV2SetTaskPriority(List<int?> taskIds, int? priority)
         {
             return TaskWorkV2SetTaskPriorityWithHttpInfo(taskIds, priority).Data;
         }
 
-        /// <summary>
-        /// Applies one priority to every id in taskIds; the nullable int returned is the server's reply.
-        /// </summary>
         public ApiResponse<int?> TaskWorkV2SetTaskPriorityWithHttpInfo(List<int?> taskIds, int? priority)
         {
             return TaskWorkV2SetTaskPriorityRequest(taskIds, priority).Call<int?>();
         }
 
-        /// <summary>
-        /// Applies one priority to every id in taskIds; the nullable int returned is the server's reply.
-        /// </summary>
         public async System.Threading.Tasks.Task<int?> TaskWorkV2SetTaskPriorityAsync(List<int?> taskIds, int? priority)
         {
             return (await TaskWorkV2SetTaskPriorityAsyncWithHttpInfo(taskIds, priority)).Data;
         }
 
-        /// <summary>
-        /// Applies one priority to every id in taskIds; the nullable int returned is the server's reply.
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<int?>> TaskWorkV2SetTaskPriorityAsyncWithHttpInfo(List<int?> taskIds, int? priority)
         {
             return await TaskWorkV2SetTaskPriorityRequest(taskIds, priority).CallAsync<int?>();
@@ -919,33 +667,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
                 .Path("priority", priority);
         }
 
-        /// <summary>
-        /// Takes a list, so several tasks can be marked read at once; TaskWorkV2SetTaskUnRead is the counterpart.
-        /// </summary>
         public int? TaskWorkV2SetTaskRead(List<int?> taskid)
         {
             return TaskWorkV2SetTaskReadWithHttpInfo(taskid).Data;
         }
 
-        /// <summary>
-        /// Takes a list, so several tasks can be marked read at once; TaskWorkV2SetTaskUnRead is the counterpart.
-        /// </summary>
         public ApiResponse<int?> TaskWorkV2SetTaskReadWithHttpInfo(List<int?> taskid)
         {
             return TaskWorkV2SetTaskReadRequest(taskid).Call<int?>();
         }
 
-        /// <summary>
-        /// Takes a list, so several tasks can be marked read at once; TaskWorkV2SetTaskUnRead is the counterpart.
-        /// </summary>
         public async System.Threading.Tasks.Task<int?> TaskWorkV2SetTaskReadAsync(List<int?> taskid)
         {
             return (await TaskWorkV2SetTaskReadAsyncWithHttpInfo(taskid)).Data;
         }
 
-        /// <summary>
-        /// Takes a list, so several tasks can be marked read at once; TaskWorkV2SetTaskUnRead is the counterpart.
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<int?>> TaskWorkV2SetTaskReadAsyncWithHttpInfo(List<int?> taskid)
         {
             return await TaskWorkV2SetTaskReadRequest(taskid).CallAsync<int?>();
@@ -959,33 +695,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
                 .Body(taskid);
         }
 
-        /// <summary>
-        /// Takes a list, so several tasks can be marked read at once; TaskWorkV2SetTaskUnRead is the counterpart.
-        /// </summary>
         public int? TaskWorkV2SetTaskUnRead(List<int?> taskIds)
         {
             return TaskWorkV2SetTaskUnReadWithHttpInfo(taskIds).Data;
         }
 
-        /// <summary>
-        /// Takes a list, so several tasks can be marked read at once; TaskWorkV2SetTaskUnRead is the counterpart.
-        /// </summary>
         public ApiResponse<int?> TaskWorkV2SetTaskUnReadWithHttpInfo(List<int?> taskIds)
         {
             return TaskWorkV2SetTaskUnReadRequest(taskIds).Call<int?>();
         }
 
-        /// <summary>
-        /// Takes a list, so several tasks can be marked read at once; TaskWorkV2SetTaskUnRead is the counterpart.
-        /// </summary>
         public async System.Threading.Tasks.Task<int?> TaskWorkV2SetTaskUnReadAsync(List<int?> taskIds)
         {
             return (await TaskWorkV2SetTaskUnReadAsyncWithHttpInfo(taskIds)).Data;
         }
 
-        /// <summary>
-        /// Takes a list, so several tasks can be marked read at once; TaskWorkV2SetTaskUnRead is the counterpart.
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<int?>> TaskWorkV2SetTaskUnReadAsyncWithHttpInfo(List<int?> taskIds)
         {
             return await TaskWorkV2SetTaskUnReadRequest(taskIds).CallAsync<int?>();
@@ -999,33 +723,21 @@ namespace Alreza.WebApi.Client.Arxivar.Api
                 .Body(taskIds);
         }
 
-        /// <summary>
-        /// Returns no body; the WithHttpInfo form is the way to see the response.
-        /// </summary>
         public void TaskWorkV2TaskWorkTakeCharge(int? taskWorkId)
         {
             TaskWorkV2TaskWorkTakeChargeWithHttpInfo(taskWorkId);
         }
 
-        /// <summary>
-        /// Returns no body; the WithHttpInfo form is the way to see the response.
-        /// </summary>
         public ApiResponse<Object> TaskWorkV2TaskWorkTakeChargeWithHttpInfo(int? taskWorkId)
         {
             return TaskWorkV2TaskWorkTakeChargeRequest(taskWorkId).Call<Object>();
         }
 
-        /// <summary>
-        /// Returns no body; the WithHttpInfo form is the way to see the response.
-        /// </summary>
         public async System.Threading.Tasks.Task TaskWorkV2TaskWorkTakeChargeAsync(int? taskWorkId)
         {
             await TaskWorkV2TaskWorkTakeChargeAsyncWithHttpInfo(taskWorkId);
         }
 
-        /// <summary>
-        /// Returns no body; the WithHttpInfo form is the way to see the response.
-        /// </summary>
         public async System.Threading.Tasks.Task<ApiResponse<Object>> TaskWorkV2TaskWorkTakeChargeAsyncWithHttpInfo(int? taskWorkId)
         {
             return await TaskWorkV2TaskWorkTakeChargeRequest(taskWorkId).CallAsync<Object>();
