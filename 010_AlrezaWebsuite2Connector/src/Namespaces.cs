@@ -1,5 +1,6 @@
 // Namespaces that some generated files import but that hold no types (their using lines are
-// unused); declaring them lets those files compile unchanged.
+// unused); declaring them lets those files compile unchanged. The System.Web and System.ServiceModel
+// ones are imported by Com/Services/Services.3.cs and are not part of netstandard2.0.
 namespace Alreza.Websuite2.Data.BusinessModels { }
 namespace Alreza.Websuite2.Business.Models.RegistroUnico { }
 namespace Alreza.Websuite2.Actions { }
@@ -17,3 +18,7 @@ namespace Alreza.Websuite2.Connector.Rendering.Parsing { }
 namespace Alreza.Websuite2.Connector.Rendering.Constructs { }
 namespace Alreza.Websuite2.Connector.Reporting { }
 namespace Alreza.Websuite2.Connector.ComCommon { }
+namespace System.Web.Security { }
+namespace System.ServiceModel.Web { }
+namespace System.ServiceModel.Description { }
+namespace System.ServiceModel.Activation { }

@@ -1,8 +1,14 @@
 namespace Alreza.Websuite2.Connector.Com.Services {
+    using System.Web;
+    using System.Web.Security;
     using System.Collections.Concurrent;
     using System.IO.Compression;
     using System.Runtime.Serialization;
+    using System.ServiceModel;
+    using System.ServiceModel.Web;
+    using System.ServiceModel.Description;
     using System.Runtime.InteropServices;
+    using System.ServiceModel.Activation;
     using System.Xml.Serialization;
     using Newtonsoft.Json.Linq;
     using Alreza.Websuite2;
