@@ -175,10 +175,8 @@ namespace Websuite2Server
                 var aoo = c.Store.Aoo(c.User, c.Id(0));
                 return ce.Crea(c, aoo, c.Store.Uo(aoo, c.Id(1)), ce.ClasseAoo(aoo, c.Id(2)));
             });
-            server.Add(VA + "getversamentiaoos", c => ce.Versamenti(c, null, null));
-            server.Add(VA + "getversamentiaoosbyclasse", c => ce.Versamenti(c, null, c.Id(1)));
-            server.Add(VA + "getversamentiaoosuo", c => ce.Versamenti(c, c.Id(1), null));
-            server.Add(VA + "getversamentiaoosuobyclasse", c => ce.Versamenti(c, c.Id(1), c.Id(2)));
+            server.Add(VA + "getversamentiaoos", c => ce.Versamenti(c, null));
+            server.Add(VA + "getversamentiaoosuo", c => ce.Versamenti(c, c.Id(1)));
             server.Add(V + "getversamento", c => Response(ce.Find(c)));
             server.Add(V + "getstatoversamento", c => new { stato = StatoInfo(ce.Find(c).Stati.Last()) });
             server.Add(V + "elencostativersamento", c =>
@@ -192,8 +190,7 @@ namespace Websuite2Server
                 v.Descrizione = (string)c.Body?["descrizione"] ?? throw new StubException(400, "descrizione è obbligatoria");
                 return null;
             });
-            server.Add(V + "apriversamento", c => ce.Passa(c, new[] { "SOSPESO", "CHIUSO" }, "APERTO"));
-            server.Add(V + "sospendiversamento", c => ce.Passa(c, new[] { "APERTO" }, "SOSPESO"));
+            server.Add(V + "apriversamento", c => ce.Passa(c, new[] { "CHIUSO" }, "APERTO"));
             server.Add(V + "chiudiversamento", c => ce.Passa(c, new[] { "APERTO" }, "CHIUSO"));
             server.Add(V + "eliminaversamento", c =>
             {
@@ -217,7 +214,6 @@ namespace Websuite2Server
             });
             server.Add(V + "getconfcampimetadatidocumentoversamento", c => new { campiMetadati = Campi(ce.Find(c).Classe) });
             server.Add(V + "getestensionidocumentiversamento", c => new { estensioni = ce.Find(c).Classe.Estensioni });
-            server.Add("ixce/versamentianagrafiche/elencostatidisponibili", c => new { stati = new[] { "APERTO", "SOSPESO", "CHIUSO" }.Select(s => new { stato = s }) });
 
             // documents
             server.Add(D + "aggiungidocumento", c => ce.AggiungiDocumento(c));
@@ -502,13 +498,13 @@ namespace Websuite2Server
             };
         }
 
-        private object Versamenti(Call c, string uo, string classe)
+        private object Versamenti(Call c, string uo)
         {
             var aoo = c.Store.Aoo(c.User, c.Id(0));
             if (uo != null) c.Store.Uo(aoo, uo);
             var stati = c.Values("statiVersamenti", "stato");
             string gruppo = (string)c.Body?["gruppoStati"];
-            var rows = c.Page(_versamenti.Where(v => v.Aoo == aoo && (uo == null || v.Uo?.Identificativo == uo) && (classe == null || v.Classe.Identificativo == classe)
+            var rows = c.Page(_versamenti.Where(v => v.Aoo == aoo && (uo == null || v.Uo?.Identificativo == uo)
                     && (stati.Count == 0 || stati.Contains(v.Stato)) && (gruppo == null || gruppo == "GRUPPO" + v.Stato))
                 .Select(Info), out var n);
             return new { versamenti = rows, resultCount = n };
