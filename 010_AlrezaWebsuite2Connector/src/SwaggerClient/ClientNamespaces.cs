@@ -5,13 +5,8 @@ using Newtonsoft.Json.Converters;
 // and FileParameter are the types their using aliases name.
 namespace Alreza.Websuite2.Connector.Ix.Client
 {
-    /// <summary>Reads and writes dates as yyyy-MM-dd.</summary>
     public class OpenAPIDateConverter : IsoDateTimeConverter
     {
-        public OpenAPIDateConverter()
-        {
-            DateTimeFormat = "yyyy-MM-dd";
-        }
     }
 
     /// <summary>A file sent as one part of a multipart/form-data request.</summary>

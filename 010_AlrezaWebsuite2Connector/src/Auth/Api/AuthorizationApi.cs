@@ -16,11 +16,6 @@ namespace Alreza.Websuite2.Connector.Auth.Api
 
         public TokenResponse AccountToken(TokenRequest request)
         {
-            return AccountTokenWithHttpInfo(request).Data;
-        }
-
-        public ApiResponse<TokenResponse> AccountTokenWithHttpInfo(TokenRequest request)
-        {
             if (request == null)
                 throw new ApiException(400, "Missing required parameter 'request' when calling AuthorizationApi->AccountToken");
             var restRequest = new RestRequest("auth/token", Method.POST);
@@ -30,7 +25,7 @@ namespace Alreza.Websuite2.Connector.Auth.Api
             if (request.Scope != null) restRequest.AddParameter("scope", request.Scope);
             if (request.ClientId != null) restRequest.AddParameter("client_id", request.ClientId);
             if (request.Impersonate != null) restRequest.AddParameter("impersonate", request.Impersonate);
-            return Read<TokenResponse>("AccountToken", Configuration.ApiClient.RestClient.Execute(restRequest));
+            return Read<TokenResponse>("AccountToken", Configuration.ApiClient.RestClient.Execute(restRequest)).Data;
         }
     }
 }

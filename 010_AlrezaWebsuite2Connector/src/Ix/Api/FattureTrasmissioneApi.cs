@@ -17,24 +17,14 @@ namespace Alreza.Websuite2.Connector.Ix.Api
 
         public int? CountFattureTrasmissione(string identificativoAoo, RiCriteriRicercaFattureTrasmissione criteri, string xAuthorization, string filter = null)
         {
-            return CountFattureTrasmissioneWithHttpInfo(identificativoAoo, criteri, xAuthorization, filter).Data;
-        }
-
-        public ApiResponse<int?> CountFattureTrasmissioneWithHttpInfo(string identificativoAoo, RiCriteriRicercaFattureTrasmissione criteri, string xAuthorization, string filter = null)
-        {
             return Call<int?>("CountFattureTrasmissione", Method.POST, "ix/fatturetrasmissione/countfatturetrasmissione/{identificativoAoo}", xAuthorization,
-                new object[] { "identificativoAoo", identificativoAoo }, new object[] { "filter", filter }, criteri);
+                new object[] { "identificativoAoo", identificativoAoo }, new object[] { "filter", filter }, criteri).Data;
         }
 
         public int? CountFattureTrasmissioneUO(string identificativoAoo, string identificativoUO, RiCriteriRicercaFattureTrasmissione criteri, string xAuthorization, string filter = null)
         {
-            return CountFattureTrasmissioneUOWithHttpInfo(identificativoAoo, identificativoUO, criteri, xAuthorization, filter).Data;
-        }
-
-        public ApiResponse<int?> CountFattureTrasmissioneUOWithHttpInfo(string identificativoAoo, string identificativoUO, RiCriteriRicercaFattureTrasmissione criteri, string xAuthorization, string filter = null)
-        {
             return Call<int?>("CountFattureTrasmissioneUO", Method.POST, "ix/fatturetrasmissione/countfatturetrasmissioneuo/{identificativoAoo}/{identificativoUO}", xAuthorization,
-                new object[] { "identificativoAoo", identificativoAoo, "identificativoUO", identificativoUO }, new object[] { "filter", filter }, criteri);
+                new object[] { "identificativoAoo", identificativoAoo, "identificativoUO", identificativoUO }, new object[] { "filter", filter }, criteri).Data;
         }
 
         public System.IO.Stream GetFatturaTrasmissioneFile(string identificativoFattura, string xAuthorization)
@@ -61,46 +51,26 @@ namespace Alreza.Websuite2.Connector.Ix.Api
 
         public RiElencoFattureTrasmissioneReponse GetFattureTrasmissione(string identificativoAoo, RiCriteriRicercaFattureTrasmissione criteri, string xAuthorization, string filter = null, int? skip = null, int? take = null, string sortedBy = null, string sortDirection = null)
         {
-            return GetFattureTrasmissioneWithHttpInfo(identificativoAoo, criteri, xAuthorization, filter, skip, take, sortedBy, sortDirection).Data;
-        }
-
-        public ApiResponse<RiElencoFattureTrasmissioneReponse> GetFattureTrasmissioneWithHttpInfo(string identificativoAoo, RiCriteriRicercaFattureTrasmissione criteri, string xAuthorization, string filter = null, int? skip = null, int? take = null, string sortedBy = null, string sortDirection = null)
-        {
             return Call<RiElencoFattureTrasmissioneReponse>("GetFattureTrasmissione", Method.POST, "ix/fatturetrasmissione/getfatturetrasmissione/{identificativoAoo}", xAuthorization,
-                new object[] { "identificativoAoo", identificativoAoo }, new object[] { "filter", filter, "skip", skip, "take", take, "sortedBy", sortedBy, "sortDirection", sortDirection }, criteri);
+                new object[] { "identificativoAoo", identificativoAoo }, new object[] { "filter", filter, "skip", skip, "take", take, "sortedBy", sortedBy, "sortDirection", sortDirection }, criteri).Data;
         }
 
         public RiElencoFattureTrasmissioneReponse GetFattureTrasmissioneUO(string identificativoAoo, string identificativoUO, RiCriteriRicercaFattureTrasmissione criteri, string xAuthorization, string filter = null, int? skip = null, int? take = null, string sortedBy = null, string sortDirection = null)
         {
-            return GetFattureTrasmissioneUOWithHttpInfo(identificativoAoo, identificativoUO, criteri, xAuthorization, filter, skip, take, sortedBy, sortDirection).Data;
-        }
-
-        public ApiResponse<RiElencoFattureTrasmissioneReponse> GetFattureTrasmissioneUOWithHttpInfo(string identificativoAoo, string identificativoUO, RiCriteriRicercaFattureTrasmissione criteri, string xAuthorization, string filter = null, int? skip = null, int? take = null, string sortedBy = null, string sortDirection = null)
-        {
             return Call<RiElencoFattureTrasmissioneReponse>("GetFattureTrasmissioneUO", Method.POST, "ix/fatturetrasmissione/getfatturetrasmissioneuo/{identificativoAoo}/{identificativoUO}", xAuthorization,
-                new object[] { "identificativoAoo", identificativoAoo, "identificativoUO", identificativoUO }, new object[] { "filter", filter, "skip", skip, "take", take, "sortedBy", sortedBy, "sortDirection", sortDirection }, criteri);
+                new object[] { "identificativoAoo", identificativoAoo, "identificativoUO", identificativoUO }, new object[] { "filter", filter, "skip", skip, "take", take, "sortedBy", sortedBy, "sortDirection", sortDirection }, criteri).Data;
         }
 
         public RiElencoProfiliFattureTrasmissioneReponse GetProfiliFattureTrasmissione(string identificativoAoo, RiCriteriRicercaFattureTrasmissione criteri, string xAuthorization, string filter = null, int? skip = null, int? take = null, string sortedBy = null, string sortDirection = null)
         {
-            return GetProfiliFattureTrasmissioneWithHttpInfo(identificativoAoo, criteri, xAuthorization, filter, skip, take, sortedBy, sortDirection).Data;
-        }
-
-        public ApiResponse<RiElencoProfiliFattureTrasmissioneReponse> GetProfiliFattureTrasmissioneWithHttpInfo(string identificativoAoo, RiCriteriRicercaFattureTrasmissione criteri, string xAuthorization, string filter = null, int? skip = null, int? take = null, string sortedBy = null, string sortDirection = null)
-        {
             return Call<RiElencoProfiliFattureTrasmissioneReponse>("GetProfiliFattureTrasmissione", Method.POST, "ix/fatturetrasmissione/getprofilifatturetrasmissione/{identificativoAoo}", xAuthorization,
-                new object[] { "identificativoAoo", identificativoAoo }, new object[] { "filter", filter, "skip", skip, "take", take, "sortedBy", sortedBy, "sortDirection", sortDirection }, criteri);
+                new object[] { "identificativoAoo", identificativoAoo }, new object[] { "filter", filter, "skip", skip, "take", take, "sortedBy", sortedBy, "sortDirection", sortDirection }, criteri).Data;
         }
 
         public RiElencoProfiliFattureTrasmissioneReponse GetProfiliFattureTrasmissioneUO(string identificativoAoo, string identificativoUO, RiCriteriRicercaFattureTrasmissione criteri, string xAuthorization, string filter = null, int? skip = null, int? take = null, string sortedBy = null, string sortDirection = null)
         {
-            return GetProfiliFattureTrasmissioneUOWithHttpInfo(identificativoAoo, identificativoUO, criteri, xAuthorization, filter, skip, take, sortedBy, sortDirection).Data;
-        }
-
-        public ApiResponse<RiElencoProfiliFattureTrasmissioneReponse> GetProfiliFattureTrasmissioneUOWithHttpInfo(string identificativoAoo, string identificativoUO, RiCriteriRicercaFattureTrasmissione criteri, string xAuthorization, string filter = null, int? skip = null, int? take = null, string sortedBy = null, string sortDirection = null)
-        {
             return Call<RiElencoProfiliFattureTrasmissioneReponse>("GetProfiliFattureTrasmissioneUO", Method.POST, "ix/fatturetrasmissione/getprofilifatturetrasmissioneuo/{identificativoAoo}/{identificativoUO}", xAuthorization,
-                new object[] { "identificativoAoo", identificativoAoo, "identificativoUO", identificativoUO }, new object[] { "filter", filter, "skip", skip, "take", take, "sortedBy", sortedBy, "sortDirection", sortDirection }, criteri);
+                new object[] { "identificativoAoo", identificativoAoo, "identificativoUO", identificativoUO }, new object[] { "filter", filter, "skip", skip, "take", take, "sortedBy", sortedBy, "sortDirection", sortDirection }, criteri).Data;
         }
     }
 }

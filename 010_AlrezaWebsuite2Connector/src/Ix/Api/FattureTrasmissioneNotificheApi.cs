@@ -17,13 +17,8 @@ namespace Alreza.Websuite2.Connector.Ix.Api
 
         public int? CountNotifiche(string identificativoFattura, RiCriteriRicercaFattureTrasmissioneNotifiche criteri, string xAuthorization, string filter = null)
         {
-            return CountNotificheWithHttpInfo(identificativoFattura, criteri, xAuthorization, filter).Data;
-        }
-
-        public ApiResponse<int?> CountNotificheWithHttpInfo(string identificativoFattura, RiCriteriRicercaFattureTrasmissioneNotifiche criteri, string xAuthorization, string filter = null)
-        {
             return Call<int?>("CountNotifiche", Method.POST, "ix/fatturetrasmissionenotifiche/countnotifiche/{identificativoFattura}", xAuthorization,
-                new object[] { "identificativoFattura", identificativoFattura }, new object[] { "filter", filter }, criteri);
+                new object[] { "identificativoFattura", identificativoFattura }, new object[] { "filter", filter }, criteri).Data;
         }
 
         public System.IO.Stream GetNotificaFile(string identificativoFattura, long? identificativoNotifica, string xAuthorization)
@@ -39,13 +34,8 @@ namespace Alreza.Websuite2.Connector.Ix.Api
 
         public RiElencoFattureTrasmissioneNotificheResponse GetNotifiche(string identificativoFattura, RiCriteriRicercaFattureTrasmissioneNotifiche criteri, string xAuthorization, string filter = null, int? skip = null, int? take = null, string sortedBy = null, string sortDirection = null)
         {
-            return GetNotificheWithHttpInfo(identificativoFattura, criteri, xAuthorization, filter, skip, take, sortedBy, sortDirection).Data;
-        }
-
-        public ApiResponse<RiElencoFattureTrasmissioneNotificheResponse> GetNotificheWithHttpInfo(string identificativoFattura, RiCriteriRicercaFattureTrasmissioneNotifiche criteri, string xAuthorization, string filter = null, int? skip = null, int? take = null, string sortedBy = null, string sortDirection = null)
-        {
             return Call<RiElencoFattureTrasmissioneNotificheResponse>("GetNotifiche", Method.POST, "ix/fatturetrasmissionenotifiche/getnotifiche/{identificativoFattura}", xAuthorization,
-                new object[] { "identificativoFattura", identificativoFattura }, new object[] { "filter", filter, "skip", skip, "take", take, "sortedBy", sortedBy, "sortDirection", sortDirection }, criteri);
+                new object[] { "identificativoFattura", identificativoFattura }, new object[] { "filter", filter, "skip", skip, "take", take, "sortedBy", sortedBy, "sortDirection", sortDirection }, criteri).Data;
         }
 
         public System.IO.Stream GetNotificheFile(string identificativoFattura, RiCriteriRicercaFattureTrasmissioneNotificheFile criteri, string xAuthorization)

@@ -17,35 +17,20 @@ namespace Alreza.Websuite2.Connector.IxCe.Api
 
         public RcAooResponse GetAoo(string identificativoAoo, string xAuthorization)
         {
-            return GetAooWithHttpInfo(identificativoAoo, xAuthorization).Data;
-        }
-
-        public ApiResponse<RcAooResponse> GetAooWithHttpInfo(string identificativoAoo, string xAuthorization)
-        {
             return Call<RcAooResponse>("GetAoo", Method.GET, "ixce/aoos/getaoo/{identificativoAoo}", xAuthorization,
-                new object[] { "identificativoAoo", identificativoAoo }, null);
+                new object[] { "identificativoAoo", identificativoAoo }, null).Data;
         }
 
         public RcElencoAoosResponse ElencoAoos(string xAuthorization, string filter = null, int? skip = null, int? take = null, string sortedBy = null, string sortDirection = null)
         {
-            return ElencoAoosWithHttpInfo(xAuthorization, filter, skip, take, sortedBy, sortDirection).Data;
-        }
-
-        public ApiResponse<RcElencoAoosResponse> ElencoAoosWithHttpInfo(string xAuthorization, string filter = null, int? skip = null, int? take = null, string sortedBy = null, string sortDirection = null)
-        {
             return Call<RcElencoAoosResponse>("ElencoAoos", Method.GET, "ixce/aoos/elencoaoos", xAuthorization,
-                null, new object[] { "filter", filter, "skip", skip, "take", take, "sortedBy", sortedBy, "sortDirection", sortDirection });
+                null, new object[] { "filter", filter, "skip", skip, "take", take, "sortedBy", sortedBy, "sortDirection", sortDirection }).Data;
         }
 
         public RcElencoAooUOResponse ElencoAooUO(string identificativoAoo, string xAuthorization, string filter = null, int? skip = null, int? take = null, string sortedBy = null, string sortDirection = null)
         {
-            return ElencoAooUOWithHttpInfo(identificativoAoo, xAuthorization, filter, skip, take, sortedBy, sortDirection).Data;
-        }
-
-        public ApiResponse<RcElencoAooUOResponse> ElencoAooUOWithHttpInfo(string identificativoAoo, string xAuthorization, string filter = null, int? skip = null, int? take = null, string sortedBy = null, string sortDirection = null)
-        {
             return Call<RcElencoAooUOResponse>("ElencoAooUO", Method.GET, "ixce/aoos/elencoaoouo/{identificativoAoo}", xAuthorization,
-                new object[] { "identificativoAoo", identificativoAoo }, new object[] { "filter", filter, "skip", skip, "take", take, "sortedBy", sortedBy, "sortDirection", sortDirection });
+                new object[] { "identificativoAoo", identificativoAoo }, new object[] { "filter", filter, "skip", skip, "take", take, "sortedBy", sortedBy, "sortDirection", sortDirection }).Data;
         }
     }
 }

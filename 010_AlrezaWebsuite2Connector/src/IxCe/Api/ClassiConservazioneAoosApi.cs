@@ -17,24 +17,14 @@ namespace Alreza.Websuite2.Connector.IxCe.Api
 
         public RcElencoClassiResponse GetClassiAoos(string identificativoAoo, RcCriteriRicercaClassiConservazione criteri, string xAuthorization, string filter = null, int? take = null, int? skip = null, string sortedBy = null, string sortDirection = null)
         {
-            return GetClassiAoosWithHttpInfo(identificativoAoo, criteri, xAuthorization, filter, take, skip, sortedBy, sortDirection).Data;
-        }
-
-        public ApiResponse<RcElencoClassiResponse> GetClassiAoosWithHttpInfo(string identificativoAoo, RcCriteriRicercaClassiConservazione criteri, string xAuthorization, string filter = null, int? take = null, int? skip = null, string sortedBy = null, string sortDirection = null)
-        {
             return Call<RcElencoClassiResponse>("GetClassiAoos", Method.POST, "ixce/classiconservazioneaoos/getclassiaoos/{identificativoAoo}", xAuthorization,
-                new object[] { "identificativoAoo", identificativoAoo }, new object[] { "filter", filter, "take", take, "skip", skip, "sortedBy", sortedBy, "sortDirection", sortDirection }, criteri);
+                new object[] { "identificativoAoo", identificativoAoo }, new object[] { "filter", filter, "take", take, "skip", skip, "sortedBy", sortedBy, "sortDirection", sortDirection }, criteri).Data;
         }
 
         public RcElencoClassiResponse GetClassiAoosUOConConfigurazioneAttiva(string identificativoAoo, string identificativoUO, string xAuthorization, string filter = null, int? take = null, int? skip = null, string sortedBy = null, string sortDirection = null)
         {
-            return GetClassiAoosUOConConfigurazioneAttivaWithHttpInfo(identificativoAoo, identificativoUO, xAuthorization, filter, take, skip, sortedBy, sortDirection).Data;
-        }
-
-        public ApiResponse<RcElencoClassiResponse> GetClassiAoosUOConConfigurazioneAttivaWithHttpInfo(string identificativoAoo, string identificativoUO, string xAuthorization, string filter = null, int? take = null, int? skip = null, string sortedBy = null, string sortDirection = null)
-        {
             return Call<RcElencoClassiResponse>("GetClassiAoosUOConConfigurazioneAttiva", Method.GET, "ixce/classiconservazioneaoos/getclassiaoosuoconconfigurazioneattiva/{identificativoAoo}/{identificativoUO}", xAuthorization,
-                new object[] { "identificativoAoo", identificativoAoo, "identificativoUO", identificativoUO }, new object[] { "filter", filter, "take", take, "skip", skip, "sortedBy", sortedBy, "sortDirection", sortDirection });
+                new object[] { "identificativoAoo", identificativoAoo, "identificativoUO", identificativoUO }, new object[] { "filter", filter, "take", take, "skip", skip, "sortedBy", sortedBy, "sortDirection", sortDirection }).Data;
         }
     }
 }

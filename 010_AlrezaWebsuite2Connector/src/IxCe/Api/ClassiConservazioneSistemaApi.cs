@@ -17,13 +17,8 @@ namespace Alreza.Websuite2.Connector.IxCe.Api
 
         public RcElencoClassiResponse GetClassiSistema(RcCriteriRicercaClassiConservazione criteri, string xAuthorization, string filter = null, int? take = null, int? skip = null, string sortedBy = null, string sortDirection = null)
         {
-            return GetClassiSistemaWithHttpInfo(criteri, xAuthorization, filter, take, skip, sortedBy, sortDirection).Data;
-        }
-
-        public ApiResponse<RcElencoClassiResponse> GetClassiSistemaWithHttpInfo(RcCriteriRicercaClassiConservazione criteri, string xAuthorization, string filter = null, int? take = null, int? skip = null, string sortedBy = null, string sortDirection = null)
-        {
             return Call<RcElencoClassiResponse>("GetClassiSistema", Method.POST, "ixce/classiconservazionesistema/getclassisistema", xAuthorization,
-                null, new object[] { "filter", filter, "take", take, "skip", skip, "sortedBy", sortedBy, "sortDirection", sortDirection }, criteri);
+                null, new object[] { "filter", filter, "take", take, "skip", skip, "sortedBy", sortedBy, "sortDirection", sortDirection }, criteri).Data;
         }
     }
 }

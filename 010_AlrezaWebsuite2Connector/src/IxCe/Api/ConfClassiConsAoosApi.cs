@@ -17,13 +17,8 @@ namespace Alreza.Websuite2.Connector.IxCe.Api
 
         public RcDettConfClasseResponse GetDettaglioConfigurazioneAoosCorrente(string identificativoAoo, string identificativoClasse, string xAuthorization)
         {
-            return GetDettaglioConfigurazioneAoosCorrenteWithHttpInfo(identificativoAoo, identificativoClasse, xAuthorization).Data;
-        }
-
-        public ApiResponse<RcDettConfClasseResponse> GetDettaglioConfigurazioneAoosCorrenteWithHttpInfo(string identificativoAoo, string identificativoClasse, string xAuthorization)
-        {
             return Call<RcDettConfClasseResponse>("GetDettaglioConfigurazioneAoosCorrente", Method.GET, "ixce/confclassiconsaoos/getdettaglioconfigurazioneaooscorrente/{identificativoAoo}/{identificativoClasse}", xAuthorization,
-                new object[] { "identificativoAoo", identificativoAoo, "identificativoClasse", identificativoClasse }, null);
+                new object[] { "identificativoAoo", identificativoAoo, "identificativoClasse", identificativoClasse }, null).Data;
         }
     }
 }

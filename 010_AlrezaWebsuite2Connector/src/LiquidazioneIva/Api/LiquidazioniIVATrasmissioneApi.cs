@@ -17,13 +17,8 @@ namespace Alreza.Websuite2.Connector.LiquidazioneIva.Api
 
         public int? CountLiquidazioniIvaTrasmissione(string identificativoAoo, RlqCriteriRicercaLiquidazIvaTrasmissione criteri, string xAuthorization, string filter = null)
         {
-            return CountLiquidazioniIvaTrasmissioneWithHttpInfo(identificativoAoo, criteri, xAuthorization, filter).Data;
-        }
-
-        public ApiResponse<int?> CountLiquidazioniIvaTrasmissioneWithHttpInfo(string identificativoAoo, RlqCriteriRicercaLiquidazIvaTrasmissione criteri, string xAuthorization, string filter = null)
-        {
             return Call<int?>("CountLiquidazioniIvaTrasmissione", Method.POST, "liquidazioneiva/liquidazioniivatrasmissione/countliquidazioniivatrasmissione/{identificativoAoo}", xAuthorization,
-                new object[] { "identificativoAoo", identificativoAoo }, new object[] { "filter", filter }, criteri);
+                new object[] { "identificativoAoo", identificativoAoo }, new object[] { "filter", filter }, criteri).Data;
         }
 
         public System.IO.Stream GetFileLiquidazioniIvaTrasmissione(string identificativo, string xAuthorization)
@@ -39,13 +34,8 @@ namespace Alreza.Websuite2.Connector.LiquidazioneIva.Api
 
         public RlqLiquidazIvaTrasmissioneElencoResponse GetLiquidazioniIvaTrasmissioneElenco(string identificativoAoo, RlqCriteriRicercaLiquidazIvaTrasmissione criteri, string xAuthorization, string filter = null, int? skip = null, int? take = null, string sortedBy = null, string sortDirection = null)
         {
-            return GetLiquidazioniIvaTrasmissioneElencoWithHttpInfo(identificativoAoo, criteri, xAuthorization, filter, skip, take, sortedBy, sortDirection).Data;
-        }
-
-        public ApiResponse<RlqLiquidazIvaTrasmissioneElencoResponse> GetLiquidazioniIvaTrasmissioneElencoWithHttpInfo(string identificativoAoo, RlqCriteriRicercaLiquidazIvaTrasmissione criteri, string xAuthorization, string filter = null, int? skip = null, int? take = null, string sortedBy = null, string sortDirection = null)
-        {
             return Call<RlqLiquidazIvaTrasmissioneElencoResponse>("GetLiquidazioniIvaTrasmissioneElenco", Method.POST, "liquidazioneiva/liquidazioniivatrasmissione/getliquidazioniivatrasmissioneelenco/{identificativoAoo}", xAuthorization,
-                new object[] { "identificativoAoo", identificativoAoo }, new object[] { "filter", filter, "skip", skip, "take", take, "sortedBy", sortedBy, "sortDirection", sortDirection }, criteri);
+                new object[] { "identificativoAoo", identificativoAoo }, new object[] { "filter", filter, "skip", skip, "take", take, "sortedBy", sortedBy, "sortDirection", sortDirection }, criteri).Data;
         }
     }
 }

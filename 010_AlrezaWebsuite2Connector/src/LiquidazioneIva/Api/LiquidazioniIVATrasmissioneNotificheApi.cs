@@ -17,24 +17,14 @@ namespace Alreza.Websuite2.Connector.LiquidazioneIva.Api
 
         public int? CountNotifiche(string identificativo, RlqCriteriRicercaLiquidazIvaNotifiche criteri, string xAuthorization, string filter = null)
         {
-            return CountNotificheWithHttpInfo(identificativo, criteri, xAuthorization, filter).Data;
-        }
-
-        public ApiResponse<int?> CountNotificheWithHttpInfo(string identificativo, RlqCriteriRicercaLiquidazIvaNotifiche criteri, string xAuthorization, string filter = null)
-        {
             return Call<int?>("CountNotifiche", Method.POST, "liquidazioneiva/liquidazioniivatrasmissionenotifiche/countnotifiche/{identificativo}", xAuthorization,
-                new object[] { "identificativo", identificativo }, new object[] { "filter", filter }, criteri);
+                new object[] { "identificativo", identificativo }, new object[] { "filter", filter }, criteri).Data;
         }
 
         public RlqNotificaInfo GetNotifica(string identificativo, long? identificativoNotifica, string xAuthorization)
         {
-            return GetNotificaWithHttpInfo(identificativo, identificativoNotifica, xAuthorization).Data;
-        }
-
-        public ApiResponse<RlqNotificaInfo> GetNotificaWithHttpInfo(string identificativo, long? identificativoNotifica, string xAuthorization)
-        {
             return Call<RlqNotificaInfo>("GetNotifica", Method.GET, "liquidazioneiva/liquidazioniivatrasmissionenotifiche/getnotifica/{identificativo}/{identificativoNotifica}", xAuthorization,
-                new object[] { "identificativo", identificativo, "identificativoNotifica", identificativoNotifica }, null);
+                new object[] { "identificativo", identificativo, "identificativoNotifica", identificativoNotifica }, null).Data;
         }
 
         public System.IO.Stream GetNotificaFile(string identificativo, long? identificativoNotifica, string xAuthorization)
@@ -50,13 +40,8 @@ namespace Alreza.Websuite2.Connector.LiquidazioneIva.Api
 
         public RlqElencoNotificheResponse GetNotifiche(string identificativo, RlqCriteriRicercaLiquidazIvaNotifiche criteri, string xAuthorization, string filter = null, int? skip = null, int? take = null, string sortedBy = null, string sortDirection = null)
         {
-            return GetNotificheWithHttpInfo(identificativo, criteri, xAuthorization, filter, skip, take, sortedBy, sortDirection).Data;
-        }
-
-        public ApiResponse<RlqElencoNotificheResponse> GetNotificheWithHttpInfo(string identificativo, RlqCriteriRicercaLiquidazIvaNotifiche criteri, string xAuthorization, string filter = null, int? skip = null, int? take = null, string sortedBy = null, string sortDirection = null)
-        {
             return Call<RlqElencoNotificheResponse>("GetNotifiche", Method.POST, "liquidazioneiva/liquidazioniivatrasmissionenotifiche/getnotifiche/{identificativo}", xAuthorization,
-                new object[] { "identificativo", identificativo }, new object[] { "filter", filter, "skip", skip, "take", take, "sortedBy", sortedBy, "sortDirection", sortDirection }, criteri);
+                new object[] { "identificativo", identificativo }, new object[] { "filter", filter, "skip", skip, "take", take, "sortedBy", sortedBy, "sortDirection", sortDirection }, criteri).Data;
         }
     }
 }
