@@ -1,5 +1,6 @@
 // Short example of the Websuite2 connector (010): sign in, list AOOs and UOs, upload an invoice to
-// IX (optional), list the sent invoices and download them; then one deposit in preservation (IxCe),
+// IX (optional), list the sent invoices and download them; then one deposit in preservation (IxCe)
+// with a VAT register, exhibition requests and number sequences,
 // one invoice-data file (DatiFatture) and one VAT settlement (LiquidazioneIva) sent and read back,
 // and the COM root and its service twins (a list, an upload, a download).
 // Usage: Websuite2Example <baseUrl> <user> <password> <aoo> [invoice.xml]
@@ -69,6 +70,10 @@ public static class Program
                 + documento + " reads back \"" + new StreamReader(ce.DownloadDocumento(versamento, documento)).ReadToEnd() + "\"");
             ce.ChiudiVersamento(versamento);
             Console.WriteLine("IxCe: " + ce.StatoVersamento(versamento).Stato.Stato + ", index " + ce.DownloadIndiceVersamentoWithInfo(versamento).Filename);
+            // Exhibition, numbering and VAT registers: a register saved in the class and read back, the AOO's requests and sequences.
+            string sezionale = ce.SalvaSezionaleIva(args[3], long.Parse(classe.Identificativo), new RcCreaSezionaleIvaRequest("E" + versamento, "Esempio", "E-*")).Identificativo;
+            Console.WriteLine("IxCe: VAT register " + sezionale + " rule " + ce.GetSezionaleIva(sezionale).Regola + ", " + ce.GetRichiesteEsibizioneAoo(args[3], null).Richieste.Count
+                + " exhibition request(s), " + ce.GetSequenzeNumericheAoos(args[3], null).Sequenze.Count + " number sequence(s)");
         }
         try
         {

@@ -42,6 +42,21 @@ namespace Websuite2.Tests
         }
 
         [Fact]
+        public void Com_twins_of_IxCe_DatiFatture_and_LiquidazioneIva_list_upload_and_download()
+        {
+            var com = new Websuite2ConnectorManagerCom();
+            Assert.True(com.Login(_server.Url, "mario", "mario"));
+            Assert.Equal(3, com.IxCeService.ElencoAoos(null, null).Aoos.Count);
+            Assert.Equal(new[] { "UO1", "UO2", "UO3" }, com.DatiFattureService.ElencoAooUO("AOO1", null, null, null, null, null).AooUO.Select(u => u.Identificativo));
+
+            byte[] file = Encoding.UTF8.GetBytes("<Fornitura><Comunicazione><Frontespizio><AnnoImposta>2025</AnnoImposta></Frontespizio></Comunicazione></Fornitura>");
+            var request = new RlqCaricaLiquidazIvaRequestCom { LiquidazIvaFile = new RlqFileCom { Nome = "com.xml", Buffer = new ListByte(file) }, IdEsterno = "COM-1" };
+            string id = com.LiquidazioneIvaService.CaricaLiquidazioneIva("AOO3", request).LiquidazIva.Identificativo;
+            Assert.Equal("COM-1", com.LiquidazioneIvaService.GetElencoLiquidazioniIva("AOO3", null, null, null, null, null, null).LiquidazioniIva.Single(l => l.Identificativo == id).IdEsterno);
+            Assert.Equal(file, IxTests.ReadAll(com.LiquidazioneIvaService.GetFileLiquidazioniIva(id)));
+        }
+
+        [Fact]
         public void Com_enums_convert_to_the_model_member_of_the_same_name()
         {
             NullableRcVersamentoInfoStatoEnumCom chiuso = IxCeModel.RcVersamentoInfo.StatoEnum.CHIUSO;
