@@ -23,6 +23,8 @@ namespace Android.Standin
 			string path = intent.Data?.Path ?? throw new ArgumentException("No document to open");
 			if (!intent.Flags.HasFlag(ActivityFlags.GrantWriteUriPermission))
 				throw new UnauthorizedAccessException("Permission Denial: writing " + intent.Data + " requires a write grant");
+			if (!File.Exists(path))
+				throw new FileNotFoundException("Cannot open " + path, path);
 			if (!Sign)
 				return Result.Canceled;
 			byte[] signature = Encoding.ASCII.GetBytes("\n% signed on the device " + DateTime.Now.ToString("o") + "\n%%EOF\n");

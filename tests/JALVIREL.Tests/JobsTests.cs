@@ -131,17 +131,22 @@ namespace JALVIREL.Tests
 		public void Clients_ListOpensAClientsDocuments_AndSigningFromThereMarksTheDocument()
 		{
 			_host.SeedCliente("Rossi S.p.A.", "Rossi S.p.A.");
+			Document ordine = _server.Store.Document(3);
+			ordine.Destinatario = "Rossi S.p.A.";
+			ordine.State = "Da firmare";
 			string output = Run(Join(HostRun.Configure(_server.BaseUrl, true), DownloadAll, new[] {
-				"start ClientiScreen", "row 0", "row 0", "back", "back" }));
+				"start ClientiScreen", "row 0", "type filtro ordine", "row 0", "back", "back" }));
 
 			string clients = After(output, "start ClientiScreen");
 			Assert.Contains("ELENCO CLIENTI E DOCUMENTI ASSOCIATI", clients);
 			Assert.Contains("0: Rossi S.p.A. (Rossi S.p.A.)", clients);
+			Assert.Contains("=== DocumentiPerClienteScreen ===", After(output, "type filtro ordine"));
+			// The filtered list's first row is signed, and its own local file is opened.
 			string documents = After(output, "row 0").Split("> back")[0];
-			Assert.Contains("=== DocumentiPerClienteScreen ===", documents);
-			Assert.StartsWith("> back\n=== TabBar ===", After(output, "back"));
-			Assert.Contains("1/2024 del 01/03/2024 - Contratto [firmato]", documents);
+			Assert.Contains("12/2024 del 20/05/2024 - Ordine [firmato]", documents);
+			Assert.Contains("1/2024 del 01/03/2024 - Contratto\n", documents);
 			Assert.DoesNotContain("Offerta", documents);
+			Assert.StartsWith("> back\n=== TabBar ===", After(output, "back"));
 			Assert.DoesNotContain("!! app crash", output);
 		}
 	}
