@@ -401,8 +401,6 @@ namespace Android.Runtime
 		public RaiseThrowableEventArgs(Exception exception) { Exception = exception; }
 
 		public Exception Exception { get; }
-
-		public bool Handled { get; set; }
 	}
 
 	public static class AndroidEnvironment

@@ -103,10 +103,9 @@ namespace Android.Content
 
 		public void StartActivity(Type type) => StartActivity(new Intent(this, type));
 
-		/// <summary>Records the grant; the stand-in's outside apps may read any file the app hands them.</summary>
+		/// <summary>Nothing to record: the stand-in's outside apps may read any file the app hands them.</summary>
 		public virtual void GrantUriPermission(string toPackage, Android.Net.Uri uri, ActivityFlags modeFlags)
 		{
-			Android.Standin.Device.UriGrants.Add(toPackage + " " + uri);
 		}
 	}
 

@@ -30,9 +30,6 @@ namespace Android.Standin
 
 		public static Android.Content.Res.Resources Resources { get; } = new Android.Content.Res.Resources();
 
-		/// <summary>Uri permissions the app granted (package and Uri).</summary>
-		public static List<string> UriGrants { get; } = new List<string>();
-
 		static ContentResolver NewContentResolver()
 		{
 			var resolver = new ContentResolver();

@@ -1,5 +1,5 @@
 // Stand-in for Android.OS.Build and StrictMode (Xamarin.Android): the device reports a fixed Android
-// version; StrictMode only keeps the policies the app sets (nothing on a PC enforces them).
+// version; StrictMode takes the policies the app sets and ignores them (nothing on a PC enforces them).
 namespace Android.OS
 {
 	public enum BuildVersionCodes
@@ -18,13 +18,9 @@ namespace Android.OS
 
 	public static class StrictMode
 	{
-		public static VmPolicy CurrentVmPolicy { get; private set; }
+		public static void SetVmPolicy(VmPolicy policy) { }
 
-		public static ThreadPolicy CurrentThreadPolicy { get; private set; }
-
-		public static void SetVmPolicy(VmPolicy policy) { CurrentVmPolicy = policy; }
-
-		public static void SetThreadPolicy(ThreadPolicy policy) { CurrentThreadPolicy = policy; }
+		public static void SetThreadPolicy(ThreadPolicy policy) { }
 
 		public sealed class VmPolicy : Java.Lang.Object
 		{
@@ -36,15 +32,11 @@ namespace Android.OS
 
 		public sealed class ThreadPolicy : Java.Lang.Object
 		{
-			public bool PermitsAll { get; private set; }
-
 			public sealed class Builder : Java.Lang.Object
 			{
-				bool _permitAll;
+				public Builder PermitAll() => this;
 
-				public Builder PermitAll() { _permitAll = true; return this; }
-
-				public ThreadPolicy Build() => new ThreadPolicy { PermitsAll = _permitAll };
+				public ThreadPolicy Build() => new ThreadPolicy();
 			}
 		}
 	}

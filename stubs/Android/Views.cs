@@ -117,11 +117,9 @@ namespace Android.Views
 	{
 		public IMenuItem Item { get; internal set; }
 
-		public int HeaderIcon { get; private set; }
-
 		public ISubMenu SetIcon(int iconRes) { Item.SetIcon(iconRes); return this; }
 
-		public ISubMenu SetHeaderIcon(int iconRes) { HeaderIcon = iconRes; return this; }
+		public ISubMenu SetHeaderIcon(int iconRes) => this;
 	}
 
 	public class MenuItem : Java.Lang.Object, IMenuItem

@@ -216,10 +216,8 @@ namespace Android.Widget
 
 		public int LastVisiblePosition => (Adapter?.Count ?? 0) - 1;
 
-		/// <summary>The row last scrolled to by SetSelectionFromTop.</summary>
-		public int SelectedPosition { get; private set; }
-
-		public void SetSelectionFromTop(int position, int y) { SelectedPosition = position; }
+		/// <summary>Nothing to scroll: all rows are visible.</summary>
+		public void SetSelectionFromTop(int position, int y) { }
 
 		/// <summary>The view of a row, drawn by the adapter.</summary>
 		public View GetRowView(int position) => Adapter.GetView(position, null, this);
@@ -382,9 +380,8 @@ namespace Android.Support.V7.App
 {
 	public class AppCompatActivity : Android.App.Activity
 	{
-		public Android.Support.V7.Widget.Toolbar SupportActionBar { get; private set; }
-
-		public void SetSupportActionBar(Android.Support.V7.Widget.Toolbar toolbar) { SupportActionBar = toolbar; }
+		/// <summary>The host shows the options menu of the activity in front, whatever bar holds it.</summary>
+		public void SetSupportActionBar(Android.Support.V7.Widget.Toolbar toolbar) { }
 	}
 }
 
