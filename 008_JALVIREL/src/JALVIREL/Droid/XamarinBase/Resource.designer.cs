@@ -82,5 +82,10 @@ namespace JALVIREL.Droid.XamarinBase
 			public const int textViewDocumentiOnlineHeader = 0x7f06001e;
 			public const int listViewDocumentiOnline = 0x7f06001f;
 		}
+
+		public partial class Xml
+		{
+			public const int provider_paths = 0x7f070000;
+		}
 	}
 }
