@@ -4,6 +4,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace Telerik.WinControls
@@ -105,7 +106,10 @@ namespace Telerik.WinControls.UI
     /// <summary>
     /// DateTimePicker that takes any DateTime: a value outside the picker's range (the code uses
     /// DateTime.MinValue for "not set") shows an empty box and reads back as DateTime.MinValue.
-    /// The Delete key empties it.
+    /// The Delete key empties it; opening the calendar of an empty box sets the calendar's date,
+    /// so that picking that same date, which raises no change, still sets it. The picker's own
+    /// Format stays Custom: on Mono changing it recreates the handle, and the bindings then write
+    /// the old value back.
     /// </summary>
     public class RadDateTimePicker : DateTimePicker, ISupportInitialize
     {
@@ -115,7 +119,15 @@ namespace Telerik.WinControls.UI
 
         public RadDateTimePicker()
         {
+            base.Format = DateTimePickerFormat.Custom;
             Apply();
+            DropDown += (s, e) =>
+            {
+                if (_empty)
+                {
+                    Value = base.Value;
+                }
+            };
         }
 
         public new DateTimePickerFormat Format
@@ -154,20 +166,13 @@ namespace Telerik.WinControls.UI
 
         private void Apply()
         {
-            if (_empty)
-            {
-                base.Format = DateTimePickerFormat.Custom;
-                CustomFormat = " ";
-            }
-            else if (_format == DateTimePickerFormat.Custom)
-            {
-                base.Format = DateTimePickerFormat.Custom;
-                CustomFormat = "dd/MM/yyyy HH:mm";
-            }
-            else
-            {
-                base.Format = _format;
-            }
+            DateTimeFormatInfo info = CultureInfo.CurrentCulture.DateTimeFormat;
+            CustomFormat = _empty ? " "
+                : _format == DateTimePickerFormat.Custom ? "dd/MM/yyyy HH:mm"
+                : _format == DateTimePickerFormat.Short ? info.ShortDatePattern
+                : _format == DateTimePickerFormat.Time ? info.LongTimePattern
+                : info.LongDatePattern;
+            Invalidate();
         }
 
         protected override void OnValueChanged(EventArgs eventargs)
