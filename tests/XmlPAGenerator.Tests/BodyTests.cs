@@ -212,6 +212,7 @@ namespace XmlPAGenerator.Tests
                 Assert.Equal("Consulenza", Assert.Single(body.DatiBeniServizi.DettaglioLinee).Descrizione);
                 string xml = Find<TextBox>(anteprima, "Txt_Anteprima").Text;
                 Assert.Contains("<Descrizione>Consulenza</Descrizione>", xml);
+                Assert.Contains("<NumeroLinea>1</NumeroLinea>", xml);
                 Assert.Contains("<ImponibileImporto>100.00</ImponibileImporto>", xml);
 
                 Find<Button>(main, "BtnBack").PerformClick();

@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Linq;
 using Alreza.Utility.DataBinding;
 using Alreza.XmlPAGenerator.Models;
 using Alreza.XmlPAGenerator.Utilities;
@@ -56,6 +57,17 @@ namespace Alreza.XmlPAGenerator.Presenters
             else
             {
                 _view.SetDataSource();
+                // The line editor has no field for NumeroLinea, which the schema requires: a line
+                // without one takes the next number after the highest of its body.
+                foreach (var body in _model.FatturaElettronica.FatturaElettronicaBody)
+                {
+                    var linee = body.DatiBeniServizi.DettaglioLinee ?? new DettaglioLineeType[0];
+                    int numero = linee.Select(l => int.TryParse(l.NumeroLinea, out int n) ? n : 0).DefaultIfEmpty().Max();
+                    foreach (var linea in linee.Where(l => string.IsNullOrEmpty(l.NumeroLinea)))
+                    {
+                        linea.NumeroLinea = (++numero).ToString();
+                    }
+                }
             }
         }
     }
