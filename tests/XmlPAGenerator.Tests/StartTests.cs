@@ -99,6 +99,15 @@ namespace XmlPAGenerator.Tests
             Click("BtnBack");
             Assert.Equal(MainPresenterStep.Testata, _model.Step);
             Assert.Equal("ACME SRL", nome.Text);
+
+            // A save (Fine) drops the parts left empty, the customer's here; back on Testata they take edits again.
+            string file = Path.GetTempFileName();
+            _model.SaveToFile(file);
+            File.Delete(file);
+            Click("BtnNext");
+            Click("BtnBack");
+            Find<TextBox>(View(Step<DatiTestataPresenter>()), "Txt_CessionarioCommittente_Anagrafica_Denominazione").Text = "COMUNE";
+            Assert.Equal("COMUNE", _model.FatturaElettronica.FatturaElettronicaHeader.CessionarioCommittente.DatiAnagrafici.Anagrafica.Denominazione);
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using Alreza.XmlPAGenerator.Models;
+using Alreza.XmlPAGenerator.Utilities;
 using Alreza.XmlPAGenerator.Views;
 
 namespace Alreza.XmlPAGenerator.Presenters
@@ -19,6 +20,15 @@ namespace Alreza.XmlPAGenerator.Presenters
         public override bool Init(MainModel model)
         {
             _view.Init(model);
+            // A save drops the header's empty parts; they are made again on entering the step, so
+            // that the fields bound to them take edits (the bindings follow on the next change).
+            model.PropertyChanged += (s, e) =>
+            {
+                if (e.PropertyName == nameof(MainModel.Step) && model.IsTestata)
+                {
+                    IstanceHelper.SetIstanceObject(model.FatturaElettronica.FatturaElettronicaHeader, typeof(FatturaElettronicaHeaderType));
+                }
+            };
             return true;
         }
 

@@ -43,7 +43,20 @@ namespace Alreza.XmlPAGenerator.Views
             Model = model;
             // Set from the model on every change (Mono's BindingSource does not refresh bindings
             // when the model raises PropertyChanged).
-            model.PropertyChanged += (s, e) => MostraStato();
+            model.PropertyChanged += (s, e) =>
+            {
+                MostraStato();
+                if (e.PropertyName == nameof(MainModel.Step))
+                {
+                    foreach (Control step in pnlContent.Controls)
+                    {
+                        if (!step.Visible)
+                        {
+                            TornaInCima(step);
+                        }
+                    }
+                }
+            };
             MostraStato();
 
             foreach (IUcStep step in steps)
@@ -59,6 +72,22 @@ namespace Alreza.XmlPAGenerator.Views
             BtnNext.Enabled = Model.CanNext;
             BtnEnd.Enabled = Model.CanEnd;
             lblStep.Text = Model.Step.ToString();
+        }
+
+        /// <summary>
+        /// Scrolls a step that was left back to its top: Mono stacks the contents of a scrolled
+        /// AutoScroll panel on top of each other when it is shown again.
+        /// </summary>
+        private static void TornaInCima(Control control)
+        {
+            if (control is ScrollableControl scrollable && scrollable.AutoScroll)
+            {
+                scrollable.AutoScrollPosition = Point.Empty;
+            }
+            foreach (Control child in control.Controls)
+            {
+                TornaInCima(child);
+            }
         }
 
         /// <summary>Closes the form without asking again (the presenter has asked).</summary>
