@@ -27,20 +27,6 @@ namespace Telerik.WinControls.UI
             _control = control;
         }
 
-        public int Count => _control.DataBindings.Count;
-
-        public Binding this[string propertyName] => _control.DataBindings[propertyName];
-
-        public Binding Add(string propertyName, object dataSource, string dataMember)
-        {
-            return Add(propertyName, dataSource, dataMember, false, DataSourceUpdateMode.OnValidation);
-        }
-
-        public Binding Add(string propertyName, object dataSource, string dataMember, bool formattingEnabled)
-        {
-            return Add(propertyName, dataSource, dataMember, formattingEnabled, DataSourceUpdateMode.OnValidation);
-        }
-
         public Binding Add(string propertyName, object dataSource, string dataMember, bool formattingEnabled, DataSourceUpdateMode updateMode)
         {
             var bindingSource = dataSource as BindingSource;
@@ -62,10 +48,6 @@ namespace Telerik.WinControls.UI
         }
 
         public void Add(Binding binding) => _control.DataBindings.Add(binding);
-
-        public void Remove(Binding binding) => _control.DataBindings.Remove(binding);
-
-        public void Clear() => _control.DataBindings.Clear();
 
         private sealed class DeepBinding
         {

@@ -13,14 +13,12 @@ namespace Telerik.WinControls.UI
 
     public class GridViewCellEventArgs : EventArgs
     {
-        public GridViewCellEventArgs(int rowIndex, int columnIndex)
+        public GridViewCellEventArgs(int rowIndex)
         {
             RowIndex = rowIndex;
-            ColumnIndex = columnIndex;
         }
 
         public int RowIndex { get; }
-        public int ColumnIndex { get; }
     }
 
     public delegate void GridViewCellEventHandler(object sender, GridViewCellEventArgs e);
@@ -77,17 +75,11 @@ namespace Telerik.WinControls.UI
             _grid = grid;
         }
 
-        public int Count => _grid.Columns.Count;
-
         public GridViewDataColumn this[string name] => _grid.Columns.Contains(name) ? _grid.Columns[name] as GridViewDataColumn : null;
-
-        public GridViewDataColumn this[int index] => _grid.Columns[index] as GridViewDataColumn;
 
         public void Add(GridViewDataColumn column) => _grid.Columns.Add(column);
 
         public bool Contains(string name) => _grid.Columns.Contains(name);
-
-        public void Clear() => _grid.Columns.Clear();
     }
 
     public class GridViewTemplate : ISupportInitialize
@@ -119,7 +111,7 @@ namespace Telerik.WinControls.UI
             MultiSelect = false;
             RowHeadersVisible = false;
             AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-            base.CellDoubleClick += (s, e) => _cellDoubleClick?.Invoke(this, new GridViewCellEventArgs(e.RowIndex, e.ColumnIndex));
+            base.CellDoubleClick += (s, e) => _cellDoubleClick?.Invoke(this, new GridViewCellEventArgs(e.RowIndex));
         }
 
         public new GridViewColumnCollection Columns { get; }
