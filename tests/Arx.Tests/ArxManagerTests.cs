@@ -20,8 +20,7 @@ namespace Arx.Tests
 
         public ArxManagerTests()
         {
-            // As at app start (MainActivity creates the PDF folder) and after the connection test.
-            Directory.CreateDirectory(Constants.ArxPercorsoPdf);
+            // As after the connection test; without the app's start, the first download creates the PDF folder.
             DocumentiManager.DeleteDocumenti();
             DocumentiServerManager.DeleteDocumenti();
             ArxConfigurazione.ViewName = "documenti da firmare";
@@ -50,7 +49,7 @@ namespace Arx.Tests
             Assert.Equal("V1", ArxConfigurazione.ViewID);
             Assert.Equal("contratto.pdf", locale.NomeFile);
             Assert.Equal("Rossi S.p.A.", locale.Destinatario);
-            byte[] pdf = File.ReadAllBytes(Path.Combine(Constants.ArxPercorsoPdf, locale.NomeFileUnivocoLocale));
+            byte[] pdf = File.ReadAllBytes(Path.Combine(Constants.ArxPathDataDir, "ArxLocalSignDocs", "Pdf", locale.NomeFileUnivocoLocale));
             Assert.Equal(_server.Store.Document(1).Content, pdf);
             Assert.Equal(MD5Core.GetHashString(pdf), locale.HashFile);
             // It has left the server list, and the view no longer offers it.

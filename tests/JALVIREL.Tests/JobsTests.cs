@@ -99,9 +99,10 @@ namespace JALVIREL.Tests
 		public void OnlineDocuments_TapDownloadsSignsAndUploads_AndTheRowGoesAway()
 		{
 			string output = Run(Join(HostRun.Configure(_server.BaseUrl, false), new[] { "wait Trovati", "press OK",
-				"row 3", "wait listViewDocumentiOnline: 3 rows", "swipe", "wait Trovati", "press OK" }));
+				"menu Destinatario", "row 1", "wait listViewDocumentiOnline: 3 rows", "swipe", "wait Trovati", "press OK" }));
 
 			Assert.Contains("Trovati 2 documenti sul server", After(output, "back"));
+			Assert.Contains("0: Destinatario: Bianchi S.r.l.", After(output, "menu Destinatario"));
 			Assert.DoesNotContain("Offerta", After(output, "wait listViewDocumentiOnline: 3 rows").Split("> swipe")[0]);
 			Assert.Contains("Trovati 1 documenti sul server", After(output, "swipe"));
 			Document sent = _server.Store.Document(2);

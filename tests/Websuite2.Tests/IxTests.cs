@@ -102,6 +102,10 @@ namespace Websuite2.Tests
             Assert.Equal(esito, notifica.Identificativo);
             Assert.Equal(RiNotificaFattRicezioneInfo.TipoEnum.NOTIFICAESITONEGATIVO, notifica.Tipo);
             Assert.Contains("<Esito>EC02</Esito>", Encoding.UTF8.GetString(ReadAll(ix.DownloadNotificaFatturaRicezioneWithInfo(esito).Stream)));
+            Assert.NotNull(ix.GetStatiNotifica(esito, "desc").Stati.Single().DataStato);
+            var com = new Alreza.Websuite2.Connector.Com.Websuite2ConnectorManagerCom();
+            Assert.True(com.Login(_server.Url, "mario", "mario"));
+            Assert.Single(com.IxService.GetStatiNotifica(esito, null).Stati);
             Assert.Equal(RiProfiloFatturaRicezioneInfo.StatoEnum.ATTESAESITONEGATIVO,
                 ix.GetProfiliFattureRicezioneByIdFattura("AOO1", "FR2").Single(p => p.IndiceLotto == 2).Stato);
             Assert.Throws<ApiException>(() => ix.AggiungiNotificaEsito("FR2", new RiAggiungiNotificaRequest("again", new List<int> { 2 }), true));

@@ -6,13 +6,14 @@ namespace Arx
 	/// <summary>
 	/// Paths and shared enums of the app. ArxPathDataDir is the app's data folder
 	/// (LocalApplicationData/JALVIREL); the PDF and log folders live under its ArxLocalSignDocs
-	/// folder, and MainActivity sets both to absolute paths at start.
+	/// folder, and MainActivity sets both to absolute paths at start. ArxPercorsoPdf has no
+	/// starting value: a PDF saved before MainActivity sets it sets and creates the folder.
 	/// </summary>
 	public static class Constants
 	{
 		public static string ArxPathDataDir { get; } = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create), "JALVIREL");
 
-		public static string ArxPercorsoPdf { get; set; } = Path.Combine(ArxPathDataDir, "ArxLocalSignDocs", "Pdf");
+		public static string ArxPercorsoPdf { get; set; }
 
 		/// <summary>
 		/// Relative to ArxLocalSignDocs until MainActivity sets the absolute folder.

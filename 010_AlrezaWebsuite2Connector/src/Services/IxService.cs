@@ -896,7 +896,7 @@ namespace Alreza.Websuite2.Connector.Services
                 throw new ArgumentNullException(nameof(identificativoNotifica));
             }
             if (string.IsNullOrEmpty(sortDirection)) sortDirection = null;
-            return ServiceFattRicNotApi.GetStatiNotifica(identificativoNotifica, sortDirection, _token.AccessToken);
+            return ServiceFattRicNotApi.GetStatiNotifica(identificativoNotifica, _token.AccessToken, sortDirection);
         }
         #endregion  
 

@@ -382,7 +382,7 @@ namespace JALVIREL.Droid.XamarinBase.Screens.DocumentiOnline
 
         const int c_Aggiorna_Raggruppamenti_Id = 4;
 
-        public virtual bool OnMenuItemSelected(int featureId, IMenuItem item)
+        public override bool OnMenuItemSelected(int featureId, IMenuItem item)
         {
             try
             {
