@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Runtime.ExceptionServices;
 using System.Threading;
 
 namespace Alreza.Utility.Extension
@@ -217,10 +218,22 @@ namespace Alreza.Utility.Extension
         {
             // Set from inside the worker so the caller can abort that specific thread on timeout.
             Thread threadToKill = null;
+            object sync = new object();
             Action wrappedAction = () => 
             {
-                threadToKill = Thread.CurrentThread;
-                action();
+                lock (sync) threadToKill = Thread.CurrentThread;
+                ExceptionDispatchInfo error = null;
+                try
+                {
+                    action();
+                }
+                catch (Exception e)
+                {
+                    error = ExceptionDispatchInfo.Capture(e);
+                }
+                lock (sync) threadToKill = null;
+                if (error != null)
+                    error.Throw();
             };
             // BeginInvoke queues wrappedAction on a thread-pool thread. threadToKill is only set
             // once that thread starts the lambda.
@@ -234,10 +247,13 @@ namespace Alreza.Utility.Extension
             }
             else
             {
-                // If the wait ends before the worker has entered the lambda, threadToKill is still
-                // null and nothing is aborted. The queued work may still run later.
-                if (threadToKill != null)
-                    threadToKill.Abort();
+                // If the wait ends before the worker has entered the lambda, or after the action has
+                // ended, threadToKill is null and nothing is aborted. The queued work may still run later.
+                lock (sync)
+                {
+                    if (threadToKill != null)
+                        threadToKill.Abort();
+                }
                 if (throwExceptionOnTimeOut)
                     throw new TimeoutException();
                 else
