@@ -74,7 +74,7 @@ namespace Alreza.Utility.Extension
                 // IEnumerable<char>.
                 if (type != typeof(string))
                 {
-                    if (type.GetInterfaces().Any(i => i.IsAssignableFrom(typeof(IEnumerable<>))))
+                    if (type.GetInterfaces().Any(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IEnumerable<>)))
                     {
                         return GetQualifiedEnumerableGenericTypeDescription(type);
                     }
@@ -161,7 +161,7 @@ namespace Alreza.Utility.Extension
 
                 if (type != typeof(string))
                 {
-                    if (type.GetInterfaces().Any(i => i.IsAssignableFrom(typeof(IEnumerable<>))))
+                    if (type.GetInterfaces().Any(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IEnumerable<>)))
                     {
                         return GetFullyQualifiedEnumerableGenericTypeDescription(type);
                     }
@@ -198,7 +198,7 @@ namespace Alreza.Utility.Extension
                 if (genericArg.IsGenericType)
                 {
                     //Recursive
-                    genericParams.Append(genericArg.Namespace + "." + GetFullyQualifiedTypeDescription(genericArg) + ", ");
+                    genericParams.Append(GetFullyQualifiedTypeDescription(genericArg) + ", ");
                 }
                 else
                 {
@@ -222,7 +222,7 @@ namespace Alreza.Utility.Extension
                 if (genericArg.IsGenericType)
                 {
                     //Recursive
-                    genericParams.Append(genericArg.Namespace + "." + GetFullyQualifiedGenericTypeDescription(genericArg) + ", ");
+                    genericParams.Append(GetFullyQualifiedGenericTypeDescription(genericArg) + ", ");
                 }
                 else
                 {
