@@ -611,11 +611,11 @@ namespace Alreza.WebApi.Client.Arxivar.Model
                 if (this.CreationDate != null)
                     hashCode = hashCode * 59 + this.CreationDate.GetHashCode();
                 if (this.HtmlForAccess != null)
-                    hashCode = hashCode * 59 + this.HtmlForAccess.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHash(this.HtmlForAccess);
                 if (this.HtmlForExpiration != null)
-                    hashCode = hashCode * 59 + this.HtmlForExpiration.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHash(this.HtmlForExpiration);
                 if (this.UrlForReceivers != null)
-                    hashCode = hashCode * 59 + this.UrlForReceivers.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHash(this.UrlForReceivers);
                 if (this.SharingDefinitionId != null)
                     hashCode = hashCode * 59 + this.SharingDefinitionId.GetHashCode();
                 if (this.DocumentTypeId != null)
@@ -665,7 +665,7 @@ namespace Alreza.WebApi.Client.Arxivar.Model
                 if (this.SharingMode != null)
                     hashCode = hashCode * 59 + this.SharingMode.GetHashCode();
                 if (this.MailDefinitions != null)
-                    hashCode = hashCode * 59 + this.MailDefinitions.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHash(this.MailDefinitions);
                 if (this.ShareName != null)
                     hashCode = hashCode * 59 + this.ShareName.GetHashCode();
                 if (this.ShareDescription != null)
@@ -675,12 +675,26 @@ namespace Alreza.WebApi.Client.Arxivar.Model
                 if (this.Virtual != null)
                     hashCode = hashCode * 59 + this.Virtual.GetHashCode();
                 if (this.SharingReceivers != null)
-                    hashCode = hashCode * 59 + this.SharingReceivers.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHash(this.SharingReceivers);
                 if (this.SharingDetails != null)
-                    hashCode = hashCode * 59 + this.SharingDetails.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHash(this.SharingDetails);
                 if (this.ExternalData != null)
-                    hashCode = hashCode * 59 + this.ExternalData.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHash(this.ExternalData);
                 return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// Hashes a list by its elements in order, matching SequenceEqual
+        /// </summary>
+        private static int SequenceHash<T>(IEnumerable<T> items)
+        {
+            unchecked
+            {
+                int hash = 41;
+                foreach (var item in items)
+                    hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
+                return hash;
             }
         }
 
