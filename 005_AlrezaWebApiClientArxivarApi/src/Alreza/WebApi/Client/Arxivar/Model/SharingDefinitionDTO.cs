@@ -597,11 +597,11 @@ namespace Alreza.WebApi.Client.Arxivar.Model
                 if (this.SharingMode != null)
                     hashCode = hashCode * 59 + this.SharingMode.GetHashCode();
                 if (this.MailDefinitions != null)
-                    hashCode = hashCode * 59 + this.MailDefinitions.GetHashCode();
+                    hashCode = hashCode * 59 + this.MailDefinitions.Aggregate(0, (h, x) => unchecked(h * 31 + (x == null ? 0 : x.GetHashCode())));
                 if (this.HtmlForAccess != null)
-                    hashCode = hashCode * 59 + this.HtmlForAccess.GetHashCode();
+                    hashCode = hashCode * 59 + this.HtmlForAccess.Aggregate(0, (h, x) => unchecked(h * 31 + (x == null ? 0 : x.GetHashCode())));
                 if (this.HtmlForExpiration != null)
-                    hashCode = hashCode * 59 + this.HtmlForExpiration.GetHashCode();
+                    hashCode = hashCode * 59 + this.HtmlForExpiration.Aggregate(0, (h, x) => unchecked(h * 31 + (x == null ? 0 : x.GetHashCode())));
                 if (this.SelectedFields != null)
                     hashCode = hashCode * 59 + this.SelectedFields.GetHashCode();
                 if (this.SharingDefinitionSender != null)
