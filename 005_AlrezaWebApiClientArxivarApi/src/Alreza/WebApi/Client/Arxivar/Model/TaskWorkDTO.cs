@@ -1317,7 +1317,8 @@ namespace Alreza.WebApi.Client.Arxivar.Model
                 if (this.GroupIcon != null)
                     hashCode = hashCode * 59 + this.GroupIcon.GetHashCode();
                 if (this.Executers != null)
-                    hashCode = hashCode * 59 + this.Executers.GetHashCode();
+                    foreach (var executer in this.Executers)
+                        hashCode = hashCode * 59 + (executer != null ? executer.GetHashCode() : 0);
                 if (this.AttachmentsVisible != null)
                     hashCode = hashCode * 59 + this.AttachmentsVisible.GetHashCode();
                 if (this.DetailsVisible != null)
