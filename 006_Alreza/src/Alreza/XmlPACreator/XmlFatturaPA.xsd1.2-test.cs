@@ -644,23 +644,28 @@ namespace Alreza.XmlPACreator
             if (!string.IsNullOrEmpty(valore))
             {
                 // The arrays are grown by one. For example, with [Nome] holding ["Mario"], setting
-                // Cognome gives [Nome, Cognome] and ["Mario", "Rossi"]. New names always go at the
-                // end, so XML order follows the order of first assignment.
+                // Cognome gives [Nome, Cognome] and ["Mario", "Rossi"]. New names go at the end,
+                // except that Nome is placed before an existing Cognome, as the schema requires.
                 var l = ItemsElementName.Length;
+                var p = tipo == ItemsChoiceType.Nome ? System.Array.IndexOf(ItemsElementName, ItemsChoiceType.Cognome) : -1;
+                if (p < 0)
+                    p = l;
                 
                 var itemsElementName = new ItemsChoiceType[l + 1];
                 
                 if (l > 0)
-                    ItemsElementName.CopyTo(itemsElementName, 0);
+                    System.Array.Copy(ItemsElementName, 0, itemsElementName, 0, p);
+                System.Array.Copy(ItemsElementName, p, itemsElementName, p + 1, l - p);
                 
-                itemsElementName[l] = tipo;
+                itemsElementName[p] = tipo;
 
                 var items = new string[l + 1];
                 
                 if (l > 0)
-                    Items.CopyTo(items, 0);
+                    System.Array.Copy(Items, 0, items, 0, p);
+                System.Array.Copy(Items, p, items, p + 1, l - p);
                 
-                items[l] = valore;
+                items[p] = valore;
 
                 // Both arrays are replaced together so their lengths match again before the
                 // serializer pairs them by index.
