@@ -73,7 +73,7 @@ namespace Alreza.XmlPAGenerator.Models
                 }
                 else
                 {
-                    result = OutPutFileName;
+                    result = fileCompleto;
                 }
             }
 
@@ -196,7 +196,7 @@ namespace Alreza.XmlPAGenerator.Models
                 xnlFormatoTrasmissione[0].InnerText= FormatoTrasmissioneType.FPA12.ToString();
             }
             
-            string fileNameOut = Path.Combine( Path.GetTempPath(),Path.GetFileName( fileName));
+            string fileNameOut = Path.Combine( Path.GetTempPath(),Guid.NewGuid().ToString("N") + "_" + Path.GetFileName( fileName));
             xmlCorrect.Save(fileNameOut);
             return fileNameOut;
         }
