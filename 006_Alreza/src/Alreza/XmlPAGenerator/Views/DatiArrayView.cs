@@ -133,6 +133,11 @@ namespace Alreza.XmlPAGenerator.Views
                     {
                         ShowInGrid attribute = (ShowInGrid)customAttribute;
 
+                        if (!gridDati.Columns.Contains(p.Name))
+                        {
+                            break;
+                        }
+
                         if (!attribute.IsShow)
                         {
                             gridDati.Columns[p.Name].IsVisible = false;
@@ -155,6 +160,11 @@ namespace Alreza.XmlPAGenerator.Views
         private void ReloadData()
         {
             gridDati.DataSource = _datiArrayTypeView.DataForBinding;
+
+            if (gridDati.AutoGenerateColumns)
+            {
+                SetColumns();
+            }
         }
 
         private void BtnElimina_Click(object sender, EventArgs e)
