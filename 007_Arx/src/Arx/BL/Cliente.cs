@@ -44,9 +44,9 @@ namespace Arx.BL
 
         public string Index
         {
-            // Section key for an alphabetical list. An empty RagioneSociale gives "A"; otherwise
+            // Section key for an alphabetical list. A null or empty RagioneSociale gives "A"; otherwise
             // it is the first letter upper-cased, e.g. "rossi srl" gives "R".
-            get { return RagioneSociale.Length > 0?RagioneSociale[0].ToString().ToUpper() : "A"; }
+            get { return !string.IsNullOrEmpty(RagioneSociale)?RagioneSociale[0].ToString().ToUpper() : "A"; }
         }
     }
 }
