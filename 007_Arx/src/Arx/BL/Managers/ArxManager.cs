@@ -164,8 +164,9 @@ namespace Arx.BL.Managers
                         // Order matters: the PDF is written first, then the local record saved,
                         // then the server entry removed, so a local record points at a file that
                         // was written at that step. SalvaDocumentoPdf reports failure through its
-                        // return value, which is not checked here.
-                        SalvaDocumentoPdf(doc.NomeFileUnivocoLocale, byteArray);
+                        // return value; on failure nothing is saved locally or removed from the server.
+                        if (!SalvaDocumentoPdf(doc.NomeFileUnivocoLocale, byteArray))
+                            return false;
 
                         DocumentiManager.UpdateDocumento(doc);
 
