@@ -11,8 +11,8 @@ using String = System.String;
 namespace Arx.Adapters
 {
     /// <summary>
-    /// The Count is that of the mixed header and document rows, while the indexer reads the plain
-    /// document list, so these two positions do not line up once headers are present.
+    /// The Count is that of the mixed header and document rows, and the indexer reads the same
+    /// rows, returning null for a header row.
     /// </summary>
     public class DocumentiLocaliListAdapter : BaseAdapter<Documento>
     {
@@ -107,7 +107,7 @@ namespace Arx.Adapters
 
         public override Documento this[int position]
         {
-            get { return documenti[position]; }
+            get { return rows[position] as Documento; }
         }
 
         public override long GetItemId(int position)
