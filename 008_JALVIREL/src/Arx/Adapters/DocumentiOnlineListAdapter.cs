@@ -33,10 +33,9 @@ namespace Arx.Adapters
             switch (raggruppamento)
             {
                 case Constants.TipoRaggruppamento.Data:
-                    // Distinct runs on the full DateTime, so two documents on the same day at
-                    // different times give two entries that format to the same string.
+                    // Distinct runs on the day part of the DateTime, so each day gives one entry.
                     var dates =
-                        Documenti.Select(i => i.Data).Distinct().OrderBy(s => s.Date)
+                        Documenti.Select(i => i.Data.Date).Distinct().OrderBy(s => s.Date)
                             .ToList();
 
                     var dateStrings = new List<string>();
@@ -45,8 +44,6 @@ namespace Arx.Adapters
                         dateStrings.Add(d.ToString("dd/MM/yyyy"));
                     }
 
-                    // Each group is matched by formatted day, so a day that appears twice in
-                    // dateStrings adds its header and documents twice.
                     foreach (var item in dateStrings)
                     {
                         _rows.Add(string.Format("Data documento: {0}", item));
@@ -101,14 +98,13 @@ namespace Arx.Adapters
         #region implemented abstract members of BaseAdapter
 
         /// <summary>
-        /// Indexes Documenti, not _rows, so with headers in the list this position does not line up
-        /// with the row at the same position in Count.
+        /// Indexes the grouped rows; a position that holds a header string returns null.
         /// </summary>
         public override DocumentoServer this[int position]
         {
             get
             {
-                return Documenti[position];
+                return _rows[position] as DocumentoServer;
             }
         }
 
@@ -162,15 +158,15 @@ namespace Arx.Adapters
         }
 
         /// <summary>
-        /// Removes from Documenti only, so the grouped rows and Count stay unchanged after this
-        /// call.
+        /// Removes the document at this row position from the grouped rows and from Documenti.
         /// </summary>
         public void Remove(int index)
         {
             var d = this[index];
             if (d != null)
             {
-                Documenti.RemoveAt(index);
+                _rows.RemoveAt(index);
+                Documenti.Remove(d);
                 _context.RunOnUiThread(() =>
                 {
                     this.NotifyDataSetChanged();
