@@ -49,11 +49,10 @@ namespace Arx.Adapters
             switch (raggruppamento)
             {
                 case Constants.TipoRaggruppamento.Data:
-                    // Grouping is by formatted day, but Distinct works on the full DateTime, so
-                    // same-day documents with different times give repeated date strings and their
-                    // documents are added again.
+                    // Grouping is by formatted day, and Distinct works on the day alone, so each
+                    // date string appears once.
                     var dates =
-                        documenti.Select(i => i.Data).Distinct().OrderBy(s => s.Date).ToList();
+                        documenti.Select(i => i.Data.Date).Distinct().OrderBy(s => s.Date).ToList();
 
                     var dateStrings = new List<string>();
                     foreach (var d in dates)
