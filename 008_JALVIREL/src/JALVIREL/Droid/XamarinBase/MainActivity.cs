@@ -19,7 +19,11 @@ using Android.Support.V4.Content;
 
 namespace JALVIREL.Droid.XamarinBase
 {
+#if DEBUG
 	[Application (Debuggable=true)]
+#else
+	[Application (Debuggable=false)]
+#endif
 	[Activity(Label = "@string/app_name", MainLauncher = true)]
 	public class MainActivity : global::Android.App.Application
 	{
