@@ -194,6 +194,11 @@ namespace JALVIREL.Droid.XamarinBase.Screens.DocumentiLocali
 
         private void ControllaNuovaFirma()
         {
+            if (_docCorrente == null)
+            {
+                return;
+            }
+
             //md5 del file
             var hash = CalcolaMd5Hash(File.ReadAllBytes(OttieniPercorsoCompletoFileCorrente()));
             var oldHash = _docCorrente.HashFile;
@@ -428,10 +433,13 @@ namespace JALVIREL.Droid.XamarinBase.Screens.DocumentiLocali
                         });
 
                         // The login is checked again after the progress dialog appears; returning
-                        // here goes through finally, so the dialog is hidden and the success
-                        // message is shown with zero errors.
+                        // here goes through finally, so the dialog is hidden and every document
+                        // is reported as not sent.
                         if (!await CheckIfSystemLoggedIn())
+                        {
+                            numDocErrore = _numDocsFirmati;
                             return;
+                        }
 
                         // The list is read again, so its length can differ from _numDocsFirmati,
                         // which the progress text and final messages use as the total.
