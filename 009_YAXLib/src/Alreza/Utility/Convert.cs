@@ -95,7 +95,10 @@ namespace Alreza.Utility
         {
             try
             {
-                return From_ByteArray_To_String(From_Object_To_ByteArray(oggetto, objectType));
+                using (StreamReader sr = new StreamReader(new MemoryStream(From_Object_To_ByteArray(oggetto, objectType)), Encoding.UTF8, true))
+                {
+                    return sr.ReadToEnd();
+                }
             }
             catch (Exception ex)
             {
@@ -157,9 +160,10 @@ namespace Alreza.Utility
 
             try
             {
-                if (CreatePathIfDoesNotExists && !Directory.Exists(Path.GetDirectoryName(FileName)))
+                string directoryName = Path.GetDirectoryName(FileName);
+                if (CreatePathIfDoesNotExists && !String.IsNullOrEmpty(directoryName) && !Directory.Exists(directoryName))
                 {
-                    Directory.CreateDirectory(Path.GetDirectoryName(FileName));
+                    Directory.CreateDirectory(directoryName);
                 }
 
                 if (Override && (File.Exists(FileName)))
@@ -241,7 +245,7 @@ namespace Alreza.Utility
         public static DataSet From_String_To_Dataset(string input)
         {
 
-            using (MemoryStream ms = new MemoryStream(Encoding.ASCII.GetBytes(input)))
+            using (MemoryStream ms = new MemoryStream(Encoding.UTF8.GetBytes(input)))
             {
                 XmlReaderSettings settings = new XmlReaderSettings();
                 DataSet ds = null;
@@ -714,13 +718,13 @@ namespace Alreza.Utility
                      {
                          new DataColumn()
                          {
-                             ColumnName = "Value", DataType = elemento.GetType().IsEnum ? typeof(int) : elemento.GetType()
+                             ColumnName = "Value", DataType = elemento == null ? typeof(object) : elemento.GetType().IsEnum ? typeof(int) : elemento.GetType()
                          }
                      }
                 };
 
                 DataRow drg = dtg.NewRow();
-                if (!elemento.GetType().IsEnum) drg["Value"] = elemento; else drg["Value"] = System.Convert.ToInt32(elemento);
+                if (elemento == null) drg["Value"] = DBNull.Value; else if (!elemento.GetType().IsEnum) drg["Value"] = elemento; else drg["Value"] = System.Convert.ToInt32(elemento);
 
                 dtg.Rows.Add(drg);
 
@@ -771,10 +775,11 @@ namespace Alreza.Utility
 
                 if (!typeP.IsValueType && typeP != typeof(String))
                 {
+                    string parentPrefix = prefix;
                     prefix += String.Format("{0}_", p.Name);
                     var newProperties = typeP.GetProperties();
                     CreateDataTable(dt, prefix, newProperties);
-                    prefix = "";
+                    prefix = parentPrefix;
                     continue;
                 }
 
@@ -840,7 +845,8 @@ namespace Alreza.Utility
                                     DataType = type
                                 };
 
-                                dt.Columns.Add(dc);
+                                if (!dt.Columns.Contains(nomeAggiuntivo))
+                                    dt.Columns.Add(dc);
                             }
                         }
                     }
@@ -881,13 +887,14 @@ namespace Alreza.Utility
 
                 if (!p.PropertyType.IsValueType && p.PropertyType != typeof(String))
                 {
+                    string parentPrefix = prefix;
                     prefix += String.Format("{0}_", p.Name);
                     object newObj = obj.GetType().GetProperty(p.Name).GetValue(obj, null);
 
                     if (newObj != null)
                         FillData(p.PropertyType.GetProperties(), dt, newObj, prefix, dr);
 
-                    prefix = "";
+                    prefix = parentPrefix;
                     continue;
                 }
 
