@@ -165,7 +165,8 @@ namespace Alreza.Utility
             {
                 // Path.GetDirectoryName returns an empty string for a bare file name. The
                 // directory is created only when the flag is set and the directory is missing.
-                if (CreatePathIfDoesNotExists && !Directory.Exists(Path.GetDirectoryName(FileName)))
+                if (CreatePathIfDoesNotExists && !string.IsNullOrEmpty(Path.GetDirectoryName(FileName))
+                    && !Directory.Exists(Path.GetDirectoryName(FileName)))
                 {
                     Directory.CreateDirectory(Path.GetDirectoryName(FileName));
                 }
@@ -806,12 +807,12 @@ namespace Alreza.Utility
                                          Columns = { 
                                              new DataColumn()
                                                   { ColumnName = "Value", 
-                                                     DataType = elemento.GetType().IsEnum ? typeof(int) : elemento.GetType() } 
+                                                     DataType = elemento == null ? typeof(object) : elemento.GetType().IsEnum ? typeof(int) : elemento.GetType() } 
                                               }
                                      };
                 r = numTable.NewRow();
-                if (!elemento.GetType().IsEnum)
-                    r["Value"] = elemento;
+                if (elemento == null || !elemento.GetType().IsEnum)
+                    r["Value"] = elemento ?? DBNull.Value;
                 else
                     r["Value"] = System.Convert.ToInt32(elemento);
 
@@ -913,8 +914,9 @@ namespace Alreza.Utility
                             // Each entry adds a column named by its Nome and typed by its Valore
                             // property, with Nullable unwrapped. This runs on every FillData call.
                             // If a Nome already exists as a column, for example from an earlier
-                            // object in the same table, Columns.Add throws DuplicateNameException.
-                            dt.Columns.Add(new DataColumn() { ColumnName = columnName, AllowDBNull = true, DataType = columnType });
+                            // object in the same table, the existing column is reused.
+                            if (!dt.Columns.Contains(columnName))
+                                dt.Columns.Add(new DataColumn() { ColumnName = columnName, AllowDBNull = true, DataType = columnType });
                         }
                     }
                 }
