@@ -15,8 +15,7 @@ namespace Alreza.Websuite2.Connector.Com.Services
    {
 
       /// <summary>
-      /// Nullable wrappers and Utente are pre-created for COM access. Profilo is not pre-created,
-      /// so it stays null until it is assigned or converted.
+      /// Nullable wrappers, Utente and Profilo are pre-created for COM access.
       /// </summary>
       public RlqLiquidazIvaTrasmissioneInfoCom()
       {
@@ -28,6 +27,7 @@ namespace Alreza.Websuite2.Connector.Com.Services
          // range is wider than a file size in KB.
          IdFileSdi = new NullableInt64Com();
          Utente = new RlqUtenteInfoCom();
+         Profilo = new RlqLiquidazIvaTrasmissioneProfiloInfoCom();
       }
 
       /// <summary>
@@ -37,7 +37,7 @@ namespace Alreza.Websuite2.Connector.Com.Services
       {
          // A null model maps to null.
          if (value == null) return null;
-         // All eleven members are copied, including Profilo, whose default null is replaced by the
+         // All eleven members are copied, including Profilo, whose default instance is replaced by the
          // converted profile.
          return new RlqLiquidazIvaTrasmissioneInfoCom()
          {
