@@ -97,8 +97,8 @@ namespace Alreza.Websuite2.Connector.Com.Services
         }
         public static implicit operator List<RiFiltriFatturaRicezioneRicerca>(ListRiFiltriFatturaRicezioneRicerca list)
         {
-            // Converts each element in order. An empty wrapper gives a fresh empty list.
-            return list._items.Count > 0 ? list._items.Select(i => (RiFiltriFatturaRicezioneRicerca)i).ToList() : new List<RiFiltriFatturaRicezioneRicerca>();
+            // Converts each element in order. A null or empty wrapper gives a fresh empty list.
+            return (list != null && list._items.Count > 0) ? list._items.Select(i => (RiFiltriFatturaRicezioneRicerca)i).ToList() : new List<RiFiltriFatturaRicezioneRicerca>();
         }
         public static implicit operator ListRiFiltriFatturaRicezioneRicerca(List<RiFiltriFatturaRicezioneRicerca> array)
         {
