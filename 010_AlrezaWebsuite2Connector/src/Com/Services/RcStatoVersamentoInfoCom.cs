@@ -14,8 +14,7 @@ namespace Alreza.Websuite2.Connector.Com.Services
     {
         #region Constructors
         /// <summary>
-        /// The enum and date wrappers start non-null, but DataStatoIndicizzazione is not allocated
-        /// here, so it is null on a new instance.
+        /// The enum and date wrappers start non-null, including DataStatoIndicizzazione.
         /// </summary>
         public RcStatoVersamentoInfoCom()
         {
@@ -25,14 +24,14 @@ namespace Alreza.Websuite2.Connector.Com.Services
             Stato = new NullableRcStatoVersamentoInfoStatoEnumCom();
             Errore = new NullableRcStatoVersamentoInfoErroreEnumCom();
             DataStato = new NullableDateTimeCom();
+            DataStatoIndicizzazione = new NullableDateTimeCom();
         }
         #endregion
 
         #region Cast Operators
         /// <summary>
-        /// Only eight members are copied from the model. DataStatoIndicizzazione and
-        /// ExtraInfoStatoIndicizzazione are not read, so they stay null or at their defaults after
-        /// this conversion.
+        /// All ten members are copied from the model, including DataStatoIndicizzazione and
+        /// ExtraInfoStatoIndicizzazione.
         /// </summary>
         public static implicit operator RcStatoVersamentoInfoCom(IxCe.Model.RcStatoVersamentoInfo value)
         {
@@ -51,6 +50,8 @@ namespace Alreza.Websuite2.Connector.Com.Services
             result.DataStato = value.DataStato;
             result.ExtraInfoStato = value.ExtraInfoStato;
             result.CodiceErrore = value.CodiceErrore;
+            result.DataStatoIndicizzazione = value.DataStatoIndicizzazione;
+            result.ExtraInfoStatoIndicizzazione = value.ExtraInfoStatoIndicizzazione;
 
             return result;
         }
