@@ -67,6 +67,7 @@ this.DataStatoIndicizzazione = new NullableDateTimeCom();
                 TipoChiusura = (NullableRcVersamentoResponseTipoChiusuraEnumCom)value.TipoChiusura, 
                 AooUO = (RcAooUOInfoCom)value.AooUO, 
                 StatoRapportoVersamento = (NullableRcVersamentoResponseStatoRapportoVersamentoEnumCom)value.StatoRapportoVersamento, 
+                StatoIndiceVersamento = (NullableRcVersamentoResponseStatoIndiceVersamentoEnumCom)value.StatoIndiceVersamento, 
                 StatoIndicizzazione = (NullableRcVersamentoResponseStatoIndicizzazioneEnumCom)value.StatoIndicizzazione, 
                 IdentificativoClasse = (NullableInt64Com)value.IdentificativoClasse, 
                 Accesso = (RcAccessoVersamentoInfoCom)value.Accesso, 
