@@ -35,7 +35,7 @@ namespace Alreza.Websuite2.Connector.Com.Services {
         /// Returns null for null input. Each nullable and nested member goes through its wrapper's
         /// conversion operator, so a null member on the model side can leave the matching property
         /// null here despite the constructor defaults. DataRicezione, CodiceDestinatarioFattura,
-        /// CodiceDestinatarioMetadati and FormatoTrasmissione are not assigned by this operator.
+        /// CodiceDestinatarioMetadati and FormatoTrasmissione are assigned by this operator as well.
         /// </summary>
         public static implicit operator RiFatturaRicezioneResponseCom(IxModel.RiFatturaRicezioneResponse value) {
             if ((value == null)) {
@@ -59,7 +59,11 @@ namespace Alreza.Websuite2.Connector.Com.Services {
                 Aoo = ((RiAooFatturaRicezioneInfoCom)(value.Aoo)),
                 IdentificativoTrasmittente = value.IdentificativoTrasmittente,
                 NomeFile = value.NomeFile,
-                DataDecorrenzaTermini = ((NullableDateTimeCom)(value.DataDecorrenzaTermini))
+                DataDecorrenzaTermini = ((NullableDateTimeCom)(value.DataDecorrenzaTermini)),
+                DataRicezione = ((NullableDateTimeCom)(value.DataRicezione)),
+                CodiceDestinatarioFattura = value.CodiceDestinatarioFattura,
+                CodiceDestinatarioMetadati = value.CodiceDestinatarioMetadati,
+                FormatoTrasmissione = value.FormatoTrasmissione
             };
         }
         
