@@ -29,6 +29,7 @@ namespace Alreza.Websuite2.Connector.Com.Services {
             Trasmittente = new RiTrasmittenteFatturaRicezioneInfoCom();
             DataStato = new NullableDateTimeCom();
             DataDecorrenzaTermini = new NullableDateTimeCom();
+            DataRicezione = new NullableDateTimeCom();
         }
 
         /// <summary>
