@@ -63,6 +63,11 @@ namespace Alreza.Websuite2.Connector.Com
                 return string.Format("{0}[]", GetQualifiedTypeDescription(elementType));
             }
 
+            if (!type.IsGenericType)
+            {
+                return type.Name;
+            }
+
             // Drops the two-character arity suffix from the generic name, so List`1 gives List;
             // names with arity 10 or more keep a stray digit.
             var typeName = type.Name.Substring(0, type.Name.Length - 2);
@@ -80,8 +85,7 @@ namespace Alreza.Websuite2.Connector.Com
                 }
             }
 
-            // Trims the trailing ", " of the last argument; a type with no generic arguments makes
-            // the length negative and throws.
+            // Trims the trailing ", " of the last argument.
             return string.Format("{0}<{1}>", typeName, genericTypes.ToString(0, genericTypes.Length - 2));
         }
 
@@ -145,6 +149,11 @@ namespace Alreza.Websuite2.Connector.Com
                 return string.Format("{0}[]", GetFullyQualifiedTypeDescription(elementType));
             }
 
+            if (!type.IsGenericType)
+            {
+                return string.Format("{0}.{1}", type.Namespace, type.Name);
+            }
+
             var typeName = type.Name.Substring(0, type.Name.Length - 2);
             var genericArguments = type.GetGenericArguments();
             var genericTypes = new StringBuilder();
@@ -152,10 +161,9 @@ namespace Alreza.Websuite2.Connector.Com
             {
                 if (genericType.IsGenericType)
                 {
-                    // The recursive description already starts with the namespace, so nested
-                    // generic arguments get the namespace twice, as in
-                    // System.System.Nullable<System.Int32>.
-                    genericTypes.Append(string.Format("{0}.{1}, ", genericType.Namespace, GetFullyQualifiedTypeDescription(genericType)));
+                    // The recursive description already starts with the namespace, so it is
+                    // appended as is.
+                    genericTypes.Append(string.Format("{0}, ", GetFullyQualifiedTypeDescription(genericType)));
                 }
                 else
                 {
@@ -175,7 +183,7 @@ namespace Alreza.Websuite2.Connector.Com
             {
                 if (genericType.IsGenericType)
                 {
-                    genericTypes.Append(string.Format("{0}.{1}, ", genericType.Namespace, GetFullyQualifiedGenericTypeDescription(genericType)));
+                    genericTypes.Append(string.Format("{0}, ", GetFullyQualifiedGenericTypeDescription(genericType)));
                 }
                 else
                 {
