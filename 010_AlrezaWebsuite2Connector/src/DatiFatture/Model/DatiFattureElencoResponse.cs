@@ -108,7 +108,7 @@ namespace Alreza.Websuite2.Connector.DatiFatture.Model {
             return 
                 (
                     this.DatiFatture == other.DatiFatture ||
-                    this.DatiFatture != null &&
+                    this.DatiFatture != null && other.DatiFatture != null &&
                     this.DatiFatture.SequenceEqual(other.DatiFatture)
                 ) && 
                 (
