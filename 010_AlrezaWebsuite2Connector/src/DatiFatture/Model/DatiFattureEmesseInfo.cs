@@ -218,7 +218,7 @@ namespace Alreza.Websuite2.Connector.DatiFatture.Model {
             return 
                 (
                     this.ProfiliDatiFatture == other.ProfiliDatiFatture ||
-                    this.ProfiliDatiFatture != null &&
+                    this.ProfiliDatiFatture != null && other.ProfiliDatiFatture != null &&
                     this.ProfiliDatiFatture.SequenceEqual(other.ProfiliDatiFatture)
                 ) && 
                 (
@@ -277,7 +277,7 @@ namespace Alreza.Websuite2.Connector.DatiFatture.Model {
                 // all-null record hashes to 41.
                 int hash = 41;
                 if (this.ProfiliDatiFatture != null)
-                    hash = hash * 59 + this.ProfiliDatiFatture.GetHashCode();
+                    hash = hash * 59 + this.ProfiliDatiFatture.Aggregate(17, (h, p) => h * 31 + (p == null ? 0 : p.GetHashCode()));
                 if (this.Identificativo != null)
                     hash = hash * 59 + this.Identificativo.GetHashCode();
                 if (this.IdentificativoTrasm != null)
