@@ -284,7 +284,7 @@ namespace Alreza.Websuite2.Connector.DatiFatture.Model {
                 // hash.
                 int hash = 41;
                     if (this.ProfiliDatiFatture != null)
-                    hash = hash * 59 + this.ProfiliDatiFatture.GetHashCode();
+                    hash = hash * 59 + this.ProfiliDatiFatture.Aggregate(0, (h, p) => h * 59 + (p == null ? 0 : p.GetHashCode()));
                     if (this.Identificativo != null)
                     hash = hash * 59 + this.Identificativo.GetHashCode();
                     if (this.IdentificativoTrasm != null)
