@@ -712,7 +712,7 @@ namespace Alreza.Websuite2.Connector.DatiFatture.Model
                 ) && 
                 (
                     this.StoricoRettifiche == other.StoricoRettifiche ||
-                    this.StoricoRettifiche != null &&
+                    this.StoricoRettifiche != null && other.StoricoRettifiche != null &&
                     this.StoricoRettifiche.SequenceEqual(other.StoricoRettifiche)
                 ) && 
                 (
@@ -836,10 +836,11 @@ namespace Alreza.Websuite2.Connector.DatiFatture.Model
                     // running value unchanged.
                     if (this.Cessionario != null)
                     hash = hash * 59 + this.Cessionario.GetHashCode();
-                    // This uses the list's own GetHashCode, which depends on the list instance and
-                    // not on its elements.
+                    // This combines the hashes of the list's elements in order, so it depends on
+                    // the elements and not on the list instance.
                     if (this.StoricoRettifiche != null)
-                    hash = hash * 59 + this.StoricoRettifiche.GetHashCode();
+                    foreach (var item in this.StoricoRettifiche)
+                    hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.GroupId != null)
                     hash = hash * 59 + this.GroupId.GetHashCode();
                     if (this.GroupIdProgr != null)
