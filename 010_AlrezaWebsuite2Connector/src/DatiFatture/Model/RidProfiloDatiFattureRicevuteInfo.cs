@@ -862,7 +862,8 @@ namespace Alreza.Websuite2.Connector.DatiFatture.Model
             unchecked // Overflow is fine, just wrap
             {
                 // The seed 41 and multiplier 59 mix the fields in order. Each non-null property
-                // multiplies the running value by 59 and adds its own hash. With only GroupId set
+                // multiplies the running value by 59 and adds its own hash, StoricoRettifiche once
+                // per entry. With only GroupId set
                 // to 5, the result is 41 * 59 + 5 = 2424. With GroupId 5 and then Posizione 3, it
                 // is 2424 * 59 + 3 = 143019. Swapping which field holds which value therefore
                 // usually changes the result.
@@ -875,7 +876,8 @@ namespace Alreza.Websuite2.Connector.DatiFatture.Model
                 if (this.DataRegistrazione != null)
                     hash = hash * 59 + this.DataRegistrazione.GetHashCode();
                 if (this.StoricoRettifiche != null)
-                    hash = hash * 59 + this.StoricoRettifiche.GetHashCode();
+                    foreach (var item in this.StoricoRettifiche)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.GroupId != null)
                     hash = hash * 59 + this.GroupId.GetHashCode();
                 if (this.GroupIdProgr != null)
