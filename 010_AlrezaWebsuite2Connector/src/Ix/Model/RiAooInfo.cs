@@ -300,7 +300,10 @@ namespace Alreza.Websuite2.Connector.Ix.Model {
                 if (this.Tipo != null)
                     hash = hash * 59 + this.Tipo.GetHashCode();
                 if (this.Identificativi != null)
-                    hash = hash * 59 + this.Identificativi.GetHashCode();
+                {
+                    foreach (var item in this.Identificativi)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
+                }
                 return hash;
             }
         }
