@@ -87,12 +87,12 @@ namespace Alreza.Websuite2.Connector.Ix.Model {
             return 
                 (
                     this.IndiciLotto == other.IndiciLotto ||
-                    this.IndiciLotto != null &&
+                    this.IndiciLotto != null && other.IndiciLotto != null &&
                     this.IndiciLotto.SequenceEqual(other.IndiciLotto)
                 ) && 
                 (
                     this.StatiSdI == other.StatiSdI ||
-                    this.StatiSdI != null &&
+                    this.StatiSdI != null && other.StatiSdI != null &&
                     this.StatiSdI.SequenceEqual(other.StatiSdI)
                 );
         }
@@ -109,9 +109,9 @@ namespace Alreza.Websuite2.Connector.Ix.Model {
                 // b. Overflow wraps.
                 int hash = 41;
                     if (this.IndiciLotto != null)
-                    hash = hash * 59 + this.IndiciLotto.GetHashCode();
+                    hash = hash * 59 + this.IndiciLotto.Aggregate(17, (h, x) => h * 31 + x.GetHashCode());
                     if (this.StatiSdI != null)
-                    hash = hash * 59 + this.StatiSdI.GetHashCode();
+                    hash = hash * 59 + this.StatiSdI.Aggregate(17, (h, x) => h * 31 + (x == null ? 0 : x.GetHashCode()));
                 return hash;
             }
         }
