@@ -126,10 +126,10 @@ namespace Alreza.Websuite2.Connector.Ix.Model {
                 int hash = 41;
     
                 if (this.Metadati != null)
-                    hash = hash * 59 + this.Metadati.GetHashCode();
+                    hash = hash * 59 + this.Metadati.Aggregate(0, (h, m) => h * 31 + (m == null ? 0 : m.GetHashCode()));
                     
                 if (this.Errori != null)
-                    hash = hash * 59 + this.Errori.GetHashCode();
+                    hash = hash * 59 + this.Errori.Aggregate(0, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 
                 return hash;
             }
