@@ -118,7 +118,7 @@ namespace Alreza.Websuite2.Connector.Ix.Model
             return 
                 (
                     this.AooUO == other.AooUO ||
-                    this.AooUO != null &&
+                    this.AooUO != null && other.AooUO != null &&
                     this.AooUO.SequenceEqual(other.AooUO)
                 ) && 
                 (
