@@ -112,7 +112,7 @@ namespace Alreza.Websuite2.Connector.Ix.Model {
             return 
                 (
                     this.Aoos == other.Aoos ||
-                    this.Aoos != null &&
+                    this.Aoos != null && other.Aoos != null &&
                     this.Aoos.SequenceEqual(other.Aoos)
                 ) && 
                 (
