@@ -114,7 +114,7 @@ namespace Alreza.Websuite2.Connector.Ix.Model
             return 
                 (
                     this.Fatture == other.Fatture ||
-                    this.Fatture != null &&
+                    this.Fatture != null && other.Fatture != null &&
                     this.Fatture.SequenceEqual(other.Fatture)
                 ) && 
                 (
