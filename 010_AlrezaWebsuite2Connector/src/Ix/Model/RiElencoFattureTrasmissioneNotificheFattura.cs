@@ -117,7 +117,7 @@ namespace Alreza.Websuite2.Connector.Ix.Model
                 ) && 
                 (
                     this.StatiSdI == other.StatiSdI ||
-                    this.StatiSdI != null &&
+                    this.StatiSdI != null && other.StatiSdI != null &&
                     this.StatiSdI.SequenceEqual(other.StatiSdI)
                 );
         }
