@@ -133,12 +133,12 @@ namespace Alreza.Websuite2.Connector.Ix.Model
             return 
                 (
                     this.StatiComuni == other.StatiComuni ||
-                    this.StatiComuni != null &&
+                    this.StatiComuni != null && other.StatiComuni != null &&
                     this.StatiComuni.SequenceEqual(other.StatiComuni)
                 ) && 
                 (
                     this.Fatture == other.Fatture ||
-                    this.Fatture != null &&
+                    this.Fatture != null && other.Fatture != null &&
                     this.Fatture.SequenceEqual(other.Fatture)
                 ) && 
                 (
