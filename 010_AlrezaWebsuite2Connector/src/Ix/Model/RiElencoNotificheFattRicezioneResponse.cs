@@ -99,6 +99,7 @@ namespace Alreza.Websuite2.Connector.Ix.Model
                 (
                     this.Notifiche == other.Notifiche ||
                     this.Notifiche != null &&
+                    other.Notifiche != null &&
                     this.Notifiche.SequenceEqual(other.Notifiche)
                 );
         }
