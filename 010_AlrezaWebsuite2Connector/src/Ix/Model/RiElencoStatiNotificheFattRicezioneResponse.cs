@@ -97,7 +97,7 @@ namespace Alreza.Websuite2.Connector.Ix.Model
             return 
                 (
                     this.Stati == other.Stati ||
-                    this.Stati != null &&
+                    this.Stati != null && other.Stati != null &&
                     this.Stati.SequenceEqual(other.Stati)
                 );
         }
