@@ -359,7 +359,7 @@ namespace Alreza.Websuite2.Connector.Ix.Model
                 ) && 
                 (
                     this.ProfiliFattura == other.ProfiliFattura ||
-                    this.ProfiliFattura != null &&
+                    this.ProfiliFattura != null && other.ProfiliFattura != null &&
                     this.ProfiliFattura.SequenceEqual(other.ProfiliFattura)
                 );
         }
@@ -403,7 +403,7 @@ namespace Alreza.Websuite2.Connector.Ix.Model
                 if (this.AooUO != null)
                     hash = hash * 59 + this.AooUO.GetHashCode();
                 if (this.ProfiliFattura != null)
-                    hash = hash * 59 + this.ProfiliFattura.GetHashCode();
+                    hash = hash * 59 + this.ProfiliFattura.Aggregate(41, (h, p) => unchecked(h * 59 + (p == null ? 0 : p.GetHashCode())));
                 return hash;
             }
         }
