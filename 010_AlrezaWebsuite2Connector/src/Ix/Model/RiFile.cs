@@ -119,7 +119,8 @@ namespace Alreza.Websuite2.Connector.Ix.Model
                 (
                     this.Buffer == other.Buffer ||
                     this.Buffer != null &&
-                    this.Buffer.Equals(other.Buffer)
+                    other.Buffer != null &&
+                    this.Buffer.SequenceEqual(other.Buffer)
                 );
         }
 
@@ -137,7 +138,7 @@ namespace Alreza.Websuite2.Connector.Ix.Model
                 if (this.Nome != null)
                     hash = hash * 59 + this.Nome.GetHashCode();
                 if (this.Buffer != null)
-                    hash = hash * 59 + this.Buffer.GetHashCode();
+                    hash = hash * 59 + this.Buffer.Length;
                 return hash;
             }
         }
