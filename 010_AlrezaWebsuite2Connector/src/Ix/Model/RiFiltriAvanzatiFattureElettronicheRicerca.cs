@@ -95,11 +95,12 @@ namespace Alreza.Websuite2.Connector.Ix.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // With Filtri hashing to h the result is 41 * 59 + h = 2419 + h. With Filtri null
-                // it is 41.
+                // Each item in order, hashing to h, folds in as hash * 59 + h. With Filtri null
+                // or empty it is 41.
                 int hash = 41;
                 if (this.Filtri != null)
-                    hash = hash * 59 + this.Filtri.GetHashCode();
+                    foreach (var item in this.Filtri)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 return hash;
             }
         }
