@@ -102,13 +102,14 @@ namespace Alreza.Websuite2.Connector.Ix.Model {
             // build.
             unchecked // Overflow is fine, just wrap
             {
-                // Seed 41, multiplied by 59 before the list's hash is added. A null list leaves
+                // Seed 41, multiplied by 59 before each element's hash is added. A null list leaves
                 // the result at 41.
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                 
                 if (this.Metadati != null)
-                    hash = hash * 59 + this.Metadati.GetHashCode();
+                    foreach (var item in this.Metadati)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 return hash;
             }
         }
