@@ -54,7 +54,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
         /// <returns>Boolean</returns>
         public bool Equals(ModelObject other)
         {
-            return false;
+            return other != null;
         }
 
         /// <summary>
