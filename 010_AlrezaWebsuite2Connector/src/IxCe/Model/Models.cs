@@ -894,9 +894,9 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
                 if (this.Errore != null)
                     hash = hash * 59 + this.Errore.GetHashCode();
                 if (this.CampiMetadatiSistema != null)
-                    hash = hash * 59 + this.CampiMetadatiSistema.GetHashCode();
+                    hash = hash * 59 + this.CampiMetadatiSistema.Aggregate(0, (h, x) => unchecked(h * 31 + (x == null ? 0 : x.GetHashCode())));
                 if (this.ProfiliDocumento != null)
-                    hash = hash * 59 + this.ProfiliDocumento.GetHashCode();
+                    hash = hash * 59 + this.ProfiliDocumento.Aggregate(0, (h, x) => unchecked(h * 31 + (x == null ? 0 : x.GetHashCode())));
                 // An int hashes to itself, so NumeroAllegati = 3 adds 3 after the final multiply
                 // by 59.
                 if (this.NumeroAllegati != null)
