@@ -103,7 +103,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
             return 
                 (
                     this.CampiMetadatiSistema == other.CampiMetadatiSistema ||
-                    this.CampiMetadatiSistema != null &&
+                    this.CampiMetadatiSistema != null && other.CampiMetadatiSistema != null &&
                     this.CampiMetadatiSistema.SequenceEqual(other.CampiMetadatiSistema)
                 ) && 
                 (
