@@ -466,7 +466,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
                     if (this.Errore != null)
                     hash = hash * 59 + this.Errore.GetHashCode();
                     if (this.CampiMetadatiSistema != null)
-                    hash = hash * 59 + this.CampiMetadatiSistema.GetHashCode();
+                    hash = hash * 59 + this.CampiMetadatiSistema.Aggregate(17, (h, c) => h * 59 + (c == null ? 0 : c.GetHashCode()));
                 return hash;
             }
         }
