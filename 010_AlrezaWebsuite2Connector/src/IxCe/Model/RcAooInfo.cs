@@ -193,17 +193,8 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 // show through this instance.
                 this.Identificativi = Identificativi;
             }
-            // to ensure "AccessoOggettiConservazione" is required (not null)
-            if (AccessoOggettiConservazione == null)
-            {
-                // AccessoOggettiConservazione is required by this constructor like the other
-                // lists, so callers with nothing to send must pass an empty list.
-                throw new InvalidDataException("AccessoOggettiConservazione is a required property for RcAooInfo and cannot be null");
-            }
-            else
-            {
-                this.AccessoOggettiConservazione = AccessoOggettiConservazione;
-            }
+            // AccessoOggettiConservazione is optional and is stored as given, null included.
+            this.AccessoOggettiConservazione = AccessoOggettiConservazione;
             // Descrizione and AttivaA are optional and are stored as given, null included. They
             // are assigned only after every required check has passed.
             this.Descrizione = Descrizione;
@@ -369,11 +360,13 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 (
                     this.Identificativi == other.Identificativi ||
                     this.Identificativi != null &&
+                    other.Identificativi != null &&
                     this.Identificativi.SequenceEqual(other.Identificativi)
                 ) && 
                 (
                     this.AccessoOggettiConservazione == other.AccessoOggettiConservazione ||
                     this.AccessoOggettiConservazione != null &&
+                    other.AccessoOggettiConservazione != null &&
                     this.AccessoOggettiConservazione.SequenceEqual(other.AccessoOggettiConservazione)
                 );
         }
@@ -410,9 +403,9 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 if (this.Tipo != null)
                     hash = hash * 59 + this.Tipo.GetHashCode();
                 if (this.Identificativi != null)
-                    hash = hash * 59 + this.Identificativi.GetHashCode();
+                    hash = hash * 59 + this.Identificativi.Aggregate(0, (h, x) => h * 31 + (x == null ? 0 : x.GetHashCode()));
                 if (this.AccessoOggettiConservazione != null)
-                    hash = hash * 59 + this.AccessoOggettiConservazione.GetHashCode();
+                    hash = hash * 59 + this.AccessoOggettiConservazione.Aggregate(0, (h, x) => h * 31 + (x == null ? 0 : x.GetHashCode()));
                 return hash;
             }
         }
