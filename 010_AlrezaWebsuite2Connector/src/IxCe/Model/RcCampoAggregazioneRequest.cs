@@ -128,7 +128,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 if (this.Identificativo != null)
                     hash = hash * 59 + this.Identificativo.GetHashCode();
                 if (this.Formule != null)
-                    hash = hash * 59 + this.Formule.GetHashCode();
+                    hash = hash * 59 + this.Formule.Aggregate(0, (h, f) => h * 31 + (f == null ? 0 : f.GetHashCode()));
                 return hash;
             }
         }
