@@ -153,7 +153,8 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 if (this.Nome != null)
                     hash = hash * 59 + this.Nome.GetHashCode();
                 if (this.Formule != null)
-                    hash = hash * 59 + this.Formule.GetHashCode();
+                    foreach (var item in this.Formule)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 return hash;
             }
         }
