@@ -179,7 +179,8 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
                     if (this.Ordine != null)
                     hash = hash * 59 + this.Ordine.GetHashCode();
                     if (this.Formule != null)
-                    hash = hash * 59 + this.Formule.GetHashCode();
+                    foreach (var item in this.Formule)
+                    hash = hash * 59 + (item != null ? item.GetHashCode() : 0);
                 return hash;
             }
         }
