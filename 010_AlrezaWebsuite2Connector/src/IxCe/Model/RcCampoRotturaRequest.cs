@@ -128,7 +128,12 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
                     if (this.Identificativo != null)
                     hash = hash * 59 + this.Identificativo.GetHashCode();
                     if (this.Formule != null)
-                    hash = hash * 59 + this.Formule.GetHashCode();
+                    {
+                        int formuleHash = 17;
+                        foreach (var item in this.Formule)
+                            formuleHash = formuleHash * 31 + (item == null ? 0 : item.GetHashCode());
+                        hash = hash * 59 + formuleHash;
+                    }
                 return hash;
             }
         }
