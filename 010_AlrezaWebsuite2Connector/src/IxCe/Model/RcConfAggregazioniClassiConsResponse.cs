@@ -96,7 +96,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
             return 
                 (
                     this.Campi == other.Campi ||
-                    this.Campi != null &&
+                    this.Campi != null && other.Campi != null &&
                     this.Campi.SequenceEqual(other.Campi)
                 );
         }
