@@ -653,7 +653,8 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
                 if (this.TipoProtezione != null)
                     hashCode = hashCode * 59 + this.TipoProtezione.GetHashCode();
                 if (this.TipiVincoli != null)
-                    hashCode = hashCode * 59 + this.TipiVincoli.GetHashCode();
+                    foreach (var vincolo in this.TipiVincoli)
+                        hashCode = hashCode * 59 + (vincolo == null ? 0 : vincolo.GetHashCode());
                 return hashCode;
             }
         }
