@@ -409,11 +409,11 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 if (this.TipoProtezione != null)
                     hash = hash * 59 + this.TipoProtezione.GetHashCode();
                 if (this.CampiModello != null)
-                    hash = hash * 59 + this.CampiModello.GetHashCode();
+                    hash = hash * 59 + this.CampiModello.Aggregate(0, (h, e) => h * 59 + (e == null ? 0 : e.GetHashCode()));
                 if (this.CampiRottura != null)
-                    hash = hash * 59 + this.CampiRottura.GetHashCode();
+                    hash = hash * 59 + this.CampiRottura.Aggregate(0, (h, e) => h * 59 + (e == null ? 0 : e.GetHashCode()));
                 if (this.CampiAggregazione != null)
-                    hash = hash * 59 + this.CampiAggregazione.GetHashCode();
+                    hash = hash * 59 + this.CampiAggregazione.Aggregate(0, (h, e) => h * 59 + (e == null ? 0 : e.GetHashCode()));
                 return hash;
             }
         }
