@@ -215,17 +215,17 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
                 ) && 
                 (
                     this.CriteriEsibizione == other.CriteriEsibizione ||
-                    this.CriteriEsibizione != null &&
+                    this.CriteriEsibizione != null && other.CriteriEsibizione != null &&
                     System.Linq.Enumerable.SequenceEqual(this.CriteriEsibizione, other.CriteriEsibizione)
                 ) && 
                 (
                     this.UtentiAbilitati == other.UtentiAbilitati ||
-                    this.UtentiAbilitati != null &&
+                    this.UtentiAbilitati != null && other.UtentiAbilitati != null &&
                     System.Linq.Enumerable.SequenceEqual(this.UtentiAbilitati, other.UtentiAbilitati)
                 ) && 
                 (
                     this.Archivi == other.Archivi ||
-                    this.Archivi != null &&
+                    this.Archivi != null && other.Archivi != null &&
                     System.Linq.Enumerable.SequenceEqual(this.Archivi, other.Archivi)
                 ) && 
                 (
