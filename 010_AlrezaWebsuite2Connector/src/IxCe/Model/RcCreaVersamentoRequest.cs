@@ -159,7 +159,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
                 ) && 
                 (
                     this.CampiAggiuntivi == other.CampiAggiuntivi ||
-                    this.CampiAggiuntivi != null &&
+                    this.CampiAggiuntivi != null && other.CampiAggiuntivi != null &&
                     System.Linq.Enumerable.SequenceEqual(this.CampiAggiuntivi, other.CampiAggiuntivi)
                 );
         }
