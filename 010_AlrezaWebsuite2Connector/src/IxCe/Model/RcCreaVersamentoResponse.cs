@@ -171,12 +171,12 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
                 ) && 
                 (
                     this.CampiMetadati == other.CampiMetadati ||
-                    this.CampiMetadati != null &&
+                    this.CampiMetadati != null && other.CampiMetadati != null &&
                     System.Linq.Enumerable.SequenceEqual(this.CampiMetadati, other.CampiMetadati)
                 ) && 
                 (
                     this.Estensioni == other.Estensioni ||
-                    this.Estensioni != null &&
+                    this.Estensioni != null && other.Estensioni != null &&
                     System.Linq.Enumerable.SequenceEqual(this.Estensioni, other.Estensioni)
                 ) && 
                 (
