@@ -115,11 +115,11 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.CriteriRicerca != null)
-                    hash = hash * 59 + this.CriteriRicerca.GetHashCode();
+                    hash = hash * 59 + this.CriteriRicerca.Aggregate(0, (h, c) => h * 31 + (c == null ? 0 : c.GetHashCode()));
                 // The multiplier 59 makes the result depend on field order as well as on field
                 // values.
                 if (this.CriteriOrdinamento != null)
-                    hash = hash * 59 + this.CriteriOrdinamento.GetHashCode();
+                    hash = hash * 59 + this.CriteriOrdinamento.Aggregate(0, (h, c) => h * 31 + (c == null ? 0 : c.GetHashCode()));
                 return hash;
             }
         }
