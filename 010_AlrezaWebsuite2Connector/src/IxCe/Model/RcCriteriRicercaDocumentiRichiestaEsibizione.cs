@@ -116,10 +116,10 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.CriteriRicerca != null)
-                    hash = hash * 59 + this.CriteriRicerca.GetHashCode();
+                    hash = hash * 59 + this.CriteriRicerca.Aggregate(17, (h, e) => unchecked(h * 31 + (e == null ? 0 : e.GetHashCode())));
                 // Arithmetic wraps inside unchecked, so large intermediate products never throw.
                 if (this.CriteriOrdinamento != null)
-                    hash = hash * 59 + this.CriteriOrdinamento.GetHashCode();
+                    hash = hash * 59 + this.CriteriOrdinamento.Aggregate(17, (h, e) => unchecked(h * 31 + (e == null ? 0 : e.GetHashCode())));
                 return hash;
             }
         }
