@@ -115,11 +115,11 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.CriteriRicerca != null)
-                    hash = hash * 59 + this.CriteriRicerca.GetHashCode();
+                    hash = hash * 59 + this.CriteriRicerca.Aggregate(17, (h, e) => unchecked(h * 31 + (e == null ? 0 : e.GetHashCode())));
                 // Wrapping in unchecked keeps overflow from throwing even when the project enables
                 // checked arithmetic.
                 if (this.CriteriOrdinamento != null)
-                    hash = hash * 59 + this.CriteriOrdinamento.GetHashCode();
+                    hash = hash * 59 + this.CriteriOrdinamento.Aggregate(17, (h, e) => unchecked(h * 31 + (e == null ? 0 : e.GetHashCode())));
                 return hash;
             }
         }
