@@ -692,7 +692,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 if (this.DescrizioneClasse != null)
                     hash = hash * 59 + this.DescrizioneClasse.GetHashCode();
                 if (this.CampiClasse != null)
-                    hash = hash * 59 + this.CampiClasse.GetHashCode();
+                    hash = hash * 59 + this.CampiClasse.Aggregate(17, (h, campo) => h * 59 + (campo != null ? campo.GetHashCode() : 0));
                 if (this.AggregaPerClasseCons != null)
                     hash = hash * 59 + this.AggregaPerClasseCons.GetHashCode();
                 if (this.TempoChiusuraVersamenti != null)
