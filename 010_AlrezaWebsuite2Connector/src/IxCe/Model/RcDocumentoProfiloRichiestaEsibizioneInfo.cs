@@ -241,7 +241,8 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 if (this.MimeType != null)
                     hash = hash * 59 + this.MimeType.GetHashCode();
                 if (this.CampiMetadatiSistema != null)
-                    hash = hash * 59 + this.CampiMetadatiSistema.GetHashCode();
+                    foreach (var campo in this.CampiMetadatiSistema)
+                        hash = hash * 59 + (campo == null ? 0 : campo.GetHashCode());
                 if (this.ProfiloDocumento != null)
                     hash = hash * 59 + this.ProfiloDocumento.GetHashCode();
                 return hash;
