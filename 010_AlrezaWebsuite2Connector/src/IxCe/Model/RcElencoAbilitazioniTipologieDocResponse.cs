@@ -107,11 +107,12 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // 41 when Abilitazioni is null, otherwise 41 * 59 + the list's hash, which is 2419
-                // + that hash.
+                // 41 when Abilitazioni is null, otherwise 41 combined in order with each
+                // element's hash.
                 int hash = 41;
                 if (this.Abilitazioni != null)
-                    hash = hash * 59 + this.Abilitazioni.GetHashCode();
+                    foreach (var item in this.Abilitazioni)
+                        hash = hash * 59 + (item != null ? item.GetHashCode() : 0);
                 return hash;
             }
         }
