@@ -76,7 +76,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
             return 
                 (
                     this.Estensioni == other.Estensioni ||
-                    this.Estensioni != null &&
+                    this.Estensioni != null && other.Estensioni != null &&
                     this.Estensioni.SequenceEqual(other.Estensioni)
                 );
         }
