@@ -86,7 +86,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
             return 
                 (
                     this.Sorgenti == other.Sorgenti ||
-                    this.Sorgenti != null &&
+                    this.Sorgenti != null && other.Sorgenti != null &&
                     this.Sorgenti.SequenceEqual(other.Sorgenti)
                 ) && 
                 (
