@@ -77,6 +77,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
                 (
                     this.Decreti == other.Decreti ||
                     this.Decreti != null &&
+                    other.Decreti != null &&
                     this.Decreti.SequenceEqual(other.Decreti)
                 );
         }
