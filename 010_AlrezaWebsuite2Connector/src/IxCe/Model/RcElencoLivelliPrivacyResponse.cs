@@ -87,7 +87,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
             return 
                 (
                     this.Livelli == other.Livelli ||
-                    this.Livelli != null &&
+                    this.Livelli != null && other.Livelli != null &&
                     this.Livelli.SequenceEqual(other.Livelli)
                 );
         }
@@ -98,11 +98,12 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             unchecked { // Overflow is fine, just wrap
-                // A null Livelli leaves the hash at 41. A Livelli hashing to v gives 41 * 59 + v =
-                // 2419 + v.
+                // A null or empty Livelli leaves the hash at 41. Otherwise each item, in order, gives
+                // hash * 59 + its hash code (0 for a null item).
                 int hash = 41;
                 if (this.Livelli != null)
-                    hash = hash * 59 + this.Livelli.GetHashCode();
+                    foreach (var item in this.Livelli)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 return hash;
             }
         }
