@@ -122,7 +122,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
             return 
                 (
                     Numeri == other.Numeri ||
-                    Numeri != null &&
+                    Numeri != null && other.Numeri != null &&
                     Numeri.SequenceEqual(other.Numeri)
                 ) && 
                 (
@@ -145,7 +145,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
                 int hashCode = 41;
                 // Suitable nullity checks etc, of course :)
                     if (Numeri != null)
-                    hashCode = hashCode * 59 + Numeri.GetHashCode();
+                    hashCode = hashCode * 59 + Numeri.Aggregate(17, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                     // A null member is skipped rather than mixed in as zero, leaving the running
                     // value unchanged.
                     if (ResultCount != null)
