@@ -99,7 +99,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
             return 
                 (
                     Operatori == other.Operatori ||
-                    Operatori != null &&
+                    Operatori != null && other.Operatori != null &&
                     Operatori.SequenceEqual(other.Operatori)
                 );
         }
@@ -113,11 +113,11 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
             unchecked // Overflow is fine, just wrap
             {
                 // Hash example: a null list gives 41. Otherwise the result is 41 * 59 + h = 2419 +
-                // h, where h is the list's own hash.
+                // h, where h combines the hashes of the list's operators in order.
                 int hashCode = 41;
                 // Suitable nullity checks etc, of course :)
                     if (Operatori != null)
-                    hashCode = hashCode * 59 + Operatori.GetHashCode();
+                    hashCode = hashCode * 59 + Operatori.Aggregate(0, (h, o) => h * 31 + (o == null ? 0 : o.GetHashCode()));
                 return hashCode;
             }
         }
