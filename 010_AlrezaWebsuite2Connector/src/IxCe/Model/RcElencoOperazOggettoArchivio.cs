@@ -115,12 +115,13 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Hash example: a null list leaves 41. A set list gives 41 * 59 + h = 2419 + h,
-                // with h the list's own hash.
+                // Hash example: a null list leaves 41. A set list folds in each item's hash in
+                // order, a null item counting as 0.
                 int hashCode = 41;
                 // Suitable nullity checks etc, of course :)
                     if (OperazOggetti != null)
-                    hashCode = hashCode * 59 + OperazOggetti.GetHashCode();
+                    foreach (var item in OperazOggetti)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }
