@@ -115,11 +115,11 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
             unchecked // Overflow is fine, just wrap
             {
                 // Hash example: with OperazOggetti null the result is 41. Otherwise it is 41 * 59
-                // + h = 2419 + h, where h is the list's hash.
+                // + h = 2419 + h, where h is combined from the items' hashes in order.
                 int hashCode = 41;
                 // Suitable nullity checks etc, of course :)
                     if (OperazOggetti != null)
-                    hashCode = hashCode * 59 + OperazOggetti.GetHashCode();
+                    hashCode = hashCode * 59 + OperazOggetti.Aggregate(17, (h, o) => h * 31 + (o == null ? 0 : o.GetHashCode()));
                 return hashCode;
             }
         }
