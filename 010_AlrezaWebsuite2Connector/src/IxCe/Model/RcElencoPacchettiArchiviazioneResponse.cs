@@ -142,7 +142,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
                 int hashCode = 41;
                 // Suitable nullity checks etc, of course :)
                     if (Pacchetti != null)
-                    hashCode = hashCode * 59 + Pacchetti.GetHashCode();
+                    hashCode = hashCode * 59 + Pacchetti.Aggregate(17, (h, p) => unchecked(h * 31 + (p == null ? 0 : p.GetHashCode())));
                     // A null ResultCount is skipped, not mixed in as zero.
                     if (ResultCount != null)
                     hashCode = hashCode * 59 + ResultCount.GetHashCode();
