@@ -85,7 +85,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
             return 
                 (
                     Riservatezze == other.Riservatezze ||
-                    Riservatezze != null &&
+                    Riservatezze != null && other.Riservatezze != null &&
                     Riservatezze.SequenceEqual(other.Riservatezze)
                 );
         }
