@@ -100,7 +100,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
             return 
                 (
                     this.Stati == other.Stati ||
-                    this.Stati != null &&
+                    this.Stati != null && other.Stati != null &&
                     this.Stati.SequenceEqual(other.Stati)
                 );
         }
