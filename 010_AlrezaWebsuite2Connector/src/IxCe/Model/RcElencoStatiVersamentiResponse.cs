@@ -101,6 +101,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 (
                     this.Stati == other.Stati ||
                     this.Stati != null &&
+                    other.Stati != null &&
                     this.Stati.SequenceEqual(other.Stati)
                 );
         }
