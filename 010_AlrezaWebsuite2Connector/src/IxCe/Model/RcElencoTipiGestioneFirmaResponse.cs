@@ -100,7 +100,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
             return 
                 (
                     this.Tipi == other.Tipi ||
-                    this.Tipi != null &&
+                    this.Tipi != null && other.Tipi != null &&
                     this.Tipi.SequenceEqual(other.Tipi)
                 );
         }
