@@ -101,6 +101,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 (
                     this.Tipi == other.Tipi ||
                     this.Tipi != null &&
+                    other.Tipi != null &&
                     this.Tipi.SequenceEqual(other.Tipi)
                 );
         }
