@@ -566,7 +566,8 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 if (this.Gruppo != null)
                     hash = hash * 59 + this.Gruppo.GetHashCode();
                 if (this.Stati != null)
-                    hash = hash * 59 + this.Stati.GetHashCode();
+                    foreach (var stato in this.Stati)
+                        hash = hash * 59 + stato.GetHashCode();
                 return hash;
             }
         }
