@@ -314,7 +314,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 ) && 
                 (
                     this.TipologieDocumentarie == other.TipologieDocumentarie ||
-                    this.TipologieDocumentarie != null &&
+                    this.TipologieDocumentarie != null && other.TipologieDocumentarie != null &&
                     this.TipologieDocumentarie.SequenceEqual(other.TipologieDocumentarie)
                 ) && 
                 (
