@@ -111,6 +111,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 (
                     this.CampiMetadati == other.CampiMetadati ||
                     this.CampiMetadati != null &&
+                    other.CampiMetadati != null &&
                     this.CampiMetadati.SequenceEqual(other.CampiMetadati)
                 );
         }
@@ -126,7 +127,8 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 // Seed 41 and multiplier 59; a null list leaves the hash at 41.
                 int hash = 41;
                     if (this.CampiMetadati != null)
-                    hash = hash * 59 + this.CampiMetadati.GetHashCode();
+                    foreach (var item in this.CampiMetadati)
+                        hash = hash * 59 + (item != null ? item.GetHashCode() : 0);
                 return hash;
             }
         }
