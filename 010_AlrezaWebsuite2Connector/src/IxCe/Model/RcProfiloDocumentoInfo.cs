@@ -132,7 +132,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 ) && 
                 (
                     this.CampiMetadati == other.CampiMetadati ||
-                    this.CampiMetadati != null &&
+                    this.CampiMetadati != null && other.CampiMetadati != null &&
                     this.CampiMetadati.SequenceEqual(other.CampiMetadati)
                 );
         }
@@ -153,7 +153,8 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                     if (this.Identificativo != null)
                     hash = hash * 59 + this.Identificativo.GetHashCode();
                     if (this.CampiMetadati != null)
-                    hash = hash * 59 + this.CampiMetadati.GetHashCode();
+                    foreach (var item in this.CampiMetadati)
+                    hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 return hash;
             }
         }
