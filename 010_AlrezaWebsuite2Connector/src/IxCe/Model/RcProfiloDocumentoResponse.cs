@@ -127,7 +127,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
             return 
                 (
                     this.CampiMetadatiSistema == other.CampiMetadatiSistema ||
-                    this.CampiMetadatiSistema != null &&
+                    this.CampiMetadatiSistema != null && other.CampiMetadatiSistema != null &&
                     this.CampiMetadatiSistema.SequenceEqual(other.CampiMetadatiSistema)
                 ) && 
                 (
@@ -149,7 +149,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 // hash value. With both members null, the result is 41.
                 int hash = 41;
                     if (this.CampiMetadatiSistema != null)
-                    hash = hash * 59 + this.CampiMetadatiSistema.GetHashCode();
+                    hash = hash * 59 + this.CampiMetadatiSistema.Aggregate(17, (h, e) => h * 59 + (e == null ? 0 : e.GetHashCode()));
                     if (this.ProfiloDocumento != null)
                     hash = hash * 59 + this.ProfiloDocumento.GetHashCode();
                 return hash;
