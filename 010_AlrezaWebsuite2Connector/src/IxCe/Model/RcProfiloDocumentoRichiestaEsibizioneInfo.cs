@@ -135,7 +135,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 ) && 
                 (
                     this.CampiMetadati == other.CampiMetadati ||
-                    this.CampiMetadati != null &&
+                    this.CampiMetadati != null && other.CampiMetadati != null &&
                     this.CampiMetadati.SequenceEqual(other.CampiMetadati)
                 );
         }
