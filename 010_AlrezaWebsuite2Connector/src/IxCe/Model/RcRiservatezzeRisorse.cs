@@ -124,11 +124,11 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.LivelliAccesso != null)
-                    hash = hash * 59 + this.LivelliAccesso.GetHashCode();
+                    hash = hash * 59 + this.LivelliAccesso.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 if (this.LivelliPrivacy != null)
-                    hash = hash * 59 + this.LivelliPrivacy.GetHashCode();
+                    hash = hash * 59 + this.LivelliPrivacy.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 if (this.TipiAccesso != null)
-                    hash = hash * 59 + this.TipiAccesso.GetHashCode();
+                    hash = hash * 59 + this.TipiAccesso.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hash;
             }
         }
