@@ -91,12 +91,12 @@ namespace Alreza.Websuite2.Connector.LiquidazioneIva.Model
             return 
                 (
                     this.StatiLiquidazioniIva == other.StatiLiquidazioniIva ||
-                    this.StatiLiquidazioniIva != null &&
+                    this.StatiLiquidazioniIva != null && other.StatiLiquidazioniIva != null &&
                     this.StatiLiquidazioniIva.SequenceEqual(other.StatiLiquidazioniIva)
                 ) && 
                 (
                     this.FiltriAvanzatiLiquidazioniIva == other.FiltriAvanzatiLiquidazioniIva ||
-                    this.FiltriAvanzatiLiquidazioniIva != null &&
+                    this.FiltriAvanzatiLiquidazioniIva != null && other.FiltriAvanzatiLiquidazioniIva != null &&
                     this.FiltriAvanzatiLiquidazioniIva.SequenceEqual(other.FiltriAvanzatiLiquidazioniIva)
                 );
         }
