@@ -112,7 +112,7 @@ namespace Alreza.Websuite2.Connector.LiquidazioneIva.Model {
             return 
                 (
                     this.LiquidazioniIva == other.LiquidazioniIva ||
-                    this.LiquidazioniIva != null &&
+                    this.LiquidazioniIva != null && other.LiquidazioniIva != null &&
                     this.LiquidazioniIva.SequenceEqual(other.LiquidazioniIva)
                 ) && 
                 (
