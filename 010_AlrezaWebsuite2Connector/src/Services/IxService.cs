@@ -469,7 +469,10 @@ namespace Alreza.Websuite2.Connector.Services
             };
             // The server is asked to sort by receipt date ascending. The list is then sorted again
             // locally so that the order holds after the pages are merged.
-            var data = GetFattureRicezione(identificativoAoo, criteri, null, null, null, "DATARICEZIONE", "ASC").Fatture;
+            // A null response means no total came back, so the first page is read directly.
+            RiElencoFattureRicezioneResponse response = GetFattureRicezione(identificativoAoo, criteri, null, null, null, "DATARICEZIONE", "ASC")
+                ?? ServiceFattRicApi.GetFattureRicezione(identificativoAoo, criteri, _token.AccessToken, null, null, null, "DATARICEZIONE", "ASC");
+            var data = response.Fatture;
             // Invoices without a receipt date sort first, because they are treated as
             // DateTime.MinValue. OrderBy is stable, so ties keep the server's order.
             return data.OrderBy(x => x.DataRicezione.HasValue ? x.DataRicezione.Value : DateTime.MinValue).ToList();
