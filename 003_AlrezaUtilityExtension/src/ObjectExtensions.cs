@@ -269,95 +269,22 @@ namespace Alreza.Utility.Extension
         public static TResult ExecuteFunctWithTimeout<TResult>(Func<TResult> action, int timeoutMilliseconds)
         {
             TResult result;
-            Thread threadToKill = null;
             // On timeout this default is never returned, because the method throws instead.
             result = default(TResult);
-            Action wrappedAction = () =>
-            {
-                threadToKill = Thread.CurrentThread;
-                result = action();
-            };
-            IAsyncResult returnValue = wrappedAction.BeginInvoke(null,null);
-            if (returnValue.AsyncWaitHandle.WaitOne(timeoutMilliseconds))
-            {
-                wrappedAction.EndInvoke(returnValue);
-                return result;
-            }       
-            else
-            {
-                if (threadToKill != null)
-                    threadToKill.Abort();
-                throw new TimeoutException();
-            }
+            ExecuteActionWithTimeout(() => result = action(), timeoutMilliseconds);
+            return result;
         }
         public static TResult ExecuteFunctWithTimeout<T1,TResult>(Func<T1,TResult> action,T1 p1, int timeoutMilliseconds)
         {
-            TResult result;
-            Thread threadToKill = null;
-            result = default(TResult);
-            Action wrappedAction = () =>
-            {
-                threadToKill = Thread.CurrentThread;
-                result = action(p1);
-            };
-            IAsyncResult returnValue = wrappedAction.BeginInvoke(null,null);
-            if (returnValue.AsyncWaitHandle.WaitOne(timeoutMilliseconds))
-            {
-                wrappedAction.EndInvoke(returnValue);
-                return result;
-            }
-            else
-            {
-                if (threadToKill != null)
-                    threadToKill.Abort();
-                throw new TimeoutException();
-            }
+            return ExecuteFunctWithTimeout(() => action(p1), timeoutMilliseconds);
         }
         public static TResult ExecuteFunctWithTimeout<T1,T2, TResult>(Func<T1,T2, TResult> action, T1 p1,T2 p2, int timeoutMilliseconds)
         {
-            TResult result;
-            Thread threadToKill = null;
-            result = default(TResult);
-            Action wrappedAction = () =>
-            {
-                threadToKill = Thread.CurrentThread;
-                result = action(p1,p2);
-            };
-            IAsyncResult returnValue = wrappedAction.BeginInvoke(null, null);
-            if (returnValue.AsyncWaitHandle.WaitOne(timeoutMilliseconds))
-            {
-                wrappedAction.EndInvoke(returnValue);
-                return result;
-            }
-            else
-            {
-                if (threadToKill != null)
-                    threadToKill.Abort();
-                throw new TimeoutException();
-            }
+            return ExecuteFunctWithTimeout(() => action(p1,p2), timeoutMilliseconds);
         }
         public static TResult ExecuteFunctWithTimeout<T1, T2,T3, TResult>(Func<T1, T2,T3, TResult> action,T1 p1,T2 p2,T3 p3, int timeoutMilliseconds)
         {
-            TResult result;
-            Thread threadToKill = null;
-            result = default(TResult);
-            Action wrappedAction = () =>
-            {
-                threadToKill = Thread.CurrentThread;
-                result = action(p1,p2,p3);
-            };
-            IAsyncResult returnValue = wrappedAction.BeginInvoke(null, null);
-            if (returnValue.AsyncWaitHandle.WaitOne(timeoutMilliseconds))
-            {
-                wrappedAction.EndInvoke(returnValue);
-                return result;
-            }
-            else
-            {
-                if (threadToKill != null)
-                    threadToKill.Abort();
-                throw new TimeoutException();
-            }
+            return ExecuteFunctWithTimeout(() => action(p1,p2,p3), timeoutMilliseconds);
         }
 
 
