@@ -866,12 +866,7 @@ namespace Alreza.Utility
                 {
                     // Members of a nested type get the prefix "Name_", so a property Address with
                     // City gives the column "Address_City".
-                    prefix += string.Format("{0}_", s.Name);
-                    CreateDataTable(dt, prefix, type.GetProperties());
-                    // After a nested property the prefix is reset to empty rather than to the
-                    // incoming prefix. FillData does the same, and the names only match while both
-                    // follow this rule.
-                    prefix = string.Empty;
+                    CreateDataTable(dt, prefix + string.Format("{0}_", s.Name), type.GetProperties());
                 }
             }
             return dt;
@@ -966,18 +961,14 @@ namespace Alreza.Utility
                     // Nested values are written under the same prefixed names that CreateDataTable
                     // built. For example, property Address with City becomes column
                     // "Address_City".
-                    prefix += string.Format("{0}_", s.Name);
                     // The nested object is read again by name from the runtime type of obj. A null
                     // nested object leaves its columns at their default value.
                     var obb = obj.GetType().GetProperty(s.Name).GetValue(obj, null);
                     if (obb != null)
                     {
                         var props = s.PropertyType.GetProperties();
-                        FillData(props, dt, obb, prefix, r);
+                        FillData(props, dt, obb, prefix + string.Format("{0}_", s.Name), r);
                     }
-                    // The prefix returns to empty, not to the value it had on entry. This mirrors
-                    // CreateDataTable, so the column names still match.
-                    prefix = string.Empty;
                 }
             }
 
