@@ -94,7 +94,7 @@ namespace Alreza.Utility
             try
             {
                 var tResult = From_Object_To_ByteArray(oggetto, objectType);
-                return From_ByteArray_To_String(tResult);
+                return From_ByteArray_To_String(tResult).TrimStart('\uFEFF');
 
             }
             catch (Exception ex)
