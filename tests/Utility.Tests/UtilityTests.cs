@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Xml;
 using Alreza.Utility;
@@ -89,6 +90,45 @@ namespace Utility.Tests
             string xml = AConvert.From_Datatable_To_String(table).Replace(">x<", ">x\u0001<");
             var back = AConvert.From_ByteArray_To_DataSet(AConvert.From_String_To_ByteArray(xml));
             Assert.Equal("x", back.Tables[0].Rows[0]["Nome"]);
+        }
+
+        [Fact]
+        public void XmlStringsAndBareFileNamesWork()
+        {
+            var p = new Persona { Nome = "Anna \u00e8", Eta = 41 };
+            Assert.Equal("Anna \u00e8", AConvert.Deserialize<Persona>(AConvert.From_Object_To_String(p, typeof(Persona))).Nome);
+            Assert.Equal("Anna \u00e8", UnicodeConvert.Deserialize<Persona>(UnicodeConvert.From_Object_To_String(p, typeof(Persona))).Nome);
+            Assert.Equal("\u00e8", AConvert.From_String_To_Dataset("<D><T><Nome>\u00e8</Nome></T></D>").Tables[0].Rows[0]["Nome"]);
+
+            string name = Guid.NewGuid().ToString("N") + ".dat";
+            try
+            {
+                Assert.True(AConvert.From_ByteArray_To_File(new byte[] { 1 }, name));
+                Assert.True(UnicodeConvert.From_ByteArray_To_File(new byte[] { 2 }, name, true));
+            }
+            finally { File.Delete(name); }
+        }
+
+        public class Citta { public string Nome { get; set; } }
+        public class Indirizzo { public Citta Citta { get; set; } public string Via { get; set; } }
+        public class Cliente { public Indirizzo Indirizzo { get; set; } public string Via { get; set; } }
+        public class Aggiuntivo_Base { public string Nome { get; set; } }
+        public class Aggiuntivo_Testo : Aggiuntivo_Base { public string Valore { get; set; } }
+        public class Documento { public Aggiuntivo_Base[] Aggiuntivi { get; set; } }
+
+        [Fact]
+        public void ObjectsGoToDataTables()
+        {
+            var cliente = new Cliente { Via = "Roma", Indirizzo = new Indirizzo { Via = "Po", Citta = new Citta { Nome = "Torino" } } };
+            foreach (var t in new[] { AConvert.From_Object_To_DataTable(cliente), UnicodeConvert.From_Object_To_DataTable(cliente) })
+                Assert.Equal(new object[] { "Torino", "Po", "Roma" }, t.Rows[0].ItemArray);
+
+            var documenti = new[] { "A", "B" }.Select(v => new Documento { Aggiuntivi = new Aggiuntivo_Base[] { new Aggiuntivo_Testo { Nome = "Rif", Valore = v } } }).ToArray();
+            Assert.Equal("B", AConvert.From_ObjectArray_To_DataTable(documenti).Rows[1]["Rif"]);
+            Assert.Equal("B", UnicodeConvert.From_ObjectArray_To_DataTable(documenti).Rows[1]["Rif"]);
+
+            Assert.True(AConvert.From_Object_To_DataTable(null).Rows[0].IsNull("Value"));
+            Assert.True(UnicodeConvert.From_Object_To_DataTable(null).Rows[0].IsNull("Value"));
         }
 
         [Fact]
@@ -202,6 +242,13 @@ namespace Utility.Tests
             Assert.Equal(2, doc.FindElements("b").Count);
             Assert.Equal("12", doc.FindNode("a").InnerText);
             Assert.Null(doc.FindNode("b"));
+        }
+
+        [Fact]
+        public void TypeNames()
+        {
+            Assert.Equal("ArrayList", typeof(System.Collections.ArrayList).GetQualifiedName());
+            Assert.Equal("System.Collections.Generic.List<System.Nullable<System.Int32>>", typeof(List<int?>).GetFullyQualifiedName());
         }
     }
 }
