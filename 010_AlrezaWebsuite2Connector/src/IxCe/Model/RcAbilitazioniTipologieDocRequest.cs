@@ -90,7 +90,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
             return 
                 (
                     this.Abilitazioni == other.Abilitazioni ||
-                    this.Abilitazioni != null &&
+                    this.Abilitazioni != null && other.Abilitazioni != null &&
                     this.Abilitazioni.SequenceEqual(other.Abilitazioni)
                 );
         }
@@ -106,7 +106,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                     if (this.Abilitazioni != null)
-                    hash = hash * 59 + this.Abilitazioni.GetHashCode();
+                    hash = hash * 59 + this.Abilitazioni.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 // With Abilitazioni null nothing is folded in, and the result stays at the seed,
                 // 41.
                 return hash;
