@@ -90,7 +90,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
             return 
                 (
                     this.CampiMetadatiSistema == other.CampiMetadatiSistema ||
-                    this.CampiMetadatiSistema != null &&
+                    this.CampiMetadatiSistema != null && other.CampiMetadatiSistema != null &&
                     this.CampiMetadatiSistema.SequenceEqual(other.CampiMetadatiSistema)
                 );
         }
@@ -106,7 +106,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                     if (this.CampiMetadatiSistema != null)
-                    hash = hash * 59 + this.CampiMetadatiSistema.GetHashCode();
+                    hash = hash * 59 + this.CampiMetadatiSistema.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 // A null CampiMetadatiSistema adds nothing, so the result stays at the seed, 41.
                 return hash;
             }
