@@ -108,7 +108,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 ) && 
                 (
                     this.ProfiliDocumento == other.ProfiliDocumento ||
-                    this.ProfiliDocumento != null &&
+                    this.ProfiliDocumento != null && other.ProfiliDocumento != null &&
                     this.ProfiliDocumento.SequenceEqual(other.ProfiliDocumento)
                 );
         }
@@ -126,9 +126,9 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                     if (this.CampiMetadatiSistema != null)
-                    hash = hash * 59 + this.CampiMetadatiSistema.GetHashCode();
+                    hash = hash * 59 + this.CampiMetadatiSistema.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                     if (this.ProfiliDocumento != null)
-                    hash = hash * 59 + this.ProfiliDocumento.GetHashCode();
+                    hash = hash * 59 + this.ProfiliDocumento.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hash;
             }
         }
