@@ -148,7 +148,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
                     if (this.NomeFile != null)
                     hash = hash * 59 + this.NomeFile.GetHashCode();
                     if (this.CampiMetadatiSistema != null)
-                    hash = hash * 59 + this.CampiMetadatiSistema.GetHashCode();
+                    hash = hash * 59 + this.CampiMetadatiSistema.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hash;
             }
         }
