@@ -108,12 +108,12 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Null Valori gives 41. Otherwise the result is 41 * 59 plus the list's own
-                // GetHashCode.
+                // Null Valori gives 41. Otherwise the result is 41 * 59 plus a hash folded
+                // from its items in order.
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                     if (this.Valori != null)
-                    hash = hash * 59 + this.Valori.GetHashCode();
+                    hash = hash * 59 + this.Valori.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hash;
             }
         }
