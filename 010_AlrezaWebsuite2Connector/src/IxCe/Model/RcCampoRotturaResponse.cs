@@ -152,7 +152,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
                     if (this.Nome != null)
                     hash = hash * 59 + this.Nome.GetHashCode();
                     if (this.Formule != null)
-                    hash = hash * 59 + this.Formule.GetHashCode();
+                    hash = hash * 59 + this.Formule.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hash;
             }
         }
