@@ -336,7 +336,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 ) && 
                 (
                     this.Decreti == other.Decreti ||
-                    this.Decreti != null &&
+                    this.Decreti != null && other.Decreti != null &&
                     this.Decreti.SequenceEqual(other.Decreti)
                 ) && 
                 (
@@ -351,7 +351,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 ) && 
                 (
                     this.TipiModello == other.TipiModello ||
-                    this.TipiModello != null &&
+                    this.TipiModello != null && other.TipiModello != null &&
                     this.TipiModello.SequenceEqual(other.TipiModello)
                 ) && 
                 (
@@ -390,13 +390,13 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                     if (this.IsInUso != null)
                     hash = hash * 59 + this.IsInUso.GetHashCode();
                     if (this.Decreti != null)
-                    hash = hash * 59 + this.Decreti.GetHashCode();
+                    hash = hash * 59 + this.Decreti.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                     if (this.IsSistema != null)
                     hash = hash * 59 + this.IsSistema.GetHashCode();
                     if (this.IsConfigurata != null)
                     hash = hash * 59 + this.IsConfigurata.GetHashCode();
                     if (this.TipiModello != null)
-                    hash = hash * 59 + this.TipiModello.GetHashCode();
+                    hash = hash * 59 + this.TipiModello.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                     if (this.IsAbilitataControlloNumerazione != null)
                     hash = hash * 59 + this.IsAbilitataControlloNumerazione.GetHashCode();
                 return hash;
