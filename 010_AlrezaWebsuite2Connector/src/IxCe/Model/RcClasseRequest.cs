@@ -247,7 +247,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 ) && 
                 (
                     this.Decreti == other.Decreti ||
-                    this.Decreti != null &&
+                    this.Decreti != null && other.Decreti != null &&
                     this.Decreti.SequenceEqual(other.Decreti)
                 );
         }
@@ -278,7 +278,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                     if (this.AbilitataControlloNumerazione != null)
                     hash = hash * 59 + this.AbilitataControlloNumerazione.GetHashCode();
                     if (this.Decreti != null)
-                    hash = hash * 59 + this.Decreti.GetHashCode();
+                    hash = hash * 59 + this.Decreti.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hash;
             }
         }
