@@ -113,7 +113,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
             {
                 int hash = 41;
                 if (this.CampiMetadati != null)
-                    hash = hash * 59 + this.CampiMetadati.GetHashCode();
+                    hash = hash * 59 + this.CampiMetadati.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hash;
             }
         }
