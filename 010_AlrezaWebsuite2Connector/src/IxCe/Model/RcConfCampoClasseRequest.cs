@@ -609,7 +609,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
                 ) && 
                 (
                     this.TipiVincoli == other.TipiVincoli ||
-                    this.TipiVincoli != null &&
+                    this.TipiVincoli != null && other.TipiVincoli != null &&
                     this.TipiVincoli.SequenceEqual(other.TipiVincoli)
                 );
         }
