@@ -131,7 +131,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 if (this.NomiCampi != null)
                     hash = hash * 59 + this.NomiCampi.GetHashCode();
                 if (this.Formule != null)
-                    hash = hash * 59 + this.Formule.GetHashCode();
+                    hash = hash * 59 + this.Formule.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hash;
             }
         }
