@@ -137,7 +137,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 if (this.Identificativo != null)
                     hash = hash * 59 + this.Identificativo.GetHashCode();
                 if (this.Campi != null)
-                    hash = hash * 59 + this.Campi.GetHashCode();
+                    hash = hash * 59 + this.Campi.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hash;
             }
         }
