@@ -439,7 +439,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                     if (this.Note != null)
                     hash = hash * 59 + this.Note.GetHashCode();
                     if (this.Campi != null)
-                    hash = hash * 59 + this.Campi.GetHashCode();
+                    hash = hash * 59 + this.Campi.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hash;
             }
         }
