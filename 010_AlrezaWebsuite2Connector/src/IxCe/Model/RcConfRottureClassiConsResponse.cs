@@ -112,7 +112,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.Campi != null)
-                    hash = hash * 59 + this.Campi.GetHashCode();
+                    hash = hash * 59 + this.Campi.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hash;
             }
         }
