@@ -111,9 +111,8 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hash = 41;
-                // The hash comes from the list object itself, not from its entries.
                 if (this.Valori != null)
-                    hash = hash * 59 + this.Valori.GetHashCode();
+                    hash = hash * 59 + this.Valori.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hash;
             }
         }
