@@ -254,11 +254,11 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
             if (this.TipoEsibizione != null)
                 hash = hash * 59 + this.TipoEsibizione.GetHashCode();
             if (this.CriteriEsibizione != null)
-                hash = hash * 59 + this.CriteriEsibizione.GetHashCode();
+                hash = hash * 59 + this.CriteriEsibizione.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
             if (this.UtentiAbilitati != null)
-                hash = hash * 59 + this.UtentiAbilitati.GetHashCode();
+                hash = hash * 59 + this.UtentiAbilitati.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
             if (this.Archivi != null)
-                hash = hash * 59 + this.Archivi.GetHashCode();
+                hash = hash * 59 + this.Archivi.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
             if (this.Note != null)
                 hash = hash * 59 + this.Note.GetHashCode();
             return hash;
