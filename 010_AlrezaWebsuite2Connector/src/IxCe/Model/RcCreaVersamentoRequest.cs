@@ -182,7 +182,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
             if (this.TipoAccesso != null)
                 hash = hash * 59 + this.TipoAccesso.GetHashCode();
             if (this.CampiAggiuntivi != null)
-                hash = hash * 59 + this.CampiAggiuntivi.GetHashCode();
+                hash = hash * 59 + this.CampiAggiuntivi.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
             return hash;
         }
 
