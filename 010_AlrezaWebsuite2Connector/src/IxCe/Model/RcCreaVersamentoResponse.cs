@@ -205,9 +205,9 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
             if (this.Identificativo != null)
                 hash = hash * 59 + this.Identificativo.GetHashCode();
             if (this.CampiMetadati != null)
-                hash = hash * 59 + this.CampiMetadati.GetHashCode();
+                hash = hash * 59 + this.CampiMetadati.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
             if (this.Estensioni != null)
-                hash = hash * 59 + this.Estensioni.GetHashCode();
+                hash = hash * 59 + this.Estensioni.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
             if (this.TipoChiusura != null)
                 hash = hash * 59 + this.TipoChiusura.GetHashCode();
             if (this.DataChiusura != null)
