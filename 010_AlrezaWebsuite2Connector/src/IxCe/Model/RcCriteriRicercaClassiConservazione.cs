@@ -118,7 +118,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.TipiModello != null)
-                    hash = hash * 59 + this.TipiModello.GetHashCode();
+                    hash = hash * 59 + this.TipiModello.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 // bool? adds 1 for true and 0 for false. Configurate true alone gives 41*59+1 =
                 // 2420, false gives 2419, and null leaves 41.
                 if (this.Configurate != null)
