@@ -96,11 +96,11 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // With a null list the hash is 41; otherwise it is 41*59 plus the list's own hash.
+                // With a null list the hash is 41; otherwise it is 41*59 plus its items' hash.
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.StatiPacchetti != null)
-                    hash = hash * 59 + this.StatiPacchetti.GetHashCode();
+                    hash = hash * 59 + this.StatiPacchetti.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hash;
             }
         }
