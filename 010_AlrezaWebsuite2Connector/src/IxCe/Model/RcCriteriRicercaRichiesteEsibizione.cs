@@ -101,7 +101,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.StatiRichieste != null)
-                    hash = hash * 59 + this.StatiRichieste.GetHashCode();
+                    hash = hash * 59 + this.StatiRichieste.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hash;
             }
         }
