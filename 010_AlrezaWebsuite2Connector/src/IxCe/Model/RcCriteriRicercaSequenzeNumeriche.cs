@@ -116,10 +116,10 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.CriteriRicerca != null)
-                    hash = hash * 59 + this.CriteriRicerca.GetHashCode();
+                    hash = hash * 59 + this.CriteriRicerca.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 // Unchecked lets the multiplication wrap instead of throwing on overflow.
                 if (this.CriteriOrdinamento != null)
-                    hash = hash * 59 + this.CriteriOrdinamento.GetHashCode();
+                    hash = hash * 59 + this.CriteriOrdinamento.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hash;
             }
         }
