@@ -193,7 +193,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.StatiVersamenti != null)
-                    hash = hash * 59 + this.StatiVersamenti.GetHashCode();
+                    hash = hash * 59 + this.StatiVersamenti.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 // An enum hashes to its underlying value, so GRUPPOCHIUSO alone gives 41*59+2 =
                 // 2421. Renumbering the members changes hashes but not the JSON strings.
                 if (this.GruppoStati != null)
