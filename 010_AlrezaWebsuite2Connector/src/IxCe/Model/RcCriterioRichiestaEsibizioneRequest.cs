@@ -149,7 +149,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 if (this.IdentificativoTipologiaDocumentaria != null)
                     hash = hash * 59 + this.IdentificativoTipologiaDocumentaria.GetHashCode();
                 if (this.CriteriCampi != null)
-                    hash = hash * 59 + this.CriteriCampi.GetHashCode();
+                    hash = hash * 59 + this.CriteriCampi.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hash;
             }
         }
