@@ -735,7 +735,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 if (this.ValoreDefault != null)
                     hash = hash * 59 + this.ValoreDefault.GetHashCode();
                 if (this.VincoliCampo != null)
-                    hash = hash * 59 + this.VincoliCampo.GetHashCode();
+                    hash = hash * 59 + this.VincoliCampo.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 if (this.TipoValidazione != null)
                     hash = hash * 59 + this.TipoValidazione.GetHashCode();
                 if (this.EspressioneValidazione != null)
@@ -745,11 +745,11 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 if (this.UsaSorgente != null)
                     hash = hash * 59 + this.UsaSorgente.GetHashCode();
                 if (this.ValoriCampo != null)
-                    hash = hash * 59 + this.ValoriCampo.GetHashCode();
+                    hash = hash * 59 + this.ValoriCampo.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 if (this.IdentificativoSorgenteValoriCampo != null)
                     hash = hash * 59 + this.IdentificativoSorgenteValoriCampo.GetHashCode();
                 if (this.FormuleCampo != null)
-                    hash = hash * 59 + this.FormuleCampo.GetHashCode();
+                    hash = hash * 59 + this.FormuleCampo.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 // All properties are settable, so the hash changes whenever a field does. An
                 // instance altered while in a dictionary or set can no longer be found there.
                 return hash;
