@@ -626,7 +626,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 ) && 
                 (
                     this.CampiClasse == other.CampiClasse ||
-                    this.CampiClasse != null &&
+                    this.CampiClasse != null && other.CampiClasse != null &&
                     this.CampiClasse.SequenceEqual(other.CampiClasse)
                 ) && 
                 (
