@@ -564,7 +564,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 if (this.Errore != null)
                     hash = hash * 59 + this.Errore.GetHashCode();
                 if (this.CampiMetadatiSistema != null)
-                    hash = hash * 59 + this.CampiMetadatiSistema.GetHashCode();
+                    hash = hash * 59 + this.CampiMetadatiSistema.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 if (this.ProfiloDocumento != null)
                     hash = hash * 59 + this.ProfiloDocumento.GetHashCode();
                 if (this.NumeroAllegati != null)
