@@ -133,7 +133,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 // response with both fields null hashes to 41.
                 int hash = 41;
                 if (this.Allegati != null)
-                    hash = hash * 59 + this.Allegati.GetHashCode();
+                    hash = hash * 59 + this.Allegati.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 if (this.ResultCount != null)
                     hash = hash * 59 + this.ResultCount.GetHashCode();
                 return hash;
