@@ -100,7 +100,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
             return 
                 (
                     this.AooUO == other.AooUO ||
-                    this.AooUO != null &&
+                    this.AooUO != null && other.AooUO != null &&
                     this.AooUO.SequenceEqual(other.AooUO)
                 ) && 
                 (
@@ -120,7 +120,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
                 // ResultCount to r it is (2419 + a) * 59 + r = 142721 + 59a + r.
                 int hash = 41;
                 if (this.AooUO != null)
-                    hash = hash * 59 + this.AooUO.GetHashCode();
+                    hash = hash * 59 + this.AooUO.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 if (this.ResultCount != null)
                     hash = hash * 59 + this.ResultCount.GetHashCode();
                 return hash;
