@@ -100,7 +100,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
             return 
                 (
                     this.Aoos == other.Aoos ||
-                    this.Aoos != null &&
+                    this.Aoos != null && other.Aoos != null &&
                     this.Aoos.SequenceEqual(other.Aoos)
                 ) && 
                 (
@@ -120,7 +120,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
                 // r, it is 41 * 59 + r = 2419 + r.
                 int hash = 41;
                 if (this.Aoos != null)
-                    hash = hash * 59 + this.Aoos.GetHashCode();
+                    hash = hash * 59 + this.Aoos.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 if (this.ResultCount != null)
                     hash = hash * 59 + this.ResultCount.GetHashCode();
                 return hash;
