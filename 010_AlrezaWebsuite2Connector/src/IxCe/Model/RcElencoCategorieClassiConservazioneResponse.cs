@@ -87,7 +87,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
             return 
                 (
                     this.Categorie == other.Categorie ||
-                    this.Categorie != null &&
+                    this.Categorie != null && other.Categorie != null &&
                     this.Categorie.SequenceEqual(other.Categorie)
                 );
         }
@@ -102,7 +102,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
                 // c = 2419 + c.
                 int hash = 41;
                 if (this.Categorie != null)
-                    hash = hash * 59 + this.Categorie.GetHashCode();
+                    hash = hash * 59 + this.Categorie.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hash;
             }
         }
