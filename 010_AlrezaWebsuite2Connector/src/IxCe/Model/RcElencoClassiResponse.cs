@@ -97,7 +97,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
             return 
                 (
                     this.Classi == other.Classi ||
-                    this.Classi != null &&
+                    this.Classi != null && other.Classi != null &&
                     this.Classi.SequenceEqual(other.Classi)
                 ) && 
                 (
@@ -117,7 +117,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
                 // r, it is 2419 + r. With both set, hashing to c and r, it is 142721 + 59c + r.
                 int hash = 41;
                 if (this.Classi != null)
-                    hash = hash * 59 + this.Classi.GetHashCode();
+                    hash = hash * 59 + this.Classi.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 if (this.ResultCount != null)
                     hash = hash * 59 + this.ResultCount.GetHashCode();
                 return hash;
