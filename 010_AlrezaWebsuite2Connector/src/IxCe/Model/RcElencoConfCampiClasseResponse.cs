@@ -76,7 +76,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
             return 
                 (
                     this.Campi == other.Campi ||
-                    this.Campi != null &&
+                    this.Campi != null && other.Campi != null &&
                     this.Campi.SequenceEqual(other.Campi)
                 );
         }
@@ -91,7 +91,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
                 // 2419 + c.
                 int hash = 41;
                 if (this.Campi != null)
-                    hash = hash * 59 + this.Campi.GetHashCode();
+                    hash = hash * 59 + this.Campi.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hash;
             }
         }
