@@ -86,7 +86,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
             return 
                 (
                     this.Configurazioni == other.Configurazioni ||
-                    this.Configurazioni != null &&
+                    this.Configurazioni != null && other.Configurazioni != null &&
                     this.Configurazioni.SequenceEqual(other.Configurazioni)
                 ) && 
                 (
@@ -106,7 +106,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
                 // ResultCount to r it is (2419 + c) * 59 + r = 142721 + 59c + r.
                 int hash = 41;
                 if (this.Configurazioni != null)
-                    hash = hash * 59 + this.Configurazioni.GetHashCode();
+                    hash = hash * 59 + this.Configurazioni.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 if (this.ResultCount != null)
                     hash = hash * 59 + this.ResultCount.GetHashCode();
                 return hash;
