@@ -91,7 +91,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
                 // 59 + e = 2419 + e.
                 int hash = 41;
                 if (this.Estensioni != null)
-                    hash = hash * 59 + this.Estensioni.GetHashCode();
+                    hash = hash * 59 + this.Estensioni.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hash;
             }
         }
