@@ -106,7 +106,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
                 // ResultCount to r it is (2419 + s) * 59 + r = 142721 + 59s + r.
                 int hash = 41;
                 if (this.Sorgenti != null)
-                    hash = hash * 59 + this.Sorgenti.GetHashCode();
+                    hash = hash * 59 + this.Sorgenti.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 if (this.ResultCount != null)
                     hash = hash * 59 + this.ResultCount.GetHashCode();
                 return hash;
