@@ -92,7 +92,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
                 // 2419 + d.
                 int hash = 41;
                 if (this.Decreti != null)
-                    hash = hash * 59 + this.Decreti.GetHashCode();
+                    hash = hash * 59 + this.Decreti.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hash;
             }
         }
