@@ -100,7 +100,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
             return 
                 (
                     this.Documenti == other.Documenti ||
-                    this.Documenti != null &&
+                    this.Documenti != null && other.Documenti != null &&
                     this.Documenti.SequenceEqual(other.Documenti)
                 ) && 
                 (
@@ -120,7 +120,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
                 // ResultCount to r it is (2419 + d) * 59 + r = 142721 + 59d + r.
                 int hash = 41;
                 if (this.Documenti != null)
-                    hash = hash * 59 + this.Documenti.GetHashCode();
+                    hash = hash * 59 + this.Documenti.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 if (this.ResultCount != null)
                     hash = hash * 59 + this.ResultCount.GetHashCode();
                 return hash;
