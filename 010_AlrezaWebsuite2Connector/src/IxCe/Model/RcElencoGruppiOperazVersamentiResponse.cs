@@ -87,7 +87,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
             return 
                 (
                     this.Gruppi == other.Gruppi ||
-                    this.Gruppi != null &&
+                    this.Gruppi != null && other.Gruppi != null &&
                     this.Gruppi.SequenceEqual(other.Gruppi)
                 );
         }
@@ -102,7 +102,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
                 // 2419 + g.
                 int hash = 41;
                 if (this.Gruppi != null)
-                    hash = hash * 59 + this.Gruppi.GetHashCode();
+                    hash = hash * 59 + this.Gruppi.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hash;
             }
         }
