@@ -87,7 +87,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
             return 
                 (
                     this.Livelli == other.Livelli ||
-                    this.Livelli != null &&
+                    this.Livelli != null && other.Livelli != null &&
                     this.Livelli.SequenceEqual(other.Livelli)
                 );
         }
@@ -102,7 +102,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
                 // 2419 + v.
                 int hash = 41;
                 if (this.Livelli != null)
-                    hash = hash * 59 + this.Livelli.GetHashCode();
+                    hash = hash * 59 + this.Livelli.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hash;
             }
         }
