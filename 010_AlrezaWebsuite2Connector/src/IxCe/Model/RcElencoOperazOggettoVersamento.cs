@@ -101,7 +101,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
             return 
                 (
                     OperazOggetti == other.OperazOggetti ||
-                    OperazOggetti != null &&
+                    OperazOggetti != null && other.OperazOggetti != null &&
                     OperazOggetti.SequenceEqual(other.OperazOggetti)
                 );
         }
