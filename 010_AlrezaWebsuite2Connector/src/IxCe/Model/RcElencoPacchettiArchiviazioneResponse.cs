@@ -119,7 +119,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
             return 
                 (
                     Pacchetti == other.Pacchetti ||
-                    Pacchetti != null &&
+                    Pacchetti != null && other.Pacchetti != null &&
                     Pacchetti.SequenceEqual(other.Pacchetti)
                 ) && 
                 (
