@@ -119,7 +119,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
             return 
                 (
                     Documenti == other.Documenti ||
-                    Documenti != null &&
+                    Documenti != null && other.Documenti != null &&
                     Documenti.SequenceEqual(other.Documenti)
                 ) && 
                 (
@@ -142,7 +142,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
                 int hashCode = 41;
                 // Suitable nullity checks etc, of course :)
                     if (Documenti != null)
-                    hashCode = hashCode * 59 + Documenti.GetHashCode();
+                    hashCode = hashCode * 59 + Documenti.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                     // A null ResultCount leaves the running value as it is rather than adding
                     // zero.
                     if (ResultCount != null)
