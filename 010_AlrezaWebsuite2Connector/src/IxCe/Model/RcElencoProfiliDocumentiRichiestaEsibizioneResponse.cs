@@ -120,7 +120,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
             return 
                 (
                     Documenti == other.Documenti ||
-                    Documenti != null &&
+                    Documenti != null && other.Documenti != null &&
                     Documenti.SequenceEqual(other.Documenti)
                 ) && 
                 (
@@ -143,7 +143,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
                 int hashCode = 41;
                 // Suitable nullity checks etc, of course :)
                     if (Documenti != null)
-                    hashCode = hashCode * 59 + Documenti.GetHashCode();
+                    hashCode = hashCode * 59 + Documenti.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                     // A null ResultCount is skipped, not hashed as zero.
                     if (ResultCount != null)
                     hashCode = hashCode * 59 + ResultCount.GetHashCode();
