@@ -119,12 +119,12 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
             return 
                 (
                     CampiMetadatiSistema == other.CampiMetadatiSistema ||
-                    CampiMetadatiSistema != null &&
+                    CampiMetadatiSistema != null && other.CampiMetadatiSistema != null &&
                     CampiMetadatiSistema.SequenceEqual(other.CampiMetadatiSistema)
                 ) && 
                 (
                     ProfiliDocumento == other.ProfiliDocumento ||
-                    ProfiliDocumento != null &&
+                    ProfiliDocumento != null && other.ProfiliDocumento != null &&
                     ProfiliDocumento.SequenceEqual(other.ProfiliDocumento)
                 );
         }
@@ -142,10 +142,10 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
                 int hashCode = 41;
                 // Suitable nullity checks etc, of course :)
                     if (CampiMetadatiSistema != null)
-                    hashCode = hashCode * 59 + CampiMetadatiSistema.GetHashCode();
+                    hashCode = hashCode * 59 + CampiMetadatiSistema.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                     // A null ProfiliDocumento is skipped rather than mixed in as zero.
                     if (ProfiliDocumento != null)
-                    hashCode = hashCode * 59 + ProfiliDocumento.GetHashCode();
+                    hashCode = hashCode * 59 + ProfiliDocumento.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hashCode;
             }
         }
