@@ -119,7 +119,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
             return 
                 (
                     Richieste == other.Richieste ||
-                    Richieste != null &&
+                    Richieste != null && other.Richieste != null &&
                     Richieste.SequenceEqual(other.Richieste)
                 ) && 
                 (
@@ -142,7 +142,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
                 int hashCode = 41;
                 // Suitable nullity checks etc, of course :)
                     if (Richieste != null)
-                    hashCode = hashCode * 59 + Richieste.GetHashCode();
+                    hashCode = hashCode * 59 + Richieste.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                     // A null ResultCount leaves the running value unchanged.
                     if (ResultCount != null)
                     hashCode = hashCode * 59 + ResultCount.GetHashCode();
