@@ -103,7 +103,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
                 int hashCode = 41;
                 // Suitable nullity checks etc, of course :)
                     if (Riservatezze != null)
-                    hashCode = hashCode * 59 + Riservatezze.GetHashCode();
+                    hashCode = hashCode * 59 + Riservatezze.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hashCode;
             }
         }
