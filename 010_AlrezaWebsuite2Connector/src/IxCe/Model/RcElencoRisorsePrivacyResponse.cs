@@ -99,7 +99,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
             return 
                 (
                     Risorse == other.Risorse ||
-                    Risorse != null &&
+                    Risorse != null && other.Risorse != null &&
                     Risorse.SequenceEqual(other.Risorse)
                 );
         }
@@ -113,11 +113,11 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
             unchecked // Overflow is fine, just wrap
             {
                 // Hash example: a null list gives 41. Otherwise the result is 41 * 59 + h = 2419 +
-                // h, where h is the list's own hash.
+                // h, where h is folded from the items' hashes.
                 int hashCode = 41;
                 // Suitable nullity checks etc, of course :)
                     if (Risorse != null)
-                    hashCode = hashCode * 59 + Risorse.GetHashCode();
+                    hashCode = hashCode * 59 + Risorse.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hashCode;
             }
         }
