@@ -100,7 +100,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
             return 
                 (
                     Risorse == other.Risorse ||
-                    Risorse != null &&
+                    Risorse != null && other.Risorse != null &&
                     Risorse.SequenceEqual(other.Risorse)
                 );
         }
@@ -118,7 +118,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
                 int hashCode = 41;
                 // Suitable nullity checks etc, of course :)
                     if (Risorse != null)
-                    hashCode = hashCode * 59 + Risorse.GetHashCode();
+                    hashCode = hashCode * 59 + Risorse.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hashCode;
             }
         }
