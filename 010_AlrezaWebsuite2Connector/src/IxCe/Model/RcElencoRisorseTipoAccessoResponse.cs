@@ -104,7 +104,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
             return 
                 (
                     this.Risorse == other.Risorse ||
-                    this.Risorse != null &&
+                    this.Risorse != null && other.Risorse != null &&
                     this.Risorse.SequenceEqual(other.Risorse)
                 );
         }
@@ -121,7 +121,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 // leaves 41.
                 int hash = 41;
                 if (this.Risorse != null)
-                    hash = hash * 59 + this.Risorse.GetHashCode();
+                    hash = hash * 59 + this.Risorse.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hash;
             }
         }
