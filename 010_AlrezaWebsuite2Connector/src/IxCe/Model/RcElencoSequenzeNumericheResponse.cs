@@ -121,7 +121,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
             return 
                 (
                     this.Sequenze == other.Sequenze ||
-                    this.Sequenze != null &&
+                    this.Sequenze != null && other.Sequenze != null &&
                     this.Sequenze.SequenceEqual(other.Sequenze)
                 ) && 
                 (
@@ -144,7 +144,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 // is 2419 + r.
                 int hash = 41;
                 if (this.Sequenze != null)
-                    hash = hash * 59 + this.Sequenze.GetHashCode();
+                    hash = hash * 59 + this.Sequenze.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 if (this.ResultCount != null)
                     hash = hash * 59 + this.ResultCount.GetHashCode();
                 return hash;
