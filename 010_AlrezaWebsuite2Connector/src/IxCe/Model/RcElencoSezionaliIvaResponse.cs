@@ -121,7 +121,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
             return 
                 (
                     this.Sezionali == other.Sezionali ||
-                    this.Sezionali != null &&
+                    this.Sezionali != null && other.Sezionali != null &&
                     this.Sezionali.SequenceEqual(other.Sezionali)
                 ) && 
                 (
@@ -143,7 +143,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 // Each null field is skipped, so with both null the result stays 41.
                 int hash = 41;
                 if (this.Sezionali != null)
-                    hash = hash * 59 + this.Sezionali.GetHashCode();
+                    hash = hash * 59 + this.Sezionali.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 if (this.ResultCount != null)
                     hash = hash * 59 + this.ResultCount.GetHashCode();
                 return hash;
