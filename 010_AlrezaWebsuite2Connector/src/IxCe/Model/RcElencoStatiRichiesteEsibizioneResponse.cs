@@ -116,7 +116,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 // For a list with hash h: 41 * 59 + h = 2419 + h. Null leaves the seed 41.
                 int hash = 41;
                 if (this.Stati != null)
-                    hash = hash * 59 + this.Stati.GetHashCode();
+                    hash = hash * 59 + this.Stati.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hash;
             }
         }
