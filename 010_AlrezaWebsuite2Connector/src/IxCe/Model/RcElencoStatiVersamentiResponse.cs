@@ -117,7 +117,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 // Example: a list hashing to h gives 41 * 59 + h = 2419 + h; a null list gives 41.
                 int hash = 41;
                 if (this.Stati != null)
-                    hash = hash * 59 + this.Stati.GetHashCode();
+                    hash = hash * 59 + this.Stati.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hash;
             }
         }
