@@ -100,7 +100,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
             return 
                 (
                     this.Tipi == other.Tipi ||
-                    this.Tipi != null &&
+                    this.Tipi != null && other.Tipi != null &&
                     this.Tipi.SequenceEqual(other.Tipi)
                 );
         }
@@ -117,7 +117,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 // stays 41.
                 int hash = 41;
                 if (this.Tipi != null)
-                    hash = hash * 59 + this.Tipi.GetHashCode();
+                    hash = hash * 59 + this.Tipi.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hash;
             }
         }
