@@ -99,7 +99,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
             return 
                 (
                     this.Tipi == other.Tipi ||
-                    this.Tipi != null &&
+                    this.Tipi != null && other.Tipi != null &&
                     this.Tipi.SequenceEqual(other.Tipi)
                 );
         }
@@ -115,7 +115,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 // A list hashing to h yields 41 * 59 + h = 2419 + h; a null list yields 41.
                 int hash = 41;
                 if (this.Tipi != null)
-                    hash = hash * 59 + this.Tipi.GetHashCode();
+                    hash = hash * 59 + this.Tipi.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hash;
             }
         }
