@@ -117,7 +117,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 // For a list hashing to h: 41 * 59 + h = 2419 + h. A null list leaves 41.
                 int hash = 41;
                 if (this.Tipi != null)
-                    hash = hash * 59 + this.Tipi.GetHashCode();
+                    hash = hash * 59 + this.Tipi.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hash;
             }
         }
