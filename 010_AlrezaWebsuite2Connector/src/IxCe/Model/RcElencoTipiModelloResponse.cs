@@ -97,7 +97,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
         // Example: null Tipi gives 41, a list hash of 1 gives 41 * 59 + 1 = 2420.
         int hash = 41;
         if (this.Tipi != null)
-          hash = hash * 59 + this.Tipi.GetHashCode();
+          hash = hash * 59 + this.Tipi.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
         return hash;
       }
     }
