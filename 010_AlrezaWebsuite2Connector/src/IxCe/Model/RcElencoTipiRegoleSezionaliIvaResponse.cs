@@ -97,7 +97,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
         // With null Tipi the result is 41; with a list hash of 10 it is 2419 + 10 = 2429.
         int hash = 41;
         if (this.Tipi != null)
-          hash = hash * 59 + this.Tipi.GetHashCode();
+          hash = hash * 59 + this.Tipi.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
         return hash;
       }
     }
