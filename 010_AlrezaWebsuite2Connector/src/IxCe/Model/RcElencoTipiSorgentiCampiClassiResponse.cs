@@ -98,7 +98,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
         // 41 for null Tipi; otherwise 41 * 59 + the list's hash.
         int hash = 41;
         if (this.Tipi != null)
-          hash = hash * 59 + this.Tipi.GetHashCode();
+          hash = hash * 59 + this.Tipi.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
         return hash;
       }
     }
