@@ -97,7 +97,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
         // Example: a list hash of 5 gives 41 * 59 + 5 = 2424; null Tipi gives 41.
         int hash = 41;
         if (this.Tipi != null)
-          hash = hash * 59 + this.Tipi.GetHashCode();
+          hash = hash * 59 + this.Tipi.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
         return hash;
       }
     }
