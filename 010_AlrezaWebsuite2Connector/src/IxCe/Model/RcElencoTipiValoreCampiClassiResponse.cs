@@ -97,7 +97,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
         // Null Tipi leaves 41; otherwise 2419 plus the list's hash.
         int hash = 41;
         if (this.Tipi != null)
-          hash = hash * 59 + this.Tipi.GetHashCode();
+          hash = hash * 59 + this.Tipi.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
         return hash;
       }
     }
