@@ -98,7 +98,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
         // Null Tipologie gives 41; otherwise 41 * 59 + the list's hash.
         int hash = 41;
         if (this.Tipologie != null)
-          hash = hash * 59 + this.Tipologie.GetHashCode();
+          hash = hash * 59 + this.Tipologie.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
         return hash;
       }
     }
