@@ -97,7 +97,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
         // Null Utenti yields 41; a list hash of 7 yields 2419 + 7 = 2426.
         int hash = 41;
         if (this.Utenti != null)
-          hash = hash * 59 + this.Utenti.GetHashCode();
+          hash = hash * 59 + this.Utenti.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
         return hash;
       }
     }
