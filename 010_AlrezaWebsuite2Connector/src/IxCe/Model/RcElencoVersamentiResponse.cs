@@ -119,7 +119,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
         // 142721 + 59 * Versamenti hash + ResultCount hash.
         int hash = 41;
         if (this.Versamenti != null)
-          hash = hash * 59 + this.Versamenti.GetHashCode();
+          hash = hash * 59 + this.Versamenti.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
         if (this.ResultCount != null)
           hash = hash * 59 + this.ResultCount.GetHashCode();
         return hash;
