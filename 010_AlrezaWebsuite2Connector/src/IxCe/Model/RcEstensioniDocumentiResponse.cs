@@ -97,7 +97,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
         // Null Estensioni gives 41; otherwise 2419 plus the list's hash.
         int hash = 41;
         if (this.Estensioni != null)
-          hash = hash * 59 + this.Estensioni.GetHashCode();
+          hash = hash * 59 + this.Estensioni.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
         return hash;
       }
     }
