@@ -79,7 +79,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
             return 
                 (
                     this.CampiMetadati == input.CampiMetadati ||
-                    this.CampiMetadati != null &&
+                    this.CampiMetadati != null && input.CampiMetadati != null &&
                     this.CampiMetadati.SequenceEqual(input.CampiMetadati)
                 ) && 
                 (
@@ -98,9 +98,8 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // This adds the List's own GetHashCode, not a value built from its elements.
                 if (this.CampiMetadati != null)
-                    hashCode = hashCode * 59 + this.CampiMetadati.GetHashCode();
+                    hashCode = hashCode * 59 + this.CampiMetadati.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 if (this.CriteriRicercaMetadati != null)
                     hashCode = hashCode * 59 + this.CriteriRicercaMetadati.GetHashCode();
                 return hashCode;
