@@ -77,7 +77,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
             return 
                 (
                     this.Modelli == input.Modelli ||
-                    this.Modelli != null &&
+                    this.Modelli != null && input.Modelli != null &&
                     this.Modelli.SequenceEqual(input.Modelli)
                 ) && 
                 (
@@ -96,9 +96,8 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // This adds the List's own GetHashCode, not a value built from its models.
                 if (this.Modelli != null)
-                    hashCode = hashCode * 59 + this.Modelli.GetHashCode();
+                    hashCode = hashCode * 59 + this.Modelli.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 if (this.ResultCount != null)
                     hashCode = hashCode * 59 + this.ResultCount.GetHashCode();
                 return hashCode;
