@@ -174,7 +174,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
                 ) && 
                 (
                     this.Operazioni == other.Operazioni ||
-                    this.Operazioni != null &&
+                    this.Operazioni != null && other.Operazioni != null &&
                     this.Operazioni.SequenceEqual(other.Operazioni)
                 );
         }
