@@ -361,7 +361,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 if (this.Errore != null)
                     hash = hash * 59 + this.Errore.GetHashCode();
                 if (this.TipologieDocumentarie != null)
-                    hash = hash * 59 + this.TipologieDocumentarie.GetHashCode();
+                    hash = hash * 59 + this.TipologieDocumentarie.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 if (this.Accesso != null)
                     hash = hash * 59 + this.Accesso.GetHashCode();
                 // The hash follows every settable member, so an instance used as a dictionary key
