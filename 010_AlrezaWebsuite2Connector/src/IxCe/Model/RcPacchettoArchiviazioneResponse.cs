@@ -309,7 +309,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 ) && 
                 (
                     this.TipologieDocumentarie == other.TipologieDocumentarie ||
-                    this.TipologieDocumentarie != null &&
+                    this.TipologieDocumentarie != null && other.TipologieDocumentarie != null &&
                     this.TipologieDocumentarie.SequenceEqual(other.TipologieDocumentarie)
                 ) && 
                 (
@@ -357,7 +357,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 if (this.NumeroDocumenti != null)
                     hash = hash * 59 + this.NumeroDocumenti.GetHashCode();
                 if (this.TipologieDocumentarie != null)
-                    hash = hash * 59 + this.TipologieDocumentarie.GetHashCode();
+                    hash = hash * 59 + this.TipologieDocumentarie.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 if (this.Aoo != null)
                     hash = hash * 59 + this.Aoo.GetHashCode();
                 if (this.Accesso != null)
