@@ -154,7 +154,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                     if (this.Identificativo != null)
                     hash = hash * 59 + this.Identificativo.GetHashCode();
                     if (this.CampiMetadati != null)
-                    hash = hash * 59 + this.CampiMetadati.GetHashCode();
+                    hash = hash * 59 + this.CampiMetadati.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hash;
             }
         }
