@@ -356,11 +356,11 @@ namespace Alreza.Websuite2.Connector.IxCe.Model {
                 if (this.NumeroDocumenti != null)
                     hash = hash * 59 + this.NumeroDocumenti.GetHashCode();
                 if (this.UtentiAbilitati != null)
-                    hash = hash * 59 + this.UtentiAbilitati.GetHashCode();
+                    hash = hash * 59 + this.UtentiAbilitati.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 if (this.Note != null)
                     hash = hash * 59 + this.Note.GetHashCode();
                 if (this.TipologieDocumentarie != null)
-                    hash = hash * 59 + this.TipologieDocumentarie.GetHashCode();
+                    hash = hash * 59 + this.TipologieDocumentarie.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hash;
             }
         }
