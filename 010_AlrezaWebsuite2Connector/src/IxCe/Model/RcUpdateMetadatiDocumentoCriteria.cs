@@ -92,12 +92,12 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
             return 
                 (
                     this.Metadati == other.Metadati ||
-                    this.Metadati != null &&
+                    this.Metadati != null && other.Metadati != null &&
                     this.Metadati.SequenceEqual(other.Metadati)
                 ) && 
                 (
                     this.Profili == other.Profili ||
-                    this.Profili != null &&
+                    this.Profili != null && other.Profili != null &&
                     this.Profili.SequenceEqual(other.Profili)
                 );
         }
@@ -114,9 +114,9 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.Metadati != null)
-                    hash = hash * 59 + this.Metadati.GetHashCode();
+                    hash = hash * 59 + this.Metadati.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 if (this.Profili != null)
-                    hash = hash * 59 + this.Profili.GetHashCode();
+                    hash = hash * 59 + this.Profili.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hash;
             }
         }
