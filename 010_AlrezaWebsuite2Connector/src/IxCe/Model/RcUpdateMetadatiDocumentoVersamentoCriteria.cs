@@ -78,7 +78,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
             return 
                 (
                     this.Metadati == other.Metadati ||
-                    this.Metadati != null &&
+                    this.Metadati != null && other.Metadati != null &&
                     this.Metadati.SequenceEqual(other.Metadati)
                 );
         }
@@ -95,7 +95,7 @@ namespace Alreza.Websuite2.Connector.IxCe.Model
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.Metadati != null)
-                    hash = hash * 59 + this.Metadati.GetHashCode();
+                    hash = hash * 59 + this.Metadati.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hash;
             }
         }
