@@ -44,6 +44,19 @@ namespace Websuite2.Tests
         }
 
         [Fact]
+        public void Models_with_equal_lists_are_equal_with_equal_hashes_and_a_missing_list_differs()
+        {
+            var ce = _server.SignIn().IxCeService;
+            RcElencoAoosResponse first = ce.ElencoAoos(), second = ce.ElencoAoos(), none = ce.ElencoAoos(), none2 = ce.ElencoAoos();
+            none.Aoos = none2.Aoos = null;
+            Assert.Equal(first, second);
+            Assert.Equal(first.GetHashCode(), second.GetHashCode());
+            Assert.False(first.Equals(none));
+            Assert.False(none.Equals(first));
+            Assert.True(none.Equals(none2));
+        }
+
+        [Fact]
         public void Deposit_is_created_renamed_closed_and_gives_its_index_and_report()
         {
             var ce = _server.SignIn().IxCeService;
