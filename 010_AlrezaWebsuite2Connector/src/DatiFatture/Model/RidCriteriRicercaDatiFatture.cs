@@ -114,9 +114,9 @@ namespace Alreza.Websuite2.Connector.DatiFatture.Model
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                     if (this.StatiDatiFatture != null)
-                    hash = hash * 59 + this.StatiDatiFatture.GetHashCode();
+                    hash = hash * 59 + this.StatiDatiFatture.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                     if (this.FiltriAvanzatiDatiFatture != null)
-                    hash = hash * 59 + this.FiltriAvanzatiDatiFatture.GetHashCode();
+                    hash = hash * 59 + this.FiltriAvanzatiDatiFatture.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hash;
             }
         }
