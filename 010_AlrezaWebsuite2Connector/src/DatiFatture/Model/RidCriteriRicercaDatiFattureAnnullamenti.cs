@@ -192,15 +192,15 @@ namespace Alreza.Websuite2.Connector.DatiFatture.Model
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                     if (this.StatiDatiFatture != null)
-                    hash = hash * 59 + this.StatiDatiFatture.GetHashCode();
+                    hash = hash * 59 + this.StatiDatiFatture.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                     if (this.TipiDocAnnullati != null)
-                    hash = hash * 59 + this.TipiDocAnnullati.GetHashCode();
+                    hash = hash * 59 + this.TipiDocAnnullati.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                     if (this.Range != null)
                     hash = hash * 59 + this.Range.GetHashCode();
                     if (this.UltimoInvio != null)
                     hash = hash * 59 + this.UltimoInvio.GetHashCode();
                     if (this.FiltriAvanzatiDatiFattureAnnullamenti != null)
-                    hash = hash * 59 + this.FiltriAvanzatiDatiFattureAnnullamenti.GetHashCode();
+                    hash = hash * 59 + this.FiltriAvanzatiDatiFattureAnnullamenti.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hash;
             }
         }
