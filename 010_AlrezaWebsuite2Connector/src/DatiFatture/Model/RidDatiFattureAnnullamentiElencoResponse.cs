@@ -131,7 +131,7 @@ namespace Alreza.Websuite2.Connector.DatiFatture.Model {
                 // null it is 41.
                 int hash = 41;
                 if (this.DatiFatture != null)
-                    hash = hash * 59 + this.DatiFatture.GetHashCode();
+                    hash = hash * 59 + this.DatiFatture.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.ResultCount != null)
                     hash = hash * 59 + this.ResultCount.GetHashCode();
                 return hash;
