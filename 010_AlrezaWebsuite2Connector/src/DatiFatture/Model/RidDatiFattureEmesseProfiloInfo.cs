@@ -553,6 +553,7 @@ namespace Alreza.Websuite2.Connector.DatiFatture.Model {
                 (
                     this.StoricoRettifiche == other.StoricoRettifiche ||
                     this.StoricoRettifiche != null &&
+                    other.StoricoRettifiche != null &&
                     this.StoricoRettifiche.SequenceEqual(other.StoricoRettifiche)
                 ) && 
                 (
@@ -636,10 +637,9 @@ namespace Alreza.Websuite2.Connector.DatiFatture.Model {
                 // Suitable nullity checks etc, of course :)
                 if (this.Cessionario != null)
                     hash = hash * 59 + this.Cessionario.GetHashCode();
-                // The list's own GetHashCode is used here, while Equals compares the entries one
-                // by one with SequenceEqual.
+                // The entries are hashed one by one, as Equals compares them with SequenceEqual.
                 if (this.StoricoRettifiche != null)
-                    hash = hash * 59 + this.StoricoRettifiche.GetHashCode();
+                    hash = hash * 59 + this.StoricoRettifiche.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.GroupId != null)
                     hash = hash * 59 + this.GroupId.GetHashCode();
                 if (this.GroupIdProgr != null)
