@@ -107,6 +107,7 @@ namespace Alreza.Websuite2.Connector.DatiFatture.Model {
                 (
                     this.DatiFatture == other.DatiFatture ||
                     this.DatiFatture != null &&
+                    other.DatiFatture != null &&
                     this.DatiFatture.SequenceEqual(other.DatiFatture)
                 ) && 
                 (
