@@ -227,6 +227,7 @@ namespace Alreza.Websuite2.Connector.DatiFatture.Model {
                 (
                     this.ProfiliDatiFatture == other.ProfiliDatiFatture ||
                     this.ProfiliDatiFatture != null &&
+                    other.ProfiliDatiFatture != null &&
                     this.ProfiliDatiFatture.SequenceEqual(other.ProfiliDatiFatture)
                 ) && 
                 (
