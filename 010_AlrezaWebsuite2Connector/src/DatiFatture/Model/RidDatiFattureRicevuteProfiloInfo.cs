@@ -318,6 +318,7 @@ namespace Alreza.Websuite2.Connector.DatiFatture.Model
                 (
                     this.StoricoRettifiche == other.StoricoRettifiche ||
                     this.StoricoRettifiche != null &&
+                    other.StoricoRettifiche != null &&
                     this.StoricoRettifiche.SequenceEqual(other.StoricoRettifiche)
                 ) && 
                 (
@@ -399,7 +400,7 @@ namespace Alreza.Websuite2.Connector.DatiFatture.Model
                 if (this.Cedente != null)
                     hash = hash * 59 + this.Cedente.GetHashCode();
                 if (this.StoricoRettifiche != null)
-                    hash = hash * 59 + this.StoricoRettifiche.GetHashCode();
+                    hash = hash * 59 + this.StoricoRettifiche.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.GroupId != null)
                     hash = hash * 59 + this.GroupId.GetHashCode();
                 if (this.GroupIdProgr != null)
