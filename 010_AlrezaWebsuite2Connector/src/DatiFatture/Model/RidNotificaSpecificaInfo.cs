@@ -132,7 +132,7 @@ namespace Alreza.Websuite2.Connector.DatiFatture.Model {
                     if (this.Posizione != null)
                     hash = hash * 59 + this.Posizione.GetHashCode();
                     if (this.StatiSpecifici != null)
-                    hash = hash * 59 + this.StatiSpecifici.GetHashCode();
+                    hash = hash * 59 + this.StatiSpecifici.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hash;
             }
         }
