@@ -143,7 +143,7 @@ namespace Alreza.Websuite2.Connector.DatiFatture.Model
             {
                 int hash = 41;
                 if (this.Profili != null)
-                    hash = hash * 59 + this.Profili.GetHashCode();
+                    hash = hash * 59 + this.Profili.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.ResultCount != null)
                     hash = hash * 59 + this.ResultCount.GetHashCode();
                 return hash;
