@@ -203,7 +203,7 @@ namespace Alreza.Websuite2.Connector.DatiFatture.Model {
                     // A null member is skipped rather than counted, so it adds no factor of 59 to
                     // the result.
                     if (this.StatiDatiFatture != null)
-                    hash = hash * 59 + this.StatiDatiFatture.GetHashCode();
+                    hash = hash * 59 + this.StatiDatiFatture.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                     if (this.Range != null)
                     hash = hash * 59 + this.Range.GetHashCode();
                     if (this.UltimaVersione != null)
@@ -211,7 +211,7 @@ namespace Alreza.Websuite2.Connector.DatiFatture.Model {
                     if (this.UltimoInvio != null)
                     hash = hash * 59 + this.UltimoInvio.GetHashCode();
                     if (this.FiltriAvanzatiDatiFattureEmesse != null)
-                    hash = hash * 59 + this.FiltriAvanzatiDatiFattureEmesse.GetHashCode();
+                    hash = hash * 59 + this.FiltriAvanzatiDatiFattureEmesse.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hash;
             }
         }
@@ -343,11 +343,11 @@ namespace Alreza.Websuite2.Connector.DatiFatture.Model
                 // h.
                 int hash = 41;
                     if (this.Posizioni != null)
-                    hash = hash * 59 + this.Posizioni.GetHashCode();
+                    hash = hash * 59 + this.Posizioni.Aggregate(0, (h, item) => h * 59 + item.GetHashCode());
                     if (this.StatiSdI != null)
-                    hash = hash * 59 + this.StatiSdI.GetHashCode();
+                    hash = hash * 59 + this.StatiSdI.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                     if (this.TipiDiStato != null)
-                    hash = hash * 59 + this.TipiDiStato.GetHashCode();
+                    hash = hash * 59 + this.TipiDiStato.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hash;
             }
         }
@@ -463,9 +463,9 @@ namespace Alreza.Websuite2.Connector.DatiFatture.Model
                 // With both lists null the result is 41.
                 int hash = 41;
                     if (this.Posizioni != null)
-                    hash = hash * 59 + this.Posizioni.GetHashCode();
+                    hash = hash * 59 + this.Posizioni.Aggregate(0, (h, item) => h * 59 + item.GetHashCode());
                     if (this.StatiSdI != null)
-                    hash = hash * 59 + this.StatiSdI.GetHashCode();
+                    hash = hash * 59 + this.StatiSdI.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hash;
             }
         }
@@ -658,7 +658,7 @@ namespace Alreza.Websuite2.Connector.DatiFatture.Model
                 // non-null member in declaration order.
                 int hash = 41;
                     if (this.StatiDatiFatture != null)
-                    hash = hash * 59 + this.StatiDatiFatture.GetHashCode();
+                    hash = hash * 59 + this.StatiDatiFatture.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                     if (this.Range != null)
                     hash = hash * 59 + this.Range.GetHashCode();
                     if (this.UltimaVersione != null)
@@ -666,7 +666,7 @@ namespace Alreza.Websuite2.Connector.DatiFatture.Model
                     if (this.UltimoInvio != null)
                     hash = hash * 59 + this.UltimoInvio.GetHashCode();
                     if (this.FiltriAvanzatiDatiFattureRicevute != null)
-                    hash = hash * 59 + this.FiltriAvanzatiDatiFattureRicevute.GetHashCode();
+                    hash = hash * 59 + this.FiltriAvanzatiDatiFattureRicevute.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hash;
             }
         }
@@ -960,7 +960,7 @@ namespace Alreza.Websuite2.Connector.DatiFatture.Model
                     if (this.DataRegistrazione != null)
                     hash = hash * 59 + this.DataRegistrazione.GetHashCode();
                     if (this.Riepiloghi != null)
-                    hash = hash * 59 + this.Riepiloghi.GetHashCode();
+                    hash = hash * 59 + this.Riepiloghi.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hash;
             }
         }
