@@ -113,7 +113,7 @@ namespace Alreza.Websuite2.Connector.Ix.Model {
                 if (this.Descrizione != null)
                     hash = hash * 59 + this.Descrizione.GetHashCode();
                 if (this.IndiciLotto != null)
-                    hash = hash * 59 + this.IndiciLotto.GetHashCode();
+                    hash = hash * 59 + this.IndiciLotto.Aggregate(0, (h, item) => h * 59 + item.GetHashCode());
                 return hash;
             }
         }
