@@ -112,7 +112,7 @@ namespace Alreza.Websuite2.Connector.Ix.Model {
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.Identificativi != null)
-                    hash = hash * 59 + this.Identificativi.GetHashCode();
+                    hash = hash * 59 + this.Identificativi.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hash;
             }
         }
