@@ -140,7 +140,7 @@ namespace Alreza.Websuite2.Connector.Ix.Model {
                 if (this.FatturaFile != null)
                     hash = hash * 59 + this.FatturaFile.GetHashCode();
                 if (this.Container != null)
-                    hash = hash * 59 + this.Container.GetHashCode();
+                    hash = hash * 59 + this.Container.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.IdEsterno != null)
                     hash = hash * 59 + this.IdEsterno.GetHashCode();
                 return hash;
