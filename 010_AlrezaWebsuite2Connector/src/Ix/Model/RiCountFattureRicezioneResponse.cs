@@ -96,6 +96,7 @@ namespace Alreza.Websuite2.Connector.Ix.Model {
                 (
                     this.FattureCount == other.FattureCount ||
                     this.FattureCount != null &&
+                    other.FattureCount != null &&
                     this.FattureCount.SequenceEqual(other.FattureCount)
                 );
         }
@@ -112,7 +113,7 @@ namespace Alreza.Websuite2.Connector.Ix.Model {
                 // the list's hash, wrapping silently on overflow.
                 int hash = 41;
                     if (this.FattureCount != null)
-                    hash = hash * 59 + this.FattureCount.GetHashCode();
+                    hash = hash * 59 + this.FattureCount.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hash;
             }
         }
