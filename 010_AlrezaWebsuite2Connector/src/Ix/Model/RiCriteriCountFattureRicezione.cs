@@ -92,6 +92,7 @@ namespace Alreza.Websuite2.Connector.Ix.Model {
                 (
                     this.StatiFattureRicezione == other.StatiFattureRicezione ||
                     this.StatiFattureRicezione != null &&
+                    other.StatiFattureRicezione != null &&
                     this.StatiFattureRicezione.SequenceEqual(other.StatiFattureRicezione)
                 ) && 
                 (
@@ -114,7 +115,7 @@ namespace Alreza.Websuite2.Connector.Ix.Model {
                 // With both null it stays 41.
                 int hash = 41;
                     if (this.StatiFattureRicezione != null)
-                    hash = hash * 59 + this.StatiFattureRicezione.GetHashCode();
+                    hash = hash * 59 + this.StatiFattureRicezione.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                     if (this.RangeFattureRicezione != null)
                     hash = hash * 59 + this.RangeFattureRicezione.GetHashCode();
                 return hash;
