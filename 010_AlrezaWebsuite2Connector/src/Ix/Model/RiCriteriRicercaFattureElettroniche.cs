@@ -89,11 +89,13 @@ namespace Alreza.Websuite2.Connector.Ix.Model {
                 (
                     this.StatiFattureElettroniche == other.StatiFattureElettroniche ||
                     this.StatiFattureElettroniche != null &&
+                    other.StatiFattureElettroniche != null &&
                     this.StatiFattureElettroniche.SequenceEqual(other.StatiFattureElettroniche)
                 ) && 
                 (
                     this.FiltriAvanzatiFattureElettroniche == other.FiltriAvanzatiFattureElettroniche ||
                     this.FiltriAvanzatiFattureElettroniche != null &&
+                    other.FiltriAvanzatiFattureElettroniche != null &&
                     this.FiltriAvanzatiFattureElettroniche.SequenceEqual(other.FiltriAvanzatiFattureElettroniche)
                 );
         }
@@ -110,9 +112,9 @@ namespace Alreza.Websuite2.Connector.Ix.Model {
                 // hash. With only the filters set: 2419 plus the filters' hash. Overflow wraps.
                 int hash = 41;
                     if (this.StatiFattureElettroniche != null)
-                    hash = hash * 59 + this.StatiFattureElettroniche.GetHashCode();
+                    hash = hash * 59 + this.StatiFattureElettroniche.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                     if (this.FiltriAvanzatiFattureElettroniche != null)
-                    hash = hash * 59 + this.FiltriAvanzatiFattureElettroniche.GetHashCode();
+                    hash = hash * 59 + this.FiltriAvanzatiFattureElettroniche.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hash;
             }
         }
