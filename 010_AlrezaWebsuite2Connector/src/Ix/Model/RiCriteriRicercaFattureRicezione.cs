@@ -108,11 +108,13 @@ namespace Alreza.Websuite2.Connector.Ix.Model {
                 (
                     this.StatiElaborazioneFattureRicezione == other.StatiElaborazioneFattureRicezione ||
                     this.StatiElaborazioneFattureRicezione != null &&
+                    other.StatiElaborazioneFattureRicezione != null &&
                     this.StatiElaborazioneFattureRicezione.SequenceEqual(other.StatiElaborazioneFattureRicezione)
                 ) && 
                 (
                     this.StatiFattureRicezione == other.StatiFattureRicezione ||
                     this.StatiFattureRicezione != null &&
+                    other.StatiFattureRicezione != null &&
                     this.StatiFattureRicezione.SequenceEqual(other.StatiFattureRicezione)
                 ) && 
                 (
@@ -123,6 +125,7 @@ namespace Alreza.Websuite2.Connector.Ix.Model {
                 (
                     this.FiltriAvanzati == other.FiltriAvanzati ||
                     this.FiltriAvanzati != null &&
+                    other.FiltriAvanzati != null &&
                     this.FiltriAvanzati.SequenceEqual(other.FiltriAvanzati)
                 );
         }
@@ -139,13 +142,13 @@ namespace Alreza.Websuite2.Connector.Ix.Model {
                 // + d. Null members are skipped, so with all null the hash is 41. Overflow wraps.
                 int hash = 41;
                     if (this.StatiElaborazioneFattureRicezione != null)
-                    hash = hash * 59 + this.StatiElaborazioneFattureRicezione.GetHashCode();
+                    hash = hash * 59 + this.StatiElaborazioneFattureRicezione.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                     if (this.StatiFattureRicezione != null)
-                    hash = hash * 59 + this.StatiFattureRicezione.GetHashCode();
+                    hash = hash * 59 + this.StatiFattureRicezione.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                     if (this.RangeFattureRicezione != null)
                     hash = hash * 59 + this.RangeFattureRicezione.GetHashCode();
                     if (this.FiltriAvanzati != null)
-                    hash = hash * 59 + this.FiltriAvanzati.GetHashCode();
+                    hash = hash * 59 + this.FiltriAvanzati.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hash;
             }
         }
