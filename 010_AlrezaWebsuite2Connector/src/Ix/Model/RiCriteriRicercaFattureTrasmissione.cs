@@ -130,6 +130,7 @@ namespace Alreza.Websuite2.Connector.Ix.Model {
                 (
                     this.Stati == other.Stati ||
                     this.Stati != null &&
+                    other.Stati != null &&
                     this.Stati.SequenceEqual(other.Stati)
                 ) && 
                 (
@@ -145,6 +146,7 @@ namespace Alreza.Websuite2.Connector.Ix.Model {
                 (
                     this.FiltriAvanzati == other.FiltriAvanzati ||
                     this.FiltriAvanzati != null &&
+                    other.FiltriAvanzati != null &&
                     this.FiltriAvanzati.SequenceEqual(other.FiltriAvanzati)
                 );
         }
@@ -161,13 +163,13 @@ namespace Alreza.Websuite2.Connector.Ix.Model {
                 // UltimoInvio set: 2419 plus the bool's hash. Overflow wraps.
                 int hash = 41;
                     if (this.Stati != null)
-                    hash = hash * 59 + this.Stati.GetHashCode();
+                    hash = hash * 59 + this.Stati.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                     if (this.Range != null)
                     hash = hash * 59 + this.Range.GetHashCode();
                     if (this.UltimoInvio != null)
                     hash = hash * 59 + this.UltimoInvio.GetHashCode();
                     if (this.FiltriAvanzati != null)
-                    hash = hash * 59 + this.FiltriAvanzati.GetHashCode();
+                    hash = hash * 59 + this.FiltriAvanzati.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hash;
             }
         }
