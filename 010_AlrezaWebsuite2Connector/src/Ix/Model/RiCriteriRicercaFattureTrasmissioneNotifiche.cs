@@ -107,21 +107,25 @@ namespace Alreza.Websuite2.Connector.Ix.Model {
                 (
                     this.IndiciLotto == other.IndiciLotto ||
                     this.IndiciLotto != null &&
+                    other.IndiciLotto != null &&
                     this.IndiciLotto.SequenceEqual(other.IndiciLotto)
                 ) && 
                 (
                     this.StatiSdI == other.StatiSdI ||
                     this.StatiSdI != null &&
+                    other.StatiSdI != null &&
                     this.StatiSdI.SequenceEqual(other.StatiSdI)
                 ) && 
                 (
                     this.TipiDiStato == other.TipiDiStato ||
                     this.TipiDiStato != null &&
+                    other.TipiDiStato != null &&
                     this.TipiDiStato.SequenceEqual(other.TipiDiStato)
                 ) && 
                 (
                     this.StileRisposta == other.StileRisposta ||
                     this.StileRisposta != null &&
+                    other.StileRisposta != null &&
                     this.StileRisposta.SequenceEqual(other.StileRisposta)
                 );
         }
@@ -138,13 +142,13 @@ namespace Alreza.Websuite2.Connector.Ix.Model {
                 // set: 2419 plus its hash. With all null: 41. Overflow wraps.
                 int hash = 41;
                     if (this.IndiciLotto != null)
-                    hash = hash * 59 + this.IndiciLotto.GetHashCode();
+                    hash = hash * 59 + this.IndiciLotto.Aggregate(0, (h, item) => h * 59 + item.GetHashCode());
                     if (this.StatiSdI != null)
-                    hash = hash * 59 + this.StatiSdI.GetHashCode();
+                    hash = hash * 59 + this.StatiSdI.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                     if (this.TipiDiStato != null)
-                    hash = hash * 59 + this.TipiDiStato.GetHashCode();
+                    hash = hash * 59 + this.TipiDiStato.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                     if (this.StileRisposta != null)
-                    hash = hash * 59 + this.StileRisposta.GetHashCode();
+                    hash = hash * 59 + this.StileRisposta.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hash;
             }
         }
