@@ -144,7 +144,7 @@ namespace Alreza.Websuite2.Connector.Ix.Model
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                     if (this.AooUO != null)
-                    hash = hash * 59 + this.AooUO.GetHashCode();
+                    hash = hash * 59 + this.AooUO.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                     if (this.ResultCount != null)
                     hash = hash * 59 + this.ResultCount.GetHashCode();
                 // The properties have public setters, so changing one after the object is stored
