@@ -134,7 +134,7 @@ namespace Alreza.Websuite2.Connector.Ix.Model {
                 // Overflow wraps.
                 int hash = 41;
                     if (this.Aoos != null)
-                    hash = hash * 59 + this.Aoos.GetHashCode();
+                    hash = hash * 59 + this.Aoos.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                     if (this.ResultCount != null)
                     hash = hash * 59 + this.ResultCount.GetHashCode();
                 return hash;
