@@ -138,7 +138,7 @@ namespace Alreza.Websuite2.Connector.Ix.Model
                     if (this.IndiceLotto != null)
                     hash = hash * 59 + this.IndiceLotto.GetHashCode();
                     if (this.StatiSdI != null)
-                    hash = hash * 59 + this.StatiSdI.GetHashCode();
+                    hash = hash * 59 + this.StatiSdI.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hash;
             }
         }
