@@ -118,6 +118,7 @@ namespace Alreza.Websuite2.Connector.Ix.Model
                 (
                     this.Fatture == other.Fatture ||
                     this.Fatture != null &&
+                    other.Fatture != null &&
                     this.Fatture.SequenceEqual(other.Fatture)
                 ) && 
                 (
@@ -141,7 +142,7 @@ namespace Alreza.Websuite2.Connector.Ix.Model
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                     if (this.Fatture != null)
-                    hash = hash * 59 + this.Fatture.GetHashCode();
+                    hash = hash * 59 + this.Fatture.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                     if (this.ResultCount != null)
                     hash = hash * 59 + this.ResultCount.GetHashCode();
                 return hash;
