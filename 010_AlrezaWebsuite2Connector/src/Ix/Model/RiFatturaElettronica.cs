@@ -130,7 +130,7 @@ namespace Alreza.Websuite2.Connector.Ix.Model
                     if (this.Profilo != null)
                     hash = hash * 59 + this.Profilo.GetHashCode();
                     if (this.Allegati != null)
-                    hash = hash * 59 + this.Allegati.GetHashCode();
+                    hash = hash * 59 + this.Allegati.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                     if (this.Posizione != null)
                     hash = hash * 59 + this.Posizione.GetHashCode();
                 return hash;
