@@ -387,7 +387,7 @@ namespace Alreza.Websuite2.Connector.Ix.Model
                     if (this.DataRicezione != null)
                     hash = hash * 59 + this.DataRicezione.GetHashCode();
                     if (this.ProfiliFattura != null)
-                    hash = hash * 59 + this.ProfiliFattura.GetHashCode();
+                    hash = hash * 59 + this.ProfiliFattura.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                     if (this.CodiceDestinatarioFattura != null)
                     hash = hash * 59 + this.CodiceDestinatarioFattura.GetHashCode();
                     if (this.CodiceDestinatarioMetadati != null)
