@@ -83,6 +83,7 @@ namespace Alreza.Websuite2.Connector.Ix.Model
                 (
                     this.Filtri == other.Filtri ||
                     this.Filtri != null &&
+                    other.Filtri != null &&
                     this.Filtri.SequenceEqual(other.Filtri)
                 );
         }
