@@ -95,6 +95,7 @@ namespace Alreza.Websuite2.Connector.Ix.Model
                 (
                     this.Fields == other.Fields ||
                     this.Fields != null &&
+                    other.Fields != null &&
                     this.Fields.SequenceEqual(other.Fields)
                 );
         }
@@ -107,10 +108,10 @@ namespace Alreza.Websuite2.Connector.Ix.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The result is 41 when Fields is null, otherwise 2419 plus the list's own hash.
+                // The result is 41 when Fields is null, otherwise 2419 plus its items' combined hash.
                 int hash = 41;
                 if (this.Fields != null)
-                    hash = hash * 59 + this.Fields.GetHashCode();
+                    hash = hash * 59 + this.Fields.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hash;
             }
         }
