@@ -96,6 +96,7 @@ namespace Alreza.Websuite2.Connector.Ix.Model
                 (
                     this.Fields == other.Fields ||
                     this.Fields != null &&
+                    other.Fields != null &&
                     this.Fields.SequenceEqual(other.Fields)
                 );
         }
@@ -112,7 +113,7 @@ namespace Alreza.Websuite2.Connector.Ix.Model
                 // hash h.
                 int hash = 41;
                 if (this.Fields != null)
-                    hash = hash * 59 + this.Fields.GetHashCode();
+                    hash = hash * 59 + this.Fields.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hash;
             }
         }
