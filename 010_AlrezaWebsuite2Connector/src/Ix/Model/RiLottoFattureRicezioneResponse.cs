@@ -94,6 +94,7 @@ namespace Alreza.Websuite2.Connector.Ix.Model
                 (
                     this.Fatture == other.Fatture ||
                     this.Fatture != null &&
+                    other.Fatture != null &&
                     this.Fatture.SequenceEqual(other.Fatture)
                 );
         }
@@ -109,7 +110,7 @@ namespace Alreza.Websuite2.Connector.Ix.Model
                 // A null list leaves the hash at the seed value 41.
                 int hash = 41;
                     if (this.Fatture != null)
-                    hash = hash * 59 + this.Fatture.GetHashCode();
+                    hash = hash * 59 + this.Fatture.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hash;
             }
         }
