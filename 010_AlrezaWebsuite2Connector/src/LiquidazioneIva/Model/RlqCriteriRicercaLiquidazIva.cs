@@ -114,9 +114,9 @@ namespace Alreza.Websuite2.Connector.LiquidazioneIva.Model
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.StatiLiquidazioniIva != null)
-                    hash = hash * 59 + this.StatiLiquidazioniIva.GetHashCode();
+                    hash = hash * 59 + this.StatiLiquidazioniIva.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.FiltriAvanzatiLiquidazioniIva != null)
-                    hash = hash * 59 + this.FiltriAvanzatiLiquidazioniIva.GetHashCode();
+                    hash = hash * 59 + this.FiltriAvanzatiLiquidazioniIva.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hash;
             }
         }
