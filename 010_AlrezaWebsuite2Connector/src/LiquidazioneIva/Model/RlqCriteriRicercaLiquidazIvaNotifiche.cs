@@ -89,11 +89,13 @@ namespace Alreza.Websuite2.Connector.LiquidazioneIva.Model
                 (
                     this.StatiSdI == other.StatiSdI ||
                     this.StatiSdI != null &&
+                    other.StatiSdI != null &&
                     this.StatiSdI.SequenceEqual(other.StatiSdI)
                 ) && 
                 (
                     this.TipiDiStato == other.TipiDiStato ||
                     this.TipiDiStato != null &&
+                    other.TipiDiStato != null &&
                     this.TipiDiStato.SequenceEqual(other.TipiDiStato)
                 );
         }
@@ -110,9 +112,9 @@ namespace Alreza.Websuite2.Connector.LiquidazioneIva.Model
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.StatiSdI != null)
-                    hash = hash * 59 + this.StatiSdI.GetHashCode();
+                    hash = hash * 59 + this.StatiSdI.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.TipiDiStato != null)
-                    hash = hash * 59 + this.TipiDiStato.GetHashCode();
+                    hash = hash * 59 + this.TipiDiStato.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hash;
             }
         }
