@@ -135,6 +135,7 @@ namespace Alreza.Websuite2.Connector.LiquidazioneIva.Model
                 (
                     this.StatiElaborazione == other.StatiElaborazione ||
                     this.StatiElaborazione != null &&
+                    other.StatiElaborazione != null &&
                     this.StatiElaborazione.SequenceEqual(other.StatiElaborazione)
                 ) && 
                 (
@@ -145,6 +146,7 @@ namespace Alreza.Websuite2.Connector.LiquidazioneIva.Model
                 (
                     this.FiltriAvanzati == other.FiltriAvanzati ||
                     this.FiltriAvanzati != null &&
+                    other.FiltriAvanzati != null &&
                     this.FiltriAvanzati.SequenceEqual(other.FiltriAvanzati)
                 );
         }
@@ -163,11 +165,11 @@ namespace Alreza.Websuite2.Connector.LiquidazioneIva.Model
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.StatiElaborazione != null)
-                    hash = hash * 59 + this.StatiElaborazione.GetHashCode();
+                    hash = hash * 59 + this.StatiElaborazione.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.Range != null)
                     hash = hash * 59 + this.Range.GetHashCode();
                 if (this.FiltriAvanzati != null)
-                    hash = hash * 59 + this.FiltriAvanzati.GetHashCode();
+                    hash = hash * 59 + this.FiltriAvanzati.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hash;
             }
         }
