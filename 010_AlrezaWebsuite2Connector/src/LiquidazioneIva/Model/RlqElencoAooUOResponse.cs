@@ -114,6 +114,7 @@ namespace Alreza.Websuite2.Connector.LiquidazioneIva.Model
                 (
                     this.AooUO == other.AooUO ||
                     this.AooUO != null &&
+                    other.AooUO != null &&
                     this.AooUO.SequenceEqual(other.AooUO)
                 ) && 
                 (
@@ -135,7 +136,7 @@ namespace Alreza.Websuite2.Connector.LiquidazioneIva.Model
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.AooUO != null)
-                    hash = hash * 59 + this.AooUO.GetHashCode();
+                    hash = hash * 59 + this.AooUO.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.ResultCount != null)
                     hash = hash * 59 + this.ResultCount.GetHashCode();
                 return hash;
