@@ -115,6 +115,7 @@ namespace Alreza.Websuite2.Connector.LiquidazioneIva.Model
                 (
                     this.Aoos == other.Aoos ||
                     this.Aoos != null &&
+                    other.Aoos != null &&
                     this.Aoos.SequenceEqual(other.Aoos)
                 ) && 
                 (
@@ -137,7 +138,7 @@ namespace Alreza.Websuite2.Connector.LiquidazioneIva.Model
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.Aoos != null)
-                    hash = hash * 59 + this.Aoos.GetHashCode();
+                    hash = hash * 59 + this.Aoos.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.ResultCount != null)
                     hash = hash * 59 + this.ResultCount.GetHashCode();
                 return hash;
