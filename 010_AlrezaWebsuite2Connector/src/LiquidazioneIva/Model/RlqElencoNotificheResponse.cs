@@ -112,6 +112,7 @@ namespace Alreza.Websuite2.Connector.LiquidazioneIva.Model
                 (
                     this.Notifiche == other.Notifiche ||
                     this.Notifiche != null &&
+                    other.Notifiche != null &&
                     this.Notifiche.SequenceEqual(other.Notifiche)
                 ) && 
                 (
@@ -133,7 +134,7 @@ namespace Alreza.Websuite2.Connector.LiquidazioneIva.Model
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.Notifiche != null)
-                    hash = hash * 59 + this.Notifiche.GetHashCode();
+                    hash = hash * 59 + this.Notifiche.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.ResultCount != null)
                     hash = hash * 59 + this.ResultCount.GetHashCode();
                 return hash;
