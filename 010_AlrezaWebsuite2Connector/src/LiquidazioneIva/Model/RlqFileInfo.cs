@@ -118,7 +118,8 @@ namespace Alreza.Websuite2.Connector.LiquidazioneIva.Model
                 (
                     this.Buffer == other.Buffer ||
                     this.Buffer != null &&
-                    this.Buffer.Equals(other.Buffer)
+                    other.Buffer != null &&
+                    this.Buffer.SequenceEqual(other.Buffer)
                 );
         }
 
@@ -135,7 +136,7 @@ namespace Alreza.Websuite2.Connector.LiquidazioneIva.Model
                 if (this.Nome != null)
                     hash = hash * 59 + this.Nome.GetHashCode();
                 if (this.Buffer != null)
-                    hash = hash * 59 + this.Buffer.GetHashCode();
+                    hash = hash * 59 + this.Buffer.Length;
                 return hash;
             }
         }
