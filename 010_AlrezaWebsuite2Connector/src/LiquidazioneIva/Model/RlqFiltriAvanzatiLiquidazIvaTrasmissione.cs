@@ -80,6 +80,7 @@ namespace Alreza.Websuite2.Connector.LiquidazioneIva.Model
                 (
                     this.Filtri == other.Filtri ||
                     this.Filtri != null &&
+                    other.Filtri != null &&
                     this.Filtri.SequenceEqual(other.Filtri)
                 );
         }
@@ -96,7 +97,7 @@ namespace Alreza.Websuite2.Connector.LiquidazioneIva.Model
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.Filtri != null)
-                    hash = hash * 59 + this.Filtri.GetHashCode();
+                    hash = hash * 59 + this.Filtri.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hash;
             }
         }
