@@ -114,6 +114,7 @@ namespace Alreza.Websuite2.Connector.LiquidazioneIva.Model
                 (
                     this.LiquidazioniIva == other.LiquidazioniIva ||
                     this.LiquidazioniIva != null &&
+                    other.LiquidazioniIva != null &&
                     this.LiquidazioniIva.SequenceEqual(other.LiquidazioniIva)
                 ) && 
                 (
@@ -136,7 +137,7 @@ namespace Alreza.Websuite2.Connector.LiquidazioneIva.Model
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.LiquidazioniIva != null)
-                    hash = hash * 59 + this.LiquidazioniIva.GetHashCode();
+                    hash = hash * 59 + this.LiquidazioniIva.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.ResultCount != null)
                     hash = hash * 59 + this.ResultCount.GetHashCode();
                 return hash;
