@@ -134,7 +134,7 @@ namespace Alreza.Websuite2.Connector.LiquidazioneIva.Model {
             // Suitable nullity checks etc, of course :)
     
             if (this.LiquidazioniIva != null)
-                hash = hash * 59 + this.LiquidazioniIva.GetHashCode();
+                hash = hash * 59 + this.LiquidazioniIva.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
 
             if (this.ResultCount != null)
                 hash = hash * 59 + this.ResultCount.GetHashCode();
