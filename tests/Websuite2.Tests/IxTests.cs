@@ -111,6 +111,15 @@ namespace Websuite2.Tests
             Assert.Throws<ApiException>(() => ix.AggiungiNotificaEsito("FR2", new RiAggiungiNotificaRequest("again", new List<int> { 2 }), true));
         }
 
+        [Fact]
+        public void Equal_lists_and_file_bytes_compare_and_hash_alike_and_a_missing_list_compares_unequal()
+        {
+            var ix = _server.SignIn().IxService;
+            Assert.Single(new HashSet<RiElencoFattureRicezioneResponse> { ix.GetFattureRicezione("AOO1", null), ix.GetFattureRicezione("AOO1", null) });
+            Assert.Single(new HashSet<RiFile> { new RiFile("a.xml", Invoice("1")), new RiFile("a.xml", Invoice("1")) });
+            Assert.False(new RiCriteriRicercaFattureTrasmissioneNotificheFile(new List<int> { 1 }).Equals(new RiCriteriRicercaFattureTrasmissioneNotificheFile()));
+        }
+
         internal static byte[] ReadAll(Stream stream)
         {
             var ms = new MemoryStream();
