@@ -17,7 +17,7 @@ namespace Alreza.Websuite2.Connector.Com.Services {
         
         /// <summary>
         /// Creates every nullable and nested wrapper so COM clients can read or fill them without a
-        /// null check. DataRicezione is not among them and stays null until assigned.
+        /// null check.
         /// </summary>
         public RiFatturaRicezioneResponseCom() {
             this.StatoElaborazione = new NullableRiFatturaRicezioneResponseStatoElaborazioneEnumCom();
@@ -29,6 +29,7 @@ namespace Alreza.Websuite2.Connector.Com.Services {
             this.DataStato = new NullableDateTimeCom();
             this.Aoo = new RiAooFatturaRicezioneInfoCom();
             this.DataDecorrenzaTermini = new NullableDateTimeCom();
+            this.DataRicezione = new NullableDateTimeCom();
         }
         
         /// <summary>
