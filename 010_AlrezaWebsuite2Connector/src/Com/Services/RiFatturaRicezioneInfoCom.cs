@@ -19,12 +19,13 @@ namespace Alreza.Websuite2.Connector.Com.Services {
         
         /// <summary>
         /// Creates the nested wrappers up front so a COM client can set their members straight away
-        /// without creating them first. DataRicezione is not created here and starts as null.
+        /// without creating them first.
         /// </summary>
         public RiFatturaRicezioneInfoCom() {
             this.IdentificativoSdI = new NullableInt64Com();
             this.Trasmittente = new RiTrasmittenteFatturaRicezioneInfoCom();
             this.ProfiliFattura = new ListRiFatturaProfiloRicezioneInfo();
+            this.DataRicezione = new NullableDateTimeCom();
         }
         
         /// <summary>
