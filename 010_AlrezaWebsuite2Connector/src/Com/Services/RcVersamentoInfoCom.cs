@@ -28,11 +28,10 @@ this.Stato = new NullableRcVersamentoInfoStatoEnumCom();
 this.Errore = new NullableRcVersamentoInfoErroreEnumCom();
 this.StatoRapportoVersamento = new NullableRcVersamentoInfoStatoRapportoVersamentoEnumCom();
 this.ClasseConservazione = new RcClasseConservazioneInfoCom();
-// DataStatoIndicizzazione gets no wrapper here, so on a new instance it is null while the other
-// dates are not.
 this.DataCreazione = new NullableDateTimeCom();
 this.DataStato = new NullableDateTimeCom();
 this.DataChiusura = new NullableDateTimeCom();
+this.DataStatoIndicizzazione = new NullableDateTimeCom();
 this.Accesso = new RcAccessoVersamentoInfoCom();
 this.AooUO = new RcAooUOInfoCom();
 this.Utente = new RcUtenteInfoCom();
