@@ -16,9 +16,8 @@ namespace Alreza.Websuite2.Connector.Com.Services
     public class RcVersamentoResponseCom: IRcVersamentoResponseCom
     {
         /// <summary>
-        /// Most wrapper members start non-null for COM callers. StatoIndiceVersamento is assigned
-        /// twice, with the second, identical assignment winning; Errore and DataStato are left
-        /// null.
+        /// Every wrapper member starts non-null for COM callers. StatoIndiceVersamento is assigned
+        /// twice, with the second, identical assignment winning.
         /// </summary>
         public RcVersamentoResponseCom()
 {
@@ -37,6 +36,8 @@ this.StatoIndiceVersamento = new NullableRcVersamentoResponseStatoIndiceVersamen
 this.StatoRapportoVersamento = new NullableRcVersamentoResponseStatoRapportoVersamentoEnumCom();
 this.AooUO = new RcAooUOInfoCom();
 this.DataStatoIndicizzazione = new NullableDateTimeCom();
+this.Errore = new NullableRcVersamentoResponseErroreEnumCom();
+this.DataStato = new NullableDateTimeCom();
 }
 
         /// <summary>
