@@ -97,12 +97,11 @@ namespace Alreza.Websuite2.Connector.Com.Services
         }
 
         /// <summary>
-        /// Casts each item to the internal model type; a null list throws here, since only the
-        /// other direction checks for null.
+        /// Casts each item to the internal model type; a null or empty list gives an empty one.
         /// </summary>
         public static implicit operator List<RiStatoElaborazioneFattureRicezioneRicerca>(ListRiStatoElaborazioneFattureRicezioneRicerca list)
         {
-            return list._items.Count > 0 ? list._items.Select(i => (RiStatoElaborazioneFattureRicezioneRicerca) i).ToList() : new List<RiStatoElaborazioneFattureRicezioneRicerca>();
+            return list != null && list._items.Count > 0 ? list._items.Select(i => (RiStatoElaborazioneFattureRicezioneRicerca) i).ToList() : new List<RiStatoElaborazioneFattureRicezioneRicerca>();
         }
 
         public static implicit operator ListRiStatoElaborazioneFattureRicezioneRicerca(List<RiStatoElaborazioneFattureRicezioneRicerca> array)
