@@ -92,8 +92,8 @@ namespace Alreza.Websuite2.Connector.Com.Services
 
         public static implicit operator List<RiStatoFattureRicezioneRicerca>(ListRiStatoFattureRicezioneRicerca list)
         {
-            // Each item goes through the item type's cast; a null wrapper throws here.
-            return list._items.Count > 0 ? list._items.Select(i => (RiStatoFattureRicezioneRicerca) i).ToList() : new List<RiStatoFattureRicezioneRicerca>();
+            // Each item goes through the item type's cast; a null wrapper gives an empty list.
+            return list != null && list._items.Count > 0 ? list._items.Select(i => (RiStatoFattureRicezioneRicerca) i).ToList() : new List<RiStatoFattureRicezioneRicerca>();
         }
 
         public static implicit operator ListRiStatoFattureRicezioneRicerca(List<RiStatoFattureRicezioneRicerca> array)
