@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -49,6 +50,36 @@ namespace Websuite2.Tests
             Assert.Equal("AQID", (string)body["fatturaFile"]["buffer"]);
             Assert.Equal("SEZIONALEIVA", (string)body["container"][0]["profilo"]["metadati"][0]["nome"]);
             Assert.Equal("A", (string)body["container"][0]["profilo"]["metadati"][0]["valore"]);
+        }
+
+        [Fact]
+        public void GetFattureRicezioneByDataRicezione_reads_the_first_page_when_no_total_comes_back()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            const string page = "{\"fatture\":[{\"identificativo\":\"FR9\",\"dataRicezione\":\"2025-03-02T00:00:00\"}],\"resultCount\":{}}";
+            Task.Run(() =>
+            {
+                while (true)
+                {
+                    using var client = listener.AcceptTcpClient();
+                    var stream = client.GetStream();
+                    ReadRequest(stream);
+                    byte[] answer = Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Type: application/json\r\nContent-Length: " + page.Length + "\r\nConnection: close\r\n\r\n" + page);
+                    stream.Write(answer, 0, answer.Length);
+                }
+            });
+
+            var service = new IxService("http://127.0.0.1:" + port + "/", new TokenResponse { AccessToken = "tok-1" });
+            try
+            {
+                Assert.Equal("FR9", service.GetFattureRicezioneByDataRicezione("AOO1", new DateTime(2025, 3, 1), new DateTime(2025, 3, 31)).Single().Identificativo);
+            }
+            finally
+            {
+                listener.Stop();
+            }
         }
 
         private static string ReadRequest(Stream stream)
