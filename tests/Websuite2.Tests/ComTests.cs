@@ -1,9 +1,11 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Text;
 using Alreza.Websuite2.Connector.Com;
 using Alreza.Websuite2.Connector.Com.Services;
 using Alreza.Websuite2.Connector.Utility;
+using Newtonsoft.Json;
 using IxCeModel = Alreza.Websuite2.Connector.IxCe.Model;
 using IxModel = Alreza.Websuite2.Connector.Ix.Model;
 using Xunit;
@@ -54,6 +56,32 @@ namespace Websuite2.Tests
             string id = com.LiquidazioneIvaService.CaricaLiquidazioneIva("AOO3", request).LiquidazIva.Identificativo;
             Assert.Equal("COM-1", com.LiquidazioneIvaService.GetElencoLiquidazioniIva("AOO3", null, null, null, null, null, null).LiquidazioniIva.Single(l => l.Identificativo == id).IdEsterno);
             Assert.Equal(file, IxTests.ReadAll(com.LiquidazioneIvaService.GetFileLiquidazioniIva(id)));
+        }
+
+        [Fact]
+        public void Com_forms_of_a_received_invoice_and_a_submission_carry_every_field()
+        {
+            var com = new Websuite2ConnectorManagerCom();
+            Assert.True(com.Login(_server.Url, "mario", "mario"));
+            var fattura = com.IxService.GetFatturaRicezioneByIndiceLotto("FR2", new NullableInt32Com { Value = 2 });
+            Assert.False(fattura.DataRicezione.IsNull);
+            Assert.NotNull(fattura.CodiceDestinatarioFattura);
+            Assert.NotNull(fattura.FormatoTrasmissione);
+
+            RcVersamentoResponseCom versamento = JsonConvert.DeserializeObject<IxCeModel.RcVersamentoResponse>("{\"statoIndiceVersamento\":\"FIRMAEFFETTUATA\"}");
+            Assert.Equal(IxCeModel.RcVersamentoResponse.StatoIndiceVersamentoEnum.FIRMAEFFETTUATA, (IxCeModel.RcVersamentoResponse.StatoIndiceVersamentoEnum?)versamento.StatoIndiceVersamento);
+            RcStatoVersamentoInfoCom stato = JsonConvert.DeserializeObject<IxCeModel.RcStatoVersamentoInfo>("{\"dataStatoIndicizzazione\":\"2025-03-02T00:00:00\",\"extraInfoStatoIndicizzazione\":\"x\"}");
+            Assert.Equal(new DateTime(2025, 3, 2), stato.DataStatoIndicizzazione.Value);
+            Assert.Equal("x", stato.ExtraInfoStatoIndicizzazione);
+        }
+
+        [Fact]
+        public void Com_received_invoices_are_listed_with_criteria_lists_left_null()
+        {
+            var com = new Websuite2ConnectorManagerCom();
+            Assert.True(com.Login(_server.Url, "mario", "mario"));
+            var criteri = new RiCriteriRicercaFattureRicezioneCom { StatiElaborazioneFattureRicezione = null, StatiFattureRicezione = null, FiltriAvanzati = null };
+            Assert.Equal(new[] { "FR1", "FR2" }, com.IxService.GetFattureRicezione("AOO1", criteri, null, null, null, null, null).Fatture.Select(f => f.Identificativo));
         }
 
         [Fact]
