@@ -168,6 +168,21 @@ namespace XmlPAGenerator.Tests
         }
 
         [Fact]
+        public void Fine_WithTheSurnameTypedBeforeTheName_WritesValidXml()
+        {
+            var model = NewModel();
+            model.FatturaElettronica.FatturaElettronicaHeader.CessionarioCommittente.DatiAnagrafici.Anagrafica = new AnagraficaType { Cognome = "Rossi", Nome = "Mario" };
+            var (_, view) = NewPresenter(model);
+            model.Step = MainPresenterStep.End;
+            model.OutPutFileName = Path.Combine(_dir, "persona.xml");
+
+            view.Fine();
+
+            Assert.Empty(_dialogs);
+            Assert.Equal(MainPresenterStep.Intro, model.Step);
+        }
+
+        [Fact]
         public void Fine_OnAWrongVatSummary_ShowsTheCode_WritesTheTxtLog_AndStaysOnEnd()
         {
             var model = NewModel();
@@ -235,6 +250,9 @@ namespace XmlPAGenerator.Tests
             model.Impostazioni.CartellaCreazioneXML = string.Empty;
             model.Impostazioni.NomefileStandard = true;
             Assert.Equal(Path.Combine(_dir, "IT01234567890_1.xml"), model.GetFileNameByFileSelected(picked));
+
+            model.Impostazioni.CartellaCreazioneXML = Path.Combine(_dir, "out");
+            Assert.Equal(Path.Combine(_dir, "out", "IT01234567890_1.xml"), model.GetFileNameByFileSelected(picked));
         }
 
         public static IEnumerable<object[]> Rules()
