@@ -167,6 +167,22 @@ namespace XmlPAGenerator.Tests
         }
 
         [Fact]
+        public void OpenV11File_FromTheTempFolder_KeepsTheFile()
+        {
+            string v11 = Path.Combine(Path.GetTempPath(), "v11-" + Guid.NewGuid().ToString("N") + ".xml");
+            File.WriteAllText(v11, Fattura("http://www.fatturapa.gov.it/sdi/fatturapa/v1.1", "1.1", "VECCHIA SRL"));
+            try
+            {
+                Step<IntroPresenter>().ApriFattura(v11);
+                Assert.True(File.Exists(v11));
+            }
+            finally
+            {
+                File.Delete(v11);
+            }
+        }
+
+        [Fact]
         public void Settings_OkSavesForNextStart_AnnullaKeepsTheSavedOnes()
         {
             var intro = Step<IntroPresenter>();
