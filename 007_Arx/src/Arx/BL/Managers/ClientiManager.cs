@@ -36,7 +36,7 @@ namespace Arx.BL.Managers
             var clienti = DataManager.GetClienti();
             var clientiList = clienti.ToList();
             // Sorted in memory with culture-sensitive string comparison on RagioneSociale.
-            clientiList.Sort((s1, s2) => s1.RagioneSociale.CompareTo(s2.RagioneSociale));
+            clientiList.Sort((s1, s2) => string.Compare(s1.RagioneSociale, s2.RagioneSociale));
             return clientiList;
         }
         public static Cliente GetCliente(string clienteID)
