@@ -58,6 +58,27 @@ namespace Arx.Tests
         }
 
         [Fact]
+        public async Task PdfNonScrittoDocumentoRestaSulServer()
+        {
+            ArxConfigurazione.ViewID = await ArxManager.TrovaIdVistaDaNomeVistaTask();
+            DocumentiServerManager.UpdateDocumentiData(await ArxManager.OttieniElencoDocumentiPerVistaTask());
+            // The PDF folder is gone (storage removed), so the file cannot be written.
+            string percorso = Constants.ArxPercorsoPdf;
+            Constants.ArxPercorsoPdf = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            try
+            {
+                Assert.False(await ArxManager.ScaricaDocumentoTask(DocumentiServerManager.GetDocumento(1)));
+            }
+            finally
+            {
+                Constants.ArxPercorsoPdf = percorso;
+            }
+
+            Assert.Null(DocumentiManager.GetDocumento(1));
+            Assert.Equal(2, DocumentiServerManager.GetDocumenti().Count);
+        }
+
+        [Fact]
         public async Task DocumentoFirmatoInviatoEStatoAggiornato()
         {
             Documento locale = await Scarica(2);
