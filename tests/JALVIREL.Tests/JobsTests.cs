@@ -74,6 +74,19 @@ namespace JALVIREL.Tests
 		}
 
 		[Fact]
+		public void ServerDocuments_TwoOnOneDay_AreListedOnceUnderOneHeader()
+		{
+			Document ordine = _server.Store.Document(3);
+			ordine.Datadoc = new DateTime(2024, 3, 1, 10, 30, 0);
+			ordine.State = "Da firmare";
+			string output = Run(Join(HostRun.Configure(_server.BaseUrl, true), new[] { "tab server", "swipe", "wait Trovati", "press OK" }));
+
+			Assert.Contains("Trovati 3 nuovi documenti sul server", After(output, "wait Trovati"));
+			Assert.Contains("listView1: 3 rows", After(output, "press OK"));
+			Assert.DoesNotContain("!! app crash", output);
+		}
+
+		[Fact]
 		public void LocalDocuments_FilterGroupSign_AndSendSigned_UploadsAndSetsTheState()
 		{
 			byte[] original = _server.Store.Document(1).Content;
@@ -125,6 +138,19 @@ namespace JALVIREL.Tests
 			Assert.Contains("Documenti: 0 | da firmare: 0 | firmati: 0", After(output, "tab documenti"));
 			Assert.Contains("listView1: 0 rows", After(output, "tab server"));
 			Assert.Empty(_host.Pdfs());
+			Assert.DoesNotContain("!! app crash", output);
+		}
+
+		[Fact]
+		public void Clients_OneWithoutRagioneSociale_IsListedWithTheOthers()
+		{
+			_host.SeedCliente("C1", null);
+			_host.SeedCliente("C2", "Rossi S.p.A.");
+			string output = Run(Join(HostRun.Configure(_server.BaseUrl, true), new[] { "start ClientiScreen" }));
+
+			string clients = After(output, "start ClientiScreen");
+			Assert.Contains("0:  (C1)", clients);
+			Assert.Contains("1: Rossi S.p.A. (C2)", clients);
 			Assert.DoesNotContain("!! app crash", output);
 		}
 
