@@ -18,7 +18,7 @@ using Xunit;
 namespace XmlPAGenerator.Tests
 {
     /// <summary>
-    /// End step (issue 4): Fine writes, validates and logs the invoice through MainPresenter as the
+    /// End step: Fine writes, validates and logs the invoice through MainPresenter as the
     /// program wires it; the written file opens again; the SdI checks report their codes.
     /// </summary>
     public class EndStepTests : IDisposable

@@ -81,7 +81,7 @@ namespace XmlPAGenerator.Tests
     }
 
     /// <summary>
-    /// IX in XmlPAGenerator (issue 7): Fine uploads the invoice, the test buttons sign in, the AOO/UO
+    /// IX in XmlPAGenerator: Fine uploads the invoice, the test buttons sign in, the AOO/UO
     /// picker lists and fills, against the Websuite2 stand-in, through the program as Program joins it.
     /// </summary>
     public class IxTests : IClassFixture<Websuite2StandIn>, IDisposable
