@@ -8,7 +8,7 @@ namespace Alreza.XmlPAGenerator.Views
         /// Metodo necessario per il supporto della finestra di progettazione. Non modificare
         /// il contenuto del metodo con l'editor di codice.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeAltriDati()
         {
             this.Txt_CessionarioCommittente_RappresentanteFiscale_Nome.Name = "Txt_CessionarioCommittente_RappresentanteFiscale_Nome";
             this.Txt_CessionarioCommittente_RappresentanteFiscale_Nome.Size = new System.Drawing.Size(439, 20);

@@ -5,7 +5,7 @@ namespace Alreza.XmlPAGenerator.Views
 
     partial class DatiTestataViewFPR
     {
-        private void InitializeComponentPart2()
+        private void InitializeCedentePrestatore()
         {
             this.Txt_CedentePrestatore_IscrizioneRea_CapitaleSociale.Font = new System.Drawing.Font("Segoe UI", 8.25F);
             this.Txt_CedentePrestatore_IscrizioneRea_CapitaleSociale.ForeColor = System.Drawing.Color.Black;

@@ -2,7 +2,7 @@ namespace Alreza.XmlPAGenerator.Views
 {
     partial class DatiTestataViewFPR
     {
-        private void InitializeComponentPart3()
+        private void InitializeCessionarioCommittente()
         {
             // Txt_CedentePrestatore_AlboProfessionale
             this.Txt_CedentePrestatore_AlboProfessionale.Location = new System.Drawing.Point(181, 9);

@@ -2,7 +2,7 @@ namespace Alreza.XmlPAGenerator.Views
 {
     public partial class DatiTestataViewFPR : System.Windows.Forms.UserControl, IDatiTestataView, IUcStep
     {
-        private void InitializeComponentPart5()
+        private void EndInitialization()
         {
             ((System.ComponentModel.ISupportInitialize)(this.lblAlboDataIscrizioneCP)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.Txt_CedentePrestatore_AlboNumeroIscrizione)).EndInit();

@@ -772,10 +772,10 @@ namespace Alreza.XmlPAGenerator.Views
             // Txt_CedentePrestatore_IscrizioneRea_CapitaleSociale
             // 
             this.Txt_CedentePrestatore_IscrizioneRea_CapitaleSociale.DecimalPlaces = 2;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
+            this.InitializeCedentePrestatore();
+            this.InitializeCessionarioCommittente();
+            this.InitializeAltriDati();
+            this.EndInitialization();
 		}
 
 		#endregion

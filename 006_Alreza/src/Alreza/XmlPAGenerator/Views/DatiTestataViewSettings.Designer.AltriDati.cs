@@ -12,7 +12,7 @@ namespace Alreza.XmlPAGenerator.Views
         /// <summary>
         /// Must run last, since it ends init and layout suspension on every control.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeAltriDati()
         {
             this.radSeparator3.TabIndex = 116;
             this.radSeparator3.Text = "radSeparator3";

@@ -14,7 +14,7 @@
         /// Lays out the supplier fields and their length limits; two-letter codes are forced to
         /// uppercase.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeCedentePrestatore()
         {
             this.radLabel55.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Italic);
             this.radLabel55.ForeColor = System.Drawing.Color.Black;

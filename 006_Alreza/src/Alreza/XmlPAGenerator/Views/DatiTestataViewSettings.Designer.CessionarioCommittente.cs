@@ -8,7 +8,7 @@ namespace Alreza.XmlPAGenerator.Views
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeCessionarioCommittente()
         {
             this.Txt_CedentePrestatore_AlboProvincia.MaxLength = 2;
             this.Txt_CedentePrestatore_AlboProvincia.Name = "Txt_CedentePrestatore_AlboProvincia";

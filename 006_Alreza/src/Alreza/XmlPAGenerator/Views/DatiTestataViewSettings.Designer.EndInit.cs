@@ -2,7 +2,7 @@ namespace Alreza.XmlPAGenerator.Views
 {
     public partial class DatiTestataViewSettings : System.Windows.Forms.UserControl, IDatiTestataView, IUcStep
     {
-        private void InitializeComponentPart5()
+        private void EndInitialization()
         {
 			((System.ComponentModel.ISupportInitialize)(this.lblAlboProfessionaleCP)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblAlboDataIscrizioneCP)).EndInit();

@@ -8,7 +8,8 @@ namespace Alreza.XmlPAGenerator.Views
     public partial class DatiTestataViewSettings : UserControl, IDatiTestataView, IUcStep
     {
         /// <summary>
-        /// Every control is created before InitializeComponentPart2 through Part5 are called.
+        /// Every control is created before InitializeCedentePrestatore, InitializeCessionarioCommittente,
+        /// InitializeAltriDati and EndInitialization are called.
         /// </summary>
         private void InitializeComponent()
         {
@@ -750,10 +751,10 @@ namespace Alreza.XmlPAGenerator.Views
             this.radLabel101.Size = new System.Drawing.Size(217, 18);
             this.radLabel101.TabIndex = 137;
             this.radLabel101.Text = "formato ISO 3166 alpha-2 (es.: IT, ES, DK…)";
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
+            InitializeCedentePrestatore();
+            InitializeCessionarioCommittente();
+            InitializeAltriDati();
+            EndInitialization();
         }
     }
 }
