@@ -10,7 +10,8 @@ namespace Alreza.XmlPAGenerator.Views
     public partial class DatiTestataViewSettings
     {
         /// <summary>
-        /// Must run last, since it ends init and layout suspension on every control.
+        /// Lays out the Altri Dati panels and the control itself, then starts ending init and layout
+        /// suspension; EndInitialization, run after it, ends the rest.
         /// </summary>
         private void InitializeAltriDati()
         {
