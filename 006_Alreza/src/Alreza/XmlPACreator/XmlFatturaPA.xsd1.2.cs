@@ -1,6 +1,7 @@
-// FatturaPA v1.2.2 classes (schema in XmlPAGenerator/Xsd/fatturapa_v1.2.xsd) that XmlFatturaPA.xsd1.2-test.cs
-// does not hold, in the same layout: optional values are written only when their computed
-// ...Specified says so (a number above zero, a date after MinValue, an enum other than Nessuno).
+// FatturaPA v1.2.2 classes (schema in XmlPAGenerator/Xsd/fatturapa_v1.2.xsd) that
+// XmlFatturaPA.xsd1.2.LineeTrasportoAnagrafica.cs does not hold, in the same layout: optional values
+// are written only when their computed ...Specified says so (a number above zero, a date after
+// MinValue, an enum other than Nessuno).
 namespace Alreza.XmlPACreator
 {
     using System.Xml.Serialization;
