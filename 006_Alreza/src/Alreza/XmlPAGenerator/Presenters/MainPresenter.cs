@@ -9,7 +9,6 @@ using Alreza.XmlPAGenerator.Models;
 using Castle.Windsor;
 using Alreza.XmlPAGenerator.Views;
 using System.Collections.Generic;
-using Alreza.XmlPAGenerator.Presenters.Models;
 using System.IO;
 using System.Xml.Schema;
 using System.Xml.Serialization;

@@ -6,9 +6,7 @@ namespace Alreza.XmlPAGenerator.Views
     using System.Windows.Forms;
     using Alreza.Websuite2.Connector;
     using Alreza.XmlPAGenerator.Helper;
-    using Alreza.Utility.FileSystem;
     using Alreza.Utility.DataBinding;
-    using Alreza.XmlPAGenerator.Controller;
 
     public partial class DatiRigaView : UserControl
     {

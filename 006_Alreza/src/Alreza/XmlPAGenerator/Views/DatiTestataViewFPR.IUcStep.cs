@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using Alreza.XmlPAGenerator.Helper.FPR12;
-using Alreza.XmlPAGenerator.Helper.FPR12.FE;
 using Alreza.Utility.DataBinding;
 
 namespace Alreza.XmlPAGenerator.Views

@@ -5,7 +5,6 @@ using Telerik.WinControls.Data;
 using Alreza.XmlPAGenerator;
 using Alreza.XmlPAGenerator.Helper;
 using Alreza.Websuite2.Connector;
-using Alreza.Utility.FileSystem;
 
 namespace Alreza.XmlPAGenerator.Views
 {

@@ -1,6 +1,5 @@
 using Alreza.Utility.DataBinding;
 using Alreza.XmlPAGenerator.Entities;
-using Alreza.XmlPAGenerator.HelperUi.Controls.Views;
 using Alreza.XmlPAGenerator.Models;
 using Alreza.XmlPAGenerator.Utilities;
 using System;

@@ -1,4 +1,3 @@
-using Alreza.XmlPAGenerator.ViewModels;
 using System.Windows.Forms;
 using System.Xml.Schema;
 using Telerik.WinControls.UI;

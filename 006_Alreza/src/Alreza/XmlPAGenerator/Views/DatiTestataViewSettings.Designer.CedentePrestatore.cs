@@ -2,7 +2,6 @@
  using Alreza.XmlPAGenerator.Helper;
  using Alreza.XmlPAGenerator.Presenters;
  using Alreza.XmlPAGenerator.Properties;
- using Alreza.XmlPAGenerator.Workflow;
 
  namespace Alreza.XmlPAGenerator.Views
 {

@@ -1,12 +1,8 @@
 using System.Windows.Forms;
-using Alreza.XmlPAGenerator.ViewModel;
 using System.Xml.Schema;
 using Telerik.WinControls.Data;
-using Alreza.XmlPAGenerator.Interfaces;
-using Alreza.Utility.FileSystem;
 using Alreza.Utility.DataBinding;
 using Telerik.WinControls.UI;
-using WebSuite;
 
 namespace Alreza.XmlPAGenerator.Views
 {
