@@ -458,7 +458,7 @@ namespace Alreza.XmlPAGenerator.Models
                     {
                         // SC turns the amount into a reduction; any other Tipo adds it as a
                         // surcharge.
-                        var multiplier = s.Tipo == ScontoMaggiorazioneTipoType.SC ? -1 : 1;
+                        var multiplier = s.Tipo == TipoScontoMaggiorazioneType.SC ? -1 : 1;
                         decimal valore;
                         // Applies each discount or surcharge in turn to a running unit price, so a
                         // percentage acts on the price already changed by earlier entries.
