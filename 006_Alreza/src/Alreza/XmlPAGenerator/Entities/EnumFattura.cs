@@ -17,8 +17,7 @@ namespace Alreza.XmlPAGenerator.Entities
         /// </summary>
         public static String GetString(FormatoTrasmissioneType tipo)
         {
-            String val = "" + tipo;
-            return val;
+            return "" + tipo;
         }
 
         public static String GetString(this SoggettoEmittenteType tipo)
@@ -27,14 +26,12 @@ namespace Alreza.XmlPAGenerator.Entities
             // no description suffix.
             if (tipo == SoggettoEmittenteType.Nessuno)
             {
-                String val = "" + tipo;
-                return val;
+                return "" + tipo;
             }
             else
             {
                 // For example SoggettoEmittenteType.CC gives "CC - Cessionario/Committente".
-                String val = "" + tipo + " - " + EnumFattura.GetDescrizione(tipo);
-                return val;
+                return "" + tipo + " - " + EnumFattura.GetDescrizione(tipo);
             }
         }
 
@@ -42,13 +39,11 @@ namespace Alreza.XmlPAGenerator.Entities
         {
             if (tipo == RegimeFiscaleType.Nessuno)
             {
-                String val = "" + tipo;
-                return val;
+                return "" + tipo;
             }
             else
             {
-                String val = "" + tipo + " - " + EnumFattura.GetDescrizione(tipo);
-                return val;
+                return "" + tipo + " - " + EnumFattura.GetDescrizione(tipo);
             }
         }
 
@@ -56,13 +51,11 @@ namespace Alreza.XmlPAGenerator.Entities
         {
             if (tipo == SocioUnicoType.Nessuno)
             {
-                String val = "" + tipo;
-                return val;
+                return "" + tipo;
             }
             else
             {
-                String val = "" + tipo + " - " + EnumFattura.GetDescrizione(tipo);
-                return val;
+                return "" + tipo + " - " + EnumFattura.GetDescrizione(tipo);
             }
         }
 
@@ -70,13 +63,11 @@ namespace Alreza.XmlPAGenerator.Entities
         {
             if (tipo == StatoLiquidazioneType.Nessuno)
             {
-                String val = "" + tipo;
-                return val;
+                return "" + tipo;
             }
             else
             {
-                String val = "" + tipo + " - " + EnumFattura.GetDescrizione(tipo);
-                return val;
+                return "" + tipo + " - " + EnumFattura.GetDescrizione(tipo);
             }
         }
 
@@ -86,21 +77,18 @@ namespace Alreza.XmlPAGenerator.Entities
         /// </summary>
         public static String GetString(TipoDocumentoType tipo)
         {
-            String val = "" + tipo + " - " + EnumFattura.GetDescrizione(tipo);
-            return val;
+            return "" + tipo + " - " + EnumFattura.GetDescrizione(tipo);
         }
 
         public static String GetString(TipoRitenutaType tipo)
         {
             if (tipo == TipoRitenutaType.Nessuno)
             {
-                String val = "" + tipo;
-                return val;
+                return "" + tipo;
             }
             else
             {
-                String val = "" + tipo + " - " + EnumFattura.GetDescrizione(tipo);
-                return val;
+                return "" + tipo + " - " + EnumFattura.GetDescrizione(tipo);
             }
         }
 
@@ -108,13 +96,11 @@ namespace Alreza.XmlPAGenerator.Entities
         {
             if (tipo == CausalePagamentoType.Nessuno)
             {
-                String val = "" + tipo;
-                return val;
+                return "" + tipo;
             }
             else
             {
-                String val = "" + tipo + " - " + EnumFattura.GetDescrizione(tipo);
-                return val;
+                return "" + tipo + " - " + EnumFattura.GetDescrizione(tipo);
             }
         }
 
@@ -122,13 +108,11 @@ namespace Alreza.XmlPAGenerator.Entities
         {
             if (tipo == TipoCassaType.Nessuno)
             {
-                String val = "" + tipo;
-                return val;
+                return "" + tipo;
             }
             else
             {
-                String val = "" + tipo + " - " + EnumFattura.GetDescrizione(tipo);
-                return val;
+                return "" + tipo + " - " + EnumFattura.GetDescrizione(tipo);
             }
         }
 
@@ -140,8 +124,7 @@ namespace Alreza.XmlPAGenerator.Entities
         {
             if (tipo == NaturaType.Nessuno)
             {
-                string val = "" + tipo;
-                return val;
+                return "" + tipo;
             }
             else
             {
@@ -154,8 +137,7 @@ namespace Alreza.XmlPAGenerator.Entities
                     // empty result is treated the same way, and both drop to the fallback.
                     if (!String.IsNullOrEmpty(naturaXML))
                     {
-                        string val = naturaXML + " - " + EnumFattura.GetDescrizione(tipo);
-                        return val;
+                        return naturaXML + " - " + EnumFattura.GetDescrizione(tipo);
                     }
 
                 }
@@ -163,8 +145,7 @@ namespace Alreza.XmlPAGenerator.Entities
                 {
 
                 }
-                String val2 = "" + tipo + " - " + EnumFattura.GetDescrizione(tipo);
-                return val2;
+                return "" + tipo + " - " + EnumFattura.GetDescrizione(tipo);
             }
         }
 
@@ -205,13 +186,11 @@ namespace Alreza.XmlPAGenerator.Entities
         {
             if (tipo == CondizioniPagamentoType.Nessuno)
             {
-                String val = "" + tipo;
-                return val;
+                return "" + tipo;
             }
             else
             {
-                String val = "" + tipo + " - " + EnumFattura.GetDescrizione(tipo);
-                return val;
+                return "" + tipo + " - " + EnumFattura.GetDescrizione(tipo);
             }
         }
 
@@ -219,13 +198,11 @@ namespace Alreza.XmlPAGenerator.Entities
         {
             if (tipo == EsigibilitaIVAType.Nessuno)
             {
-                String val = "" + tipo;
-                return val;
+                return "" + tipo;
             }
             else
             {
-                String val = "" + tipo + " - " + EnumFattura.GetDescrizione(tipo);
-                return val;
+                return "" + tipo + " - " + EnumFattura.GetDescrizione(tipo);
             }
         }
 
@@ -233,13 +210,11 @@ namespace Alreza.XmlPAGenerator.Entities
         {
             if (tipo == TipoCessionePrestazioneType.Nessuno)
             {
-                String val = "" + tipo;
-                return val;
+                return "" + tipo;
             }
             else
             {
-                String val = "" + tipo + " - " + EnumFattura.GetDescrizione(tipo);
-                return val;
+                return "" + tipo + " - " + EnumFattura.GetDescrizione(tipo);
             }
         }
 
@@ -247,13 +222,11 @@ namespace Alreza.XmlPAGenerator.Entities
         {
             if (tipo == ModalitaPagamentoType.Nessuno)
             {
-                String val = "" + tipo;
-                return val;
+                return "" + tipo;
             }
             else
             {
-                String val = "" + tipo + " - " + EnumFattura.GetDescrizione(tipo);
-                return val;
+                return "" + tipo + " - " + EnumFattura.GetDescrizione(tipo);
             }
         }
 
@@ -261,13 +234,11 @@ namespace Alreza.XmlPAGenerator.Entities
         {
             if (tipo == TipoScontoMaggiorazioneType.Nessuno)
             {
-                String val = "" + tipo;
-                return val;
+                return "" + tipo;
             }
             else
             {
-                String val = "" + tipo + " - " + EnumFattura.GetDescrizione(tipo);
-                return val;
+                return "" + tipo + " - " + EnumFattura.GetDescrizione(tipo);
             }
         }
 
