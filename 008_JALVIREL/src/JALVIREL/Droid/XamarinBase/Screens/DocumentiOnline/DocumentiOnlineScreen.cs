@@ -376,8 +376,8 @@ namespace JALVIREL.Droid.XamarinBase.Screens.DocumentiOnline
 
         const int c_OpzioniRaggruppamentiId = 0;
         const int c_MenuGroupId = 0;
-        const int c_Raggruppamento_Descrizione_Id = 2;
-        const int c_Raggruppamento_TipoDocumento_Id = 3;
+        const int c_Raggruppamento_Destinatario_Id = 2;
+        const int c_Raggruppamento_Mittente_Id = 3;
         const int c_Raggruppamento_DataDocumento_Id = 1;
 
         const int c_Aggiorna_Raggruppamenti_Id = 4;
@@ -388,9 +388,7 @@ namespace JALVIREL.Droid.XamarinBase.Screens.DocumentiOnline
             {
                 switch (item.ItemId)
                 {
-                    // The submenu header itself does nothing. Ids 1 to 4 match the c_ constants;
-                    // their names do not match the grouping used, e.g. id 2 groups by
-                    // Destinatario.
+                    // The submenu header itself does nothing.
                     case 0:
                         return true;
 
@@ -424,8 +422,8 @@ namespace JALVIREL.Droid.XamarinBase.Screens.DocumentiOnline
             raggruppa.SetIcon(Resource.Drawable.ic_rule_white_24dp);
 
             raggruppa.Add(c_MenuGroupId, c_Raggruppamento_DataDocumento_Id, 1, "Data documento");
-            raggruppa.Add(orderedCategory, c_Raggruppamento_Descrizione_Id, sortId + 2, "Destinatario");
-            raggruppa.Add(orderedCategory, c_Raggruppamento_TipoDocumento_Id, sortId + 3, "Mittente");
+            raggruppa.Add(orderedCategory, c_Raggruppamento_Destinatario_Id, sortId + 2, "Destinatario");
+            raggruppa.Add(orderedCategory, c_Raggruppamento_Mittente_Id, sortId + 3, "Mittente");
 
             menu.AddSubMenu(c_MenuGroupId, c_Aggiorna_Raggruppamenti_Id, 1, "Aggiorna").SetIcon(Resource.Drawable.ic_refresh_white_24dp);
 
