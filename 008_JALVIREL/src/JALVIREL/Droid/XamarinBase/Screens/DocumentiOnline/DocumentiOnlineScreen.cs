@@ -389,16 +389,16 @@ namespace JALVIREL.Droid.XamarinBase.Screens.DocumentiOnline
                 switch (item.ItemId)
                 {
                     // The submenu header itself does nothing.
-                    case 0:
+                    case c_OpzioniRaggruppamentiId:
                         return true;
 
-                    case 1: Raggruppa(TipoRaggruppamento.Nessuno); return true;
-                    case 2: Raggruppa(TipoRaggruppamento.Destinatario); return true;
-                    case 3: Raggruppa(TipoRaggruppamento.Mittente); return true;
+                    case c_Raggruppamento_DataDocumento_Id: Raggruppa(TipoRaggruppamento.Nessuno); return true;
+                    case c_Raggruppamento_Destinatario_Id: Raggruppa(TipoRaggruppamento.Destinatario); return true;
+                    case c_Raggruppamento_Mittente_Id: Raggruppa(TipoRaggruppamento.Mittente); return true;
 
                     // Not awaited: the refresh runs on its own and its errors are not caught by
                     // this try block.
-                    case 4: AggiornaElencoDocumentiOnline(); return true;
+                    case c_Aggiorna_Raggruppamenti_Id: AggiornaElencoDocumentiOnline(); return true;
                 }
             }
             catch (Exception ex)
