@@ -221,19 +221,19 @@ namespace JALVIREL.Droid.XamarinBase.Screens.Clienti
             var mnuSortType = 0;
             // Every item except the first in each submenu goes into group 10; the first stays in
             // group 0.
-            const int FIRST = 10;
+            const int OtherItemsGroupId = 10;
 
             // Filtro documenti
             Android.Views.ISubMenu MnuFiltroDocumenti = menu.AddSubMenu(0, 0, mnuSortType + 1, "Visualizza ...");
             MnuFiltroDocumenti.Add(0, 1, mnuSortType + 4, "Tutti i documenti");
-            MnuFiltroDocumenti.Add(FIRST, 2, mnuSortType + 5, "Documenti firmati");
-            MnuFiltroDocumenti.Add(FIRST, 3, mnuSortType + 6, "Documenti da firmare");
+            MnuFiltroDocumenti.Add(OtherItemsGroupId, 2, mnuSortType + 5, "Documenti firmati");
+            MnuFiltroDocumenti.Add(OtherItemsGroupId, 3, mnuSortType + 6, "Documenti da firmare");
 
             Android.Views.ISubMenu MnuOrdinamentoDocumenti = menu.AddSubMenu(0, 4, mnuSortType + 2, "Ordina per ...");
             MnuOrdinamentoDocumenti.Add(0, 5, mnuSortType + 4, "Num. doc. crescente");
-            MnuOrdinamentoDocumenti.Add(FIRST, 6, mnuSortType + 5, "Num. doc. decrescente");
-            MnuOrdinamentoDocumenti.Add(FIRST, 7, mnuSortType + 6, "Data doc. crescente");
-            MnuOrdinamentoDocumenti.Add(FIRST, 8, mnuSortType + 7, "Data doc. decrescente");
+            MnuOrdinamentoDocumenti.Add(OtherItemsGroupId, 6, mnuSortType + 5, "Num. doc. decrescente");
+            MnuOrdinamentoDocumenti.Add(OtherItemsGroupId, 7, mnuSortType + 6, "Data doc. crescente");
+            MnuOrdinamentoDocumenti.Add(OtherItemsGroupId, 8, mnuSortType + 7, "Data doc. decrescente");
 
             return true;
         }

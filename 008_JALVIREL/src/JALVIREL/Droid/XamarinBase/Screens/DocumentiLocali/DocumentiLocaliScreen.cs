@@ -522,20 +522,20 @@ namespace JALVIREL.Droid.XamarinBase.Screens.DocumentiLocali
             base.OnCreateOptionsMenu(menu);
 
             const int GroupId = 0;
-            const int Radio = 10;
-            const int OrderTwo = 0;
+            const int OtherItemsGroupId = 10;
+            const int OrderBase = 0;
 
             // creo un sottomenu' per raggruppa per e per cerca                                         
-            var raggruppaPer = menu.AddSubMenu(0, 0, OrderTwo + 1, new Java.Lang.String("Raggruppa per ..."));
+            var raggruppaPer = menu.AddSubMenu(0, 0, OrderBase + 1, new Java.Lang.String("Raggruppa per ..."));
             raggruppaPer.SetIcon(Resource.Drawable.radio_button_unchecked);
 
             // aggiungo gli item nel sottomenu' per raggruppa per                                         
-            raggruppaPer.Add(GroupId, 1, OrderTwo + 4, new Java.Lang.String("Data documento"));
-            raggruppaPer.Add(Radio, 2, OrderTwo + 5, new Java.Lang.String("Destinatario"));
-            raggruppaPer.Add(Radio, 3, OrderTwo + 6, new Java.Lang.String("Mittente"));
+            raggruppaPer.Add(GroupId, 1, OrderBase + 4, new Java.Lang.String("Data documento"));
+            raggruppaPer.Add(OtherItemsGroupId, 2, OrderBase + 5, new Java.Lang.String("Destinatario"));
+            raggruppaPer.Add(OtherItemsGroupId, 3, OrderBase + 6, new Java.Lang.String("Mittente"));
 
             // aggiungo il menu' invia documenti                                        
-            var invia = menu.AddSubMenu(0, 4, OrderTwo + 2, new Java.Lang.String("Invia doc firmati"));
+            var invia = menu.AddSubMenu(0, 4, OrderBase + 2, new Java.Lang.String("Invia doc firmati"));
             invia.SetIcon(Resource.Drawable.send);
 
             // ritorno true per vedere il menu'                                         

@@ -259,25 +259,25 @@ namespace JALVIREL.Droid.XamarinBase.Screens.Server
         public override bool OnCreateOptionsMenu(IMenu menu)
         {
             int i = 0;
-            int raggruppaGroup = 10;
-            var subMenu1 = menu.AddSubMenu(0, 0, i + 1, new Java.Lang.String("Seleziona ..."));
-            subMenu1.SetHeaderIcon(Resource.Drawable.icon_menu_selectall);
-            subMenu1.SetIcon(Resource.Drawable.icon_menu_selectall);
+            int otherItemsGroupId = 10;
+            var selezionaMenu = menu.AddSubMenu(0, 0, i + 1, new Java.Lang.String("Seleziona ..."));
+            selezionaMenu.SetHeaderIcon(Resource.Drawable.icon_menu_selectall);
+            selezionaMenu.SetIcon(Resource.Drawable.icon_menu_selectall);
 
 
-            subMenu1.Add(0, 1, i + 4, new Java.Lang.String("Tutti"));
-            subMenu1.Add(raggruppaGroup, 2, i + 5, new Java.Lang.String("Nessuno"));
-            subMenu1.Add(raggruppaGroup, 3, i + 6, new Java.Lang.String("Inverti"));
+            selezionaMenu.Add(0, 1, i + 4, new Java.Lang.String("Tutti"));
+            selezionaMenu.Add(otherItemsGroupId, 2, i + 5, new Java.Lang.String("Nessuno"));
+            selezionaMenu.Add(otherItemsGroupId, 3, i + 6, new Java.Lang.String("Inverti"));
 
-            menu.Add(raggruppaGroup, 4, i + 2, new Java.Lang.String("Scarica selezionati")).SetIcon(Resource.Drawable.icon_menu_download);
-            menu.Add(raggruppaGroup, 5, i + 3, new Java.Lang.String("Aggiorna elenco")).SetIcon(Resource.Drawable.icon_menu_refresh);
+            menu.Add(otherItemsGroupId, 4, i + 2, new Java.Lang.String("Scarica selezionati")).SetIcon(Resource.Drawable.icon_menu_download);
+            menu.Add(otherItemsGroupId, 5, i + 3, new Java.Lang.String("Aggiorna elenco")).SetIcon(Resource.Drawable.icon_menu_refresh);
 
-            var subMenu = menu.AddSubMenu(0, 6, i + 1, new Java.Lang.String("Raggruppa per ..."));
-            subMenu.SetIcon(Resource.Drawable.icon_menu_group);
+            var raggruppaMenu = menu.AddSubMenu(0, 6, i + 1, new Java.Lang.String("Raggruppa per ..."));
+            raggruppaMenu.SetIcon(Resource.Drawable.icon_menu_group);
 
-            subMenu.Add(0, 7, i + 4, new Java.Lang.String("Data documento"));
-            subMenu.Add(raggruppaGroup, 8, i + 5, new Java.Lang.String("Destinatario"));
-            subMenu.Add(raggruppaGroup, 9, i + 6, new Java.Lang.String("Mittente"));
+            raggruppaMenu.Add(0, 7, i + 4, new Java.Lang.String("Data documento"));
+            raggruppaMenu.Add(otherItemsGroupId, 8, i + 5, new Java.Lang.String("Destinatario"));
+            raggruppaMenu.Add(otherItemsGroupId, 9, i + 6, new Java.Lang.String("Mittente"));
 
             return base.OnCreateOptionsMenu(menu);
         }
