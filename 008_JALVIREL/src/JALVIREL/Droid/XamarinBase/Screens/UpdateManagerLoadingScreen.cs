@@ -14,16 +14,16 @@ namespace JALVIREL.Droid.XamarinBase.Screens
 {
 	/// <summary>
 	/// Base of the screens that load data: PopulateTable runs on every resume, Progress holds the
-	/// screen's progress dialog (cb and cc its title and message), and the login to ARXivar with the
+	/// screen's progress dialog (progressTitle and progressMessage its title and message), and the login to ARXivar with the
 	/// configured server and credentials happens here (ControllaEsitoNetwork, CheckIfSystemLoggedIn).
 	/// </summary>
 	public class UpdateManagerLoadingScreen : BaseScreen
 	{
 		protected ProgressDialog Progress;
 
-		protected string cb = string.Empty;
+		protected string progressTitle = string.Empty;
 
-		protected string cc = string.Empty;
+		protected string progressMessage = string.Empty;
 
 		protected override void OnResume()
 		{

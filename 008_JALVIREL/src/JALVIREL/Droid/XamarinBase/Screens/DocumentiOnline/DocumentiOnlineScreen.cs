@@ -193,11 +193,11 @@ namespace JALVIREL.Droid.XamarinBase.Screens.DocumentiOnline
                     {
                         if (await CheckIfSystemLoggedIn())
                         {
-                            cb = "Upload documento";
-                            cc = $"Invio del documento {_docCorrente.DocSystemID} in corso.";
+                            progressTitle = "Upload documento";
+                            progressMessage = $"Invio del documento {_docCorrente.DocSystemID} in corso.";
                             Progress = new ProgressDialog(this);
-                            Progress.SetTitle(cb);
-                            Progress.SetMessage(cc);
+                            Progress.SetTitle(progressTitle);
+                            Progress.SetMessage(progressMessage);
                             Progress.SetCancelable(false);
                             Progress.Show();
                             // Firmato and HashFile are set on the shared object before the upload,
@@ -304,11 +304,11 @@ namespace JALVIREL.Droid.XamarinBase.Screens.DocumentiOnline
         {
             JALVIREL.BL.Managers.LoggerManager.DebugMethod(MethodBase.GetCurrentMethod().ReflectedType.FullName);
 
-            cb = "Collegamento con Arxivar";
-            cc = "> Controllo rete ...";
+            progressTitle = "Collegamento con Arxivar";
+            progressMessage = "> Controllo rete ...";
             Progress = new ProgressDialog(this);
-            Progress.SetTitle(cb);
-            Progress.SetMessage(cc);
+            Progress.SetTitle(progressTitle);
+            Progress.SetMessage(progressMessage);
             Progress.SetCancelable(false);
             Progress.Show();
             if (await CheckIfSystemLoggedIn())
@@ -317,11 +317,11 @@ namespace JALVIREL.Droid.XamarinBase.Screens.DocumentiOnline
                 // MustBeUpdated.
                 UltimoAggiornamento = DateTime.Now;
 
-                cc = $"Rete OK\r\nCollegamento Arxivar OK\r\n> Scarico elenco documenti ...";
+                progressMessage = $"Rete OK\r\nCollegamento Arxivar OK\r\n> Scarico elenco documenti ...";
                 RunOnUiThread(() =>
                 {
                     if (Progress != null)
-                        Progress.SetMessage(cc);
+                        Progress.SetMessage(progressMessage);
                 });
 
                 // Replaces the list object, so any earlier adapter still points to the old list
@@ -446,11 +446,11 @@ namespace JALVIREL.Droid.XamarinBase.Screens.DocumentiOnline
 
             if (_docCorrente != null)
             {
-                cb = "Download documento";
-                cc = $"Download del documento {_docCorrente.DocSystemID} in corso.";
+                progressTitle = "Download documento";
+                progressMessage = $"Download del documento {_docCorrente.DocSystemID} in corso.";
                 Progress = new ProgressDialog(this);
-                Progress.SetTitle(cb);
-                Progress.SetMessage(cc);
+                Progress.SetTitle(progressTitle);
+                Progress.SetMessage(progressMessage);
                 Progress.SetCancelable(false);
                 Progress.Show();
                 _operationInProgress = true;
