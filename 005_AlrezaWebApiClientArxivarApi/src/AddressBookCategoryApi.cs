@@ -181,17 +181,17 @@ namespace Alreza.WebApi.Client.Arxivar.Api
             String[] accepts = new String[] {
                 
             };
-            String accept2;
+            String acceptHeader;
 
             // The result is passed to CallApi as the request content type.
             contentType = Configuration.ApiClient.SelectHeaderContentType(contentTypes);
 
-            accept2 = Configuration.ApiClient.SelectHeaderAccept(accepts);
+            acceptHeader = Configuration.ApiClient.SelectHeaderAccept(accepts);
             // Dictionary.Add throws ArgumentException if the key is already present. A non-null
             // Accept value therefore requires that Configuration.DefaultHeader holds no "Accept"
             // entry.
-            if (accept2 != null)
-                headerParams.Add("Accept", accept2);
+            if (acceptHeader != null)
+                headerParams.Add("Accept", acceptHeader);
 
             // path parameters
             if (categoryId != null) pathParams.Add("categoryId", Configuration.ApiClient.ParameterToString(categoryId)); // path parameter
@@ -274,14 +274,14 @@ namespace Alreza.WebApi.Client.Arxivar.Api
             String[] accepts = new String[] {
                 
             };
-            String accept2;
+            String acceptHeader;
 
             contentType = Configuration.ApiClient.SelectHeaderContentType(contentTypes);
 
-            accept2 = Configuration.ApiClient.SelectHeaderAccept(accepts);
+            acceptHeader = Configuration.ApiClient.SelectHeaderAccept(accepts);
             // Add throws if the default headers already contain "Accept".
-            if (accept2 != null)
-                headerParams.Add("Accept", accept2);
+            if (acceptHeader != null)
+                headerParams.Add("Accept", acceptHeader);
 
             // path parameters
             if (categoryId != null) pathParams.Add("categoryId", Configuration.ApiClient.ParameterToString(categoryId)); // path parameter
@@ -356,14 +356,14 @@ namespace Alreza.WebApi.Client.Arxivar.Api
                 "application/xml",
                 "text/xml"
             };
-            String accept2;
+            String acceptHeader;
 
             contentType = Configuration.ApiClient.SelectHeaderContentType(contentTypes);
 
             // Add below throws if the default headers already contain "Accept".
-            accept2 = Configuration.ApiClient.SelectHeaderAccept(accepts);
-            if (accept2 != null)
-                headerParams.Add("Accept", accept2);
+            acceptHeader = Configuration.ApiClient.SelectHeaderAccept(accepts);
+            if (acceptHeader != null)
+                headerParams.Add("Accept", acceptHeader);
 
             // header parameters
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
@@ -434,14 +434,14 @@ namespace Alreza.WebApi.Client.Arxivar.Api
                 "application/xml",
                 "text/xml"
             };
-            String accept2;
+            String acceptHeader;
 
             contentType = Configuration.ApiClient.SelectHeaderContentType(contentTypes);
 
-            accept2 = Configuration.ApiClient.SelectHeaderAccept(accepts);
+            acceptHeader = Configuration.ApiClient.SelectHeaderAccept(accepts);
             // Add throws if "Accept" is already among the default headers.
-            if (accept2 != null)
-                headerParams.Add("Accept", accept2);
+            if (acceptHeader != null)
+                headerParams.Add("Accept", acceptHeader);
 
             // header parameters
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
@@ -519,14 +519,14 @@ namespace Alreza.WebApi.Client.Arxivar.Api
             String[] accepts = new String[] {
                 
             };
-            String accept2;
+            String acceptHeader;
 
             contentType = Configuration.ApiClient.SelectHeaderContentType(contentTypes);
 
-            accept2 = Configuration.ApiClient.SelectHeaderAccept(accepts);
+            acceptHeader = Configuration.ApiClient.SelectHeaderAccept(accepts);
             // Add throws if the default headers already contain "Accept".
-            if (accept2 != null)
-                headerParams.Add("Accept", accept2);
+            if (acceptHeader != null)
+                headerParams.Add("Accept", acceptHeader);
             // Since category is a DTO and non-null at this point, the model is serialized by the
             // ApiClient into the request body.
             if (category != null && category.GetType() != typeof(byte[]))
@@ -605,14 +605,14 @@ namespace Alreza.WebApi.Client.Arxivar.Api
             String[] accepts = new String[] {
                 
             };
-            String accept2;
+            String acceptHeader;
 
             contentType = Configuration.ApiClient.SelectHeaderContentType(contentTypes);
 
-            accept2 = Configuration.ApiClient.SelectHeaderAccept(accepts);
+            acceptHeader = Configuration.ApiClient.SelectHeaderAccept(accepts);
             // Add throws if "Accept" is already among the default headers.
-            if (accept2 != null)
-                headerParams.Add("Accept", accept2);
+            if (acceptHeader != null)
+                headerParams.Add("Accept", acceptHeader);
             // The category is non-null here, so it is serialized into the body.
             if (category != null && category.GetType() != typeof(byte[]))
                 postBody = Configuration.ApiClient.Serialize(category); // http body (model) parameter
@@ -690,14 +690,14 @@ namespace Alreza.WebApi.Client.Arxivar.Api
             String[] accepts = new String[] {
                 
             };
-            String accept2;
+            String acceptHeader;
 
             contentType = Configuration.ApiClient.SelectHeaderContentType(contentTypes);
 
-            accept2 = Configuration.ApiClient.SelectHeaderAccept(accepts);
+            acceptHeader = Configuration.ApiClient.SelectHeaderAccept(accepts);
             // Add throws if the default headers already contain "Accept".
-            if (accept2 != null)
-                headerParams.Add("Accept", accept2);
+            if (acceptHeader != null)
+                headerParams.Add("Accept", acceptHeader);
             // The category is non-null here, so the ApiClient serializes it into the body.
             if (category != null && category.GetType() != typeof(byte[]))
                 postBody = Configuration.ApiClient.Serialize(category); // http body (model) parameter
@@ -775,14 +775,14 @@ namespace Alreza.WebApi.Client.Arxivar.Api
             String[] accepts = new String[] {
                 
             };
-            String accept2;
+            String acceptHeader;
 
             contentType = Configuration.ApiClient.SelectHeaderContentType(contentTypes);
 
-            accept2 = Configuration.ApiClient.SelectHeaderAccept(accepts);
+            acceptHeader = Configuration.ApiClient.SelectHeaderAccept(accepts);
             // Add throws if "Accept" is already among the default headers.
-            if (accept2 != null)
-                headerParams.Add("Accept", accept2);
+            if (acceptHeader != null)
+                headerParams.Add("Accept", acceptHeader);
             // The category is non-null here, so it is serialized into the body.
             if (category != null && category.GetType() != typeof(byte[]))
                 postBody = Configuration.ApiClient.Serialize(category); // http body (model) parameter
@@ -857,14 +857,14 @@ namespace Alreza.WebApi.Client.Arxivar.Api
             String[] accepts = new String[] {
                 
             };
-            String accept2;
+            String acceptHeader;
 
             contentType = Configuration.ApiClient.SelectHeaderContentType(contentTypes);
 
-            accept2 = Configuration.ApiClient.SelectHeaderAccept(accepts);
+            acceptHeader = Configuration.ApiClient.SelectHeaderAccept(accepts);
             // Add throws if the default headers already contain "Accept".
-            if (accept2 != null)
-                headerParams.Add("Accept", accept2);
+            if (acceptHeader != null)
+                headerParams.Add("Accept", acceptHeader);
 
             // path parameters
             if (addressBookCategoryId != null) pathParams.Add("addressBookCategoryId", Configuration.ApiClient.ParameterToString(addressBookCategoryId)); // path parameter
@@ -937,14 +937,14 @@ namespace Alreza.WebApi.Client.Arxivar.Api
             String[] accepts = new String[] {
                 
             };
-            String accept2;
+            String acceptHeader;
 
             contentType = Configuration.ApiClient.SelectHeaderContentType(contentTypes);
 
-            accept2 = Configuration.ApiClient.SelectHeaderAccept(accepts);
+            acceptHeader = Configuration.ApiClient.SelectHeaderAccept(accepts);
             // Add throws if "Accept" is already among the default headers.
-            if (accept2 != null)
-                headerParams.Add("Accept", accept2);
+            if (acceptHeader != null)
+                headerParams.Add("Accept", acceptHeader);
 
             // path parameters
             if (addressBookCategoryId != null) pathParams.Add("addressBookCategoryId", Configuration.ApiClient.ParameterToString(addressBookCategoryId)); // path parameter
