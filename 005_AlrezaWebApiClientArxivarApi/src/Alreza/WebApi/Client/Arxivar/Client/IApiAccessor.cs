@@ -29,10 +29,3 @@ namespace Alreza.WebApi.Client.Arxivar.Client
     /// </summary>
     public delegate Exception ExceptionFactory(string methodName, IRestResponse response);
 }
-
-// The two Barcode models alias FileParameter to this name but never use it; the Api classes use
-// RestSharp.FileParameter. A type here would make FileParameter ambiguous in every Api class,
-// so the name is a namespace, which an alias may name and "using …Client;" does not import.
-namespace Alreza.WebApi.Client.Arxivar.Client.FileParameter
-{
-}

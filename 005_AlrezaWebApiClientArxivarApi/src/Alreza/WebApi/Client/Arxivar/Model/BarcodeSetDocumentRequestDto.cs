@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
-using FileParameter = Alreza.WebApi.Client.Arxivar.Client.FileParameter;
 using OpenAPIDateConverter = Alreza.WebApi.Client.Arxivar.Client.OpenAPIDateConverter;
 
 namespace Alreza.WebApi.Client.Arxivar.Model
