@@ -13,8 +13,7 @@ namespace Alreza.Utility
             using (MemoryStream memStream = new MemoryStream(data))
             {
                 BinaryFormatter formatter = new BinaryFormatter();
-                T obj = (T)formatter.Deserialize(memStream);
-                return obj;
+                return (T)formatter.Deserialize(memStream);
             }
         }
 
@@ -24,8 +23,7 @@ namespace Alreza.Utility
             {
                 BinaryFormatter formatter = new BinaryFormatter();
                 formatter.Serialize(ms, obj);
-                var data = ms.ToArray();
-                return data;
+                return ms.ToArray();
             }
         }
     }

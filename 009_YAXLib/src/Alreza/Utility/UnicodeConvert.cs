@@ -120,8 +120,7 @@ namespace Alreza.Utility
             {
                 // The first attempt deserializes the raw string. Only an InvalidOperationException
                 // triggers the retry below; any other failure goes straight to the outer catch.
-                var tResult = From_ByteArray_To_Object_unsafe(From_String_To_ByteArray(oggetto), objectType);
-                return tResult;
+                return From_ByteArray_To_Object_unsafe(From_String_To_ByteArray(oggetto), objectType);
             }
             catch (InvalidOperationException)
             {
@@ -131,8 +130,7 @@ namespace Alreza.Utility
                     // converting, and it uses Alreza.Utility.Convert rather than this class. If
                     // this second attempt also fails, the exception is wrapped with the same
                     // prefix as the outer catch.
-                    var tResult = Alreza.Utility.Convert.From_ByteArray_To_Object(Alreza.Utility.Convert.From_String_To_ByteArray(oggetto.KeepOnlyValidCharForDataTable()), objectType);
-                    return tResult;
+                    return Alreza.Utility.Convert.From_ByteArray_To_Object(Alreza.Utility.Convert.From_String_To_ByteArray(oggetto.KeepOnlyValidCharForDataTable()), objectType);
                 }
                 catch (Exception ex)
                 {
@@ -361,8 +359,7 @@ namespace Alreza.Utility
                 tXmlSerializer.Serialize(tXmlTextWriter, oggetto);
                 // BaseStream is the tMemoryStream created above, so the bytes are UTF-8 XML
                 // exactly as the serializer wrote them.
-                var resArray = ((MemoryStream)tXmlTextWriter.BaseStream).ToArray();
-                return resArray;
+                return ((MemoryStream)tXmlTextWriter.BaseStream).ToArray();
             }
             catch (Exception Err)
             {
@@ -392,8 +389,7 @@ namespace Alreza.Utility
 
                 XmlSerializer tXmlSerializer = new XmlSerializer(objectType);
                 XmlReader tXmlReader = XmlReader.Create(new MemoryStream(struttura), new XmlReaderSettings { CheckCharacters = false });
-                object oggetto = tXmlSerializer.Deserialize(tXmlReader);
-                return oggetto;
+                return tXmlSerializer.Deserialize(tXmlReader);
 
             }
             catch (Exception ex)
@@ -422,8 +418,7 @@ namespace Alreza.Utility
 
             XmlSerializer tXmlSerializer = new XmlSerializer(objectType);
             XmlReader tXmlReader = XmlReader.Create(new MemoryStream(struttura), new XmlReaderSettings { CheckCharacters = false });
-            object oggetto = tXmlSerializer.Deserialize(tXmlReader);
-            return oggetto;
+            return tXmlSerializer.Deserialize(tXmlReader);
         }
 
         /// <summary>
