@@ -24,7 +24,7 @@ namespace Alreza.Utility.Hash
         /// </summary>
         public String HashFromString(String inputString)
         {
-            // step 1, calculate MD5 hash from input
+            // MD5 of the input
             using (MD5 md5 = new MD5CryptoServiceProvider())
                 return BitConverter.ToString(md5.ComputeHash(Encoding.Default.GetBytes(inputString)));
 
@@ -37,7 +37,7 @@ namespace Alreza.Utility.Hash
         /// </summary>
         public String HashFromStringUnicode(String inputString)
         {
-            // step 1, calculate MD5 hash from input
+            // MD5 of the input
             using (MD5 md5 = new MD5CryptoServiceProvider())
                 return BitConverter.ToString(md5.ComputeHash(Encoding.UTF8.GetBytes(inputString)));
 
