@@ -50,33 +50,33 @@ namespace Websuite2Server
         {
             var df = new DatiFattureRoutes();
             server.Store.AddAooRoutes(server, "datifatture");
-            const string D = "datifatture/datifatture/", N = "datifatture/datifatturenotifiche/";
+            const string DatiFatture = "datifatture/datifatture/", DatiFattureNotifiche = "datifatture/datifatturenotifiche/";
 
-            server.Add(D + "caricadatifatture", c => df.Carica(c, c.Store.Aoo(c.User, c.Id(0)), null));
-            server.Add(D + "caricadatifattureuo", c =>
+            server.Add(DatiFatture + "caricadatifatture", c => df.Carica(c, c.Store.Aoo(c.User, c.Id(0)), null));
+            server.Add(DatiFatture + "caricadatifattureuo", c =>
             {
                 var aoo = c.Store.Aoo(c.User, c.Id(0));
                 return df.Carica(c, aoo, c.Store.Uo(aoo, c.Id(1)));
             });
-            server.Add(D + "countdatifattureelenco", c => df.Elenco(c, null).Count());
-            server.Add(D + "countdatifattureelencouo", c => df.Elenco(c, c.Id(1)).Count());
-            server.Add(D + "getdatifattureelenco", c => new { datiFatture = c.Page(df.Elenco(c, null), out var n), resultCount = n });
-            server.Add(D + "getdatifattureelencouo", c => new { datiFatture = c.Page(df.Elenco(c, c.Id(1)), out var n), resultCount = n });
-            server.Add(D + "getdatifatturefile", c =>
+            server.Add(DatiFatture + "countdatifattureelenco", c => df.Elenco(c, null).Count());
+            server.Add(DatiFatture + "countdatifattureelencouo", c => df.Elenco(c, c.Id(1)).Count());
+            server.Add(DatiFatture + "getdatifattureelenco", c => new { datiFatture = c.Page(df.Elenco(c, null), out var n), resultCount = n });
+            server.Add(DatiFatture + "getdatifattureelencouo", c => new { datiFatture = c.Page(df.Elenco(c, c.Id(1)), out var n), resultCount = n });
+            server.Add(DatiFatture + "getdatifatturefile", c =>
             {
                 var d = df.FindDeposito(c, c.Id(0));
                 return new FileAnswer(d.File, d.NomeFile, "application/xml");
             });
-            server.Add(D + "annullamentodatifattureuo", c => df.Annulla(c));
-            server.Add(D + "rettificadatifatturauo", c => df.Rettifica(c));
+            server.Add(DatiFatture + "annullamentodatifattureuo", c => df.Annulla(c));
+            server.Add(DatiFatture + "rettificadatifatturauo", c => df.Rettifica(c));
 
-            server.Add(N + "countnotifichedf", c => df.FindDeposito(c, c.Id(0)).Stati.Count);
-            server.Add(N + "getnotificadf", c =>
+            server.Add(DatiFattureNotifiche + "countnotifichedf", c => df.FindDeposito(c, c.Id(0)).Stati.Count);
+            server.Add(DatiFattureNotifiche + "getnotificadf", c =>
             {
                 var d = df.FindDeposito(c, c.Id(0));
                 return NotificaDF(d, d.Evento(c.Id(1)));
             });
-            server.Add(N + "getnotifichedf", c =>
+            server.Add(DatiFattureNotifiche + "getnotifichedf", c =>
             {
                 var d = df.FindDeposito(c, c.Id(0));
                 return new { notifiche = c.Page(d.Stati.Select(e => NotificaDF(d, e)), out var n), resultCount = n };
@@ -85,13 +85,13 @@ namespace Websuite2Server
             df.AddTrasmissioni(server, "DTE", "datifatture/datifattureemesse/", "emesse", "datifattureemessenotifiche/", "dfe", "filtriAvanzatiDatiFattureEmesse");
             df.AddTrasmissioni(server, "DTR", "datifatture/datifatturericevute/", "ricevute", "datifatturericevutenotifiche/", "dfr", "FiltriAvanzatiDatiFattureRicevute");
 
-            const string A = "datifatture/datifattureannullamenti/", AN = "datifatture/datifattureannullamentonotifiche/";
-            server.Add(A + "countdatifattureannullamenti", c => df.Annullamenti(c, null).Count());
-            server.Add(A + "countdatifattureannullamentiuo", c => df.Annullamenti(c, c.Id(1)).Count());
-            server.Add(A + "getdatifattureannullamentielenco", c => new { datiFatture = c.Page(df.Annullamenti(c, null), out var n), resultCount = n });
-            server.Add(A + "getdatifattureannullamentielencouo", c => new { datiFatture = c.Page(df.Annullamenti(c, c.Id(1)), out var n), resultCount = n });
-            server.Add(A + "getdatifattureannullamentifile", c => File(df.FindTrasmissione(c, c.Id(0), "ANN")));
-            df.AddNotifiche(server, "ANN", AN, "countnotifiche", "getnotifica", "getnotificafile", "getnotifiche", "getnotifichebyposizione", "getnotifichefile");
+            const string DatiFattureAnnullamenti = "datifatture/datifattureannullamenti/", DatiFattureAnnullamentoNotifiche = "datifatture/datifattureannullamentonotifiche/";
+            server.Add(DatiFattureAnnullamenti + "countdatifattureannullamenti", c => df.Annullamenti(c, null).Count());
+            server.Add(DatiFattureAnnullamenti + "countdatifattureannullamentiuo", c => df.Annullamenti(c, c.Id(1)).Count());
+            server.Add(DatiFattureAnnullamenti + "getdatifattureannullamentielenco", c => new { datiFatture = c.Page(df.Annullamenti(c, null), out var n), resultCount = n });
+            server.Add(DatiFattureAnnullamenti + "getdatifattureannullamentielencouo", c => new { datiFatture = c.Page(df.Annullamenti(c, c.Id(1)), out var n), resultCount = n });
+            server.Add(DatiFattureAnnullamenti + "getdatifattureannullamentifile", c => File(df.FindTrasmissione(c, c.Id(0), "ANN")));
+            df.AddNotifiche(server, "ANN", DatiFattureAnnullamentoNotifiche, "countnotifiche", "getnotifica", "getnotificafile", "getnotifiche", "getnotifichebyposizione", "getnotifichefile");
         }
 
         private void AddTrasmissioni(Server server, string tipo, string r, string name, string notifiche, string suffix, string filtriField)

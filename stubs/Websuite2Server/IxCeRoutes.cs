@@ -137,7 +137,7 @@ namespace Websuite2Server
         {
             var ce = new IxCeRoutes(server.Store);
             server.Store.AddAooRoutes(server, "ixce");
-            const string V = "ixce/versamenti/", VA = "ixce/versamentiaoos/", D = "ixce/documentiversamenti/", S = "ixce/sezionaliivaaoos/";
+            const string Versamenti = "ixce/versamenti/", VersamentiAoos = "ixce/versamentiaoos/", DocumentiVersamenti = "ixce/documentiversamenti/", SezionaliIvaAoos = "ixce/sezionaliivaaoos/";
 
             // classes
             server.Add("ixce/classiconservazionesistema/getclassisistema", c => ce.Classi(c, ce._seed.Classi.Where(k => ce.Modello(c, k))));
@@ -165,46 +165,46 @@ namespace Websuite2Server
             });
 
             // deposits
-            server.Add(VA + "creaversamento", c =>
+            server.Add(VersamentiAoos + "creaversamento", c =>
             {
                 var aoo = c.Store.Aoo(c.User, c.Id(0));
                 return ce.Crea(c, aoo, null, ce.ClasseAoo(aoo, c.Id(1)));
             });
-            server.Add(VA + "creaversamentouo", c =>
+            server.Add(VersamentiAoos + "creaversamentouo", c =>
             {
                 var aoo = c.Store.Aoo(c.User, c.Id(0));
                 return ce.Crea(c, aoo, c.Store.Uo(aoo, c.Id(1)), ce.ClasseAoo(aoo, c.Id(2)));
             });
-            server.Add(VA + "getversamentiaoos", c => ce.Versamenti(c, null));
-            server.Add(VA + "getversamentiaoosuo", c => ce.Versamenti(c, c.Id(1)));
-            server.Add(V + "getversamento", c => Response(ce.Find(c)));
-            server.Add(V + "getstatoversamento", c => new { stato = StatoInfo(ce.Find(c).Stati.Last()) });
-            server.Add(V + "elencostativersamento", c =>
+            server.Add(VersamentiAoos + "getversamentiaoos", c => ce.Versamenti(c, null));
+            server.Add(VersamentiAoos + "getversamentiaoosuo", c => ce.Versamenti(c, c.Id(1)));
+            server.Add(Versamenti + "getversamento", c => Response(ce.Find(c)));
+            server.Add(Versamenti + "getstatoversamento", c => new { stato = StatoInfo(ce.Find(c).Stati.Last()) });
+            server.Add(Versamenti + "elencostativersamento", c =>
             {
                 var stati = ce.Find(c).Stati.Select(StatoInfo);
                 return new { stati = string.Equals(c.Q("sortDirection"), "desc", StringComparison.OrdinalIgnoreCase) ? stati.Reverse() : stati };
             });
-            server.Add(V + "rinominaversamento", c =>
+            server.Add(Versamenti + "rinominaversamento", c =>
             {
                 var v = ce.Find(c);
                 v.Descrizione = (string)c.Body?["descrizione"] ?? throw new StubException(400, "descrizione è obbligatoria");
                 return null;
             });
-            server.Add(V + "apriversamento", c => ce.Passa(c, new[] { "CHIUSO" }, "APERTO"));
-            server.Add(V + "chiudiversamento", c => ce.Passa(c, new[] { "APERTO" }, "CHIUSO"));
-            server.Add(V + "eliminaversamento", c =>
+            server.Add(Versamenti + "apriversamento", c => ce.Passa(c, new[] { "CHIUSO" }, "APERTO"));
+            server.Add(Versamenti + "chiudiversamento", c => ce.Passa(c, new[] { "APERTO" }, "CHIUSO"));
+            server.Add(Versamenti + "eliminaversamento", c =>
             {
                 var v = ce.Find(c);
                 if (v.Stato == "CHIUSO") throw new StubException(409, "Il versamento " + v.Identificativo + " è chiuso");
                 ce._versamenti.Remove(v);
                 return null;
             });
-            server.Add(V + "downloadindiceversamento", c =>
+            server.Add(Versamenti + "downloadindiceversamento", c =>
             {
                 var v = ce.Chiuso(c);
                 return new FileAnswer(Indice(v), "IndiceVersamento_" + v.Identificativo + ".xml", "application/xml");
             });
-            server.Add(V + "downloadrapportoversamento", c =>
+            server.Add(Versamenti + "downloadrapportoversamento", c =>
             {
                 var v = ce.Chiuso(c);
                 var rapporto = new XElement("RapportoVersamento", new XElement("Versamento", v.Identificativo), new XElement("Descrizione", v.Descrizione),
@@ -212,59 +212,59 @@ namespace Websuite2Server
                     new XElement("ImprontaIndice", Convert.ToHexString(SHA256.HashData(Indice(v))).ToLowerInvariant()));
                 return new FileAnswer(Encoding.UTF8.GetBytes(rapporto.ToString()), "RapportoVersamento_" + v.Identificativo + ".xml", "application/xml");
             });
-            server.Add(V + "getconfcampimetadatidocumentoversamento", c => new { campiMetadati = Campi(ce.Find(c).Classe) });
-            server.Add(V + "getestensionidocumentiversamento", c => new { estensioni = ce.Find(c).Classe.Estensioni });
+            server.Add(Versamenti + "getconfcampimetadatidocumentoversamento", c => new { campiMetadati = Campi(ce.Find(c).Classe) });
+            server.Add(Versamenti + "getestensionidocumentiversamento", c => new { estensioni = ce.Find(c).Classe.Estensioni });
 
             // documents
-            server.Add(D + "aggiungidocumento", c => ce.AggiungiDocumento(c));
-            server.Add(D + "aggiungiprofilodocumento", c =>
+            server.Add(DocumentiVersamenti + "aggiungidocumento", c => ce.AggiungiDocumento(c));
+            server.Add(DocumentiVersamenti + "aggiungiprofilodocumento", c =>
             {
                 var d = ce.Doc(ce.Aperto(c), c.Id(1));
                 var p = new Profilo { Identificativo = d.Profili.Select(x => x.Identificativo).DefaultIfEmpty().Max() + 1, Campi = Metadati(c.Body?["campiMetadati"]) };
                 d.Profili.Add(p);
                 return new { identificativo = p.Identificativo };
             });
-            server.Add(D + "elencodocumentiversamento", c => ce.Documenti(c, (v, d) => new[] { DocumentoInfo(d) }));
-            server.Add(D + "elencoprofilidocumentiversamento", c => ce.Documenti(c, (v, d) => d.Profili.Select(p => (object)new
+            server.Add(DocumentiVersamenti + "elencodocumentiversamento", c => ce.Documenti(c, (v, d) => new[] { DocumentoInfo(d) }));
+            server.Add(DocumentiVersamenti + "elencoprofilidocumentiversamento", c => ce.Documenti(c, (v, d) => d.Profili.Select(p => (object)new
             {
                 stato = "PRESOINCARICO", identificativo = d.Identificativo, nomeFile = d.NomeFile, utente = Deposito.UtenteInfo(d.Utente), dataStato = d.Data,
                 campiMetadatiSistema = Hash(d), profiloDocumento = ProfiloInfo(p), numeroAllegati = d.Allegati.Count
             })));
-            server.Add(D + "elencoprofilidocumentoversamento", c =>
+            server.Add(DocumentiVersamenti + "elencoprofilidocumentoversamento", c =>
             {
                 var d = ce.Doc(ce.Find(c), c.Id(1));
                 return new { campiMetadatiSistema = Hash(d), profiliDocumento = d.Profili.Select(ProfiloInfo) };
             });
-            server.Add(D + "getprofilodocumentoversamento", c =>
+            server.Add(DocumentiVersamenti + "getprofilodocumentoversamento", c =>
             {
                 var d = ce.Doc(ce.Find(c), c.Id(1));
                 return new { campiMetadatiSistema = Hash(d), profiloDocumento = ProfiloInfo(Prof(d, c.Id(2))) };
             });
-            server.Add(D + "eliminaprofilodocumento", c =>
+            server.Add(DocumentiVersamenti + "eliminaprofilodocumento", c =>
             {
                 var d = ce.Doc(ce.Aperto(c), c.Id(1));
                 d.Profili.Remove(Prof(d, c.Id(2)));
                 return null;
             });
-            server.Add(D + "eliminadocumento", c =>
+            server.Add(DocumentiVersamenti + "eliminadocumento", c =>
             {
                 var v = ce.Aperto(c);
                 v.Documenti.Remove(ce.Doc(v, c.Id(1)));
                 return null;
             });
-            server.Add(D + "downloadfiledocumento", c =>
+            server.Add(DocumentiVersamenti + "downloadfiledocumento", c =>
             {
                 var d = ce.Doc(ce.Find(c), c.Id(1));
                 return new FileAnswer(d.Content, d.NomeFile, "application/octet-stream");
             });
-            server.Add(D + "aggiungiallegato", c =>
+            server.Add(DocumentiVersamenti + "aggiungiallegato", c =>
             {
                 var d = ce.Doc(ce.Aperto(c), c.Id(1));
                 var a = ce.Ricevi(c);
                 d.Allegati.Add(a);
                 return new { identificativo = a.Identificativo };
             });
-            server.Add(D + "elencoallegatidocumento", c =>
+            server.Add(DocumentiVersamenti + "elencoallegatidocumento", c =>
             {
                 var d = ce.Doc(ce.Find(c), c.Id(1));
                 var rows = c.Page(d.Allegati.Select(a => (object)new
@@ -274,12 +274,12 @@ namespace Websuite2Server
                 }), out var n);
                 return new { allegati = rows, resultCount = n };
             });
-            server.Add(D + "downloadfileallegato", c =>
+            server.Add(DocumentiVersamenti + "downloadfileallegato", c =>
             {
                 var a = ce.Allegato(ce.Find(c), c.Id(1));
                 return new FileAnswer(a.Content, a.NomeFile, "application/octet-stream");
             });
-            server.Add(D + "eliminaallegato", c =>
+            server.Add(DocumentiVersamenti + "eliminaallegato", c =>
             {
                 var v = ce.Aperto(c);
                 var a = ce.Allegato(v, c.Id(1));
@@ -348,19 +348,19 @@ namespace Websuite2Server
             });
 
             // VAT registers
-            server.Add(S + "gettipiregolesezionaliiva", c => new { tipi = new[] { new { tipo = "SEMPLICE" }, new { tipo = "REGULAREXPRESSION" } } });
-            server.Add(S + "salvasezionaleiva", c =>
+            server.Add(SezionaliIvaAoos + "gettipiregolesezionaliiva", c => new { tipi = new[] { new { tipo = "SEMPLICE" }, new { tipo = "REGULAREXPRESSION" } } });
+            server.Add(SezionaliIvaAoos + "salvasezionaleiva", c =>
             {
                 var aoo = c.Store.Aoo(c.User, c.Id(0));
                 return ce.SalvaSezionale(c, aoo, null, ce.ClasseAoo(aoo, c.Id(1)));
             });
-            server.Add(S + "salvasezionaleivauo", c =>
+            server.Add(SezionaliIvaAoos + "salvasezionaleivauo", c =>
             {
                 var aoo = c.Store.Aoo(c.User, c.Id(0));
                 return ce.SalvaSezionale(c, aoo, c.Store.Uo(aoo, c.Id(1)), ce.ClasseAoo(aoo, c.Id(2)));
             });
-            server.Add(S + "getsezionaleiva", c => SezionaleInfo(ce.FindSezionale(c)));
-            server.Add(S + "updatesezionaleiva", c =>
+            server.Add(SezionaliIvaAoos + "getsezionaleiva", c => SezionaleInfo(ce.FindSezionale(c)));
+            server.Add(SezionaliIvaAoos + "updatesezionaleiva", c =>
             {
                 var s = ce.FindSezionale(c);
                 s.Descrizione = (string)c.Body?["descrizione"] ?? s.Descrizione;
@@ -368,19 +368,19 @@ namespace Websuite2Server
                 s.Regola = Valida(s.TipoRegola, (string)c.Body?["regola"] ?? s.Regola);
                 return null;
             });
-            server.Add(S + "attivasezionaleiva", c =>
+            server.Add(SezionaliIvaAoos + "attivasezionaleiva", c =>
             {
                 var s = ce.FindSezionale(c);
                 s.Attivo = c.QBool("attivo") ?? throw new StubException(400, "attivo è obbligatorio");
                 if (s.Attivo) s.AttivoDa = DateTime.Now;
                 return null;
             });
-            server.Add(S + "getsezionaliivaaoos", c => ce.Sezionali(c, null, null));
-            server.Add(S + "getsezionaliivaaoosbyclasse", c => ce.Sezionali(c, null, c.Id(1)));
-            server.Add(S + "getsezionaliivaaoosuo", c => ce.Sezionali(c, c.Id(1), null));
-            server.Add(S + "getsezionaliivaaoosuobyclasse", c => ce.Sezionali(c, c.Id(1), c.Id(2)));
-            server.Add(S + "validaregolasemplice", c => new { success = RegolaValida((string)c.Body?["regola"]) });
-            server.Add(S + "calcolaregolasemplice", c =>
+            server.Add(SezionaliIvaAoos + "getsezionaliivaaoos", c => ce.Sezionali(c, null, null));
+            server.Add(SezionaliIvaAoos + "getsezionaliivaaoosbyclasse", c => ce.Sezionali(c, null, c.Id(1)));
+            server.Add(SezionaliIvaAoos + "getsezionaliivaaoosuo", c => ce.Sezionali(c, c.Id(1), null));
+            server.Add(SezionaliIvaAoos + "getsezionaliivaaoosuobyclasse", c => ce.Sezionali(c, c.Id(1), c.Id(2)));
+            server.Add(SezionaliIvaAoos + "validaregolasemplice", c => new { success = RegolaValida((string)c.Body?["regola"]) });
+            server.Add(SezionaliIvaAoos + "calcolaregolasemplice", c =>
             {
                 string regola = (string)c.Body?["regola"], valore = (string)c.Body?["valore"];
                 if (!RegolaValida(regola)) return new { success = false, valore = (string)null };

@@ -16,64 +16,64 @@ namespace Websuite2Server
         {
             var lq = new LiquidazioneIvaRoutes();
             server.Store.AddAooRoutes(server, "liquidazioneiva");
-            const string L = "liquidazioneiva/liquidazioniiva/", N = "liquidazioneiva/liquidazioniivanotifiche/";
-            const string T = "liquidazioneiva/liquidazioniivatrasmissione/", TN = "liquidazioneiva/liquidazioniivatrasmissionenotifiche/";
+            const string LiquidazioniIva = "liquidazioneiva/liquidazioniiva/", LiquidazioniIvaNotifiche = "liquidazioneiva/liquidazioniivanotifiche/";
+            const string LiquidazioniIvaTrasmissione = "liquidazioneiva/liquidazioniivatrasmissione/", LiquidazioniIvaTrasmissioneNotifiche = "liquidazioneiva/liquidazioniivatrasmissionenotifiche/";
 
-            server.Add(L + "caricaliquidazioneiva", c =>
+            server.Add(LiquidazioniIva + "caricaliquidazioneiva", c =>
             {
                 var d = Deposito.FromBody<Deposito>(c, "liquidazIvaFile", c.Store.Aoo(c.User, c.Id(0)), null);
                 lq._liquidazioni.Add(d);
                 return new { liquidazIva = Info(d) };
             });
-            server.Add(L + "countliquidazioniivaelenco", c => lq.Elenco(c).Count());
-            server.Add(L + "getelencoliquidazioniiva", c =>
+            server.Add(LiquidazioniIva + "countliquidazioniivaelenco", c => lq.Elenco(c).Count());
+            server.Add(LiquidazioniIva + "getelencoliquidazioniiva", c =>
             {
                 var rows = c.Page(lq.Elenco(c), out var count);
                 return new { liquidazioniIva = rows, resultCount = count };
             });
-            server.Add(L + "getfileliquidazioniiva", c =>
+            server.Add(LiquidazioniIva + "getfileliquidazioniiva", c =>
             {
                 var d = lq.Find(c, c.Id(0));
                 return new FileAnswer(d.File, d.NomeFile, "application/xml");
             });
 
-            server.Add(N + "countnotifiche", c => lq.Find(c, c.Id(0)).Stati.Count);
-            server.Add(N + "getnotifica", c =>
+            server.Add(LiquidazioniIvaNotifiche + "countnotifiche", c => lq.Find(c, c.Id(0)).Stati.Count);
+            server.Add(LiquidazioniIvaNotifiche + "getnotifica", c =>
             {
                 var d = lq.Find(c, c.Id(0));
                 return Notifica(d, d.Evento(c.Id(1)));
             });
-            server.Add(N + "getnotifiche", c =>
+            server.Add(LiquidazioniIvaNotifiche + "getnotifiche", c =>
             {
                 var d = lq.Find(c, c.Id(0));
                 var rows = c.Page(d.Stati.Select(e => Notifica(d, e)), out var count);
                 return new { notifiche = rows, resultCount = count };
             });
 
-            server.Add(T + "countliquidazioniivatrasmissione", c => lq.Trasmissioni(c).Count());
-            server.Add(T + "getliquidazioniivatrasmissioneelenco", c =>
+            server.Add(LiquidazioniIvaTrasmissione + "countliquidazioniivatrasmissione", c => lq.Trasmissioni(c).Count());
+            server.Add(LiquidazioniIvaTrasmissione + "getliquidazioniivatrasmissioneelenco", c =>
             {
                 var rows = c.Page(lq.Trasmissioni(c), out var count);
                 return new { liquidazioniIva = rows, resultCount = count };
             });
-            server.Add(T + "getfileliquidazioniivatrasmissione", c =>
+            server.Add(LiquidazioniIvaTrasmissione + "getfileliquidazioniivatrasmissione", c =>
             {
                 var d = lq.Find(c, c.Id(0));
                 return new FileAnswer(d.File, d.NomeFile, "application/xml");
             });
 
-            server.Add(TN + "countnotifiche", c => lq.StatiTrasmissione(c).Count());
-            server.Add(TN + "getnotifica", c =>
+            server.Add(LiquidazioniIvaTrasmissioneNotifiche + "countnotifiche", c => lq.StatiTrasmissione(c).Count());
+            server.Add(LiquidazioniIvaTrasmissioneNotifiche + "getnotifica", c =>
             {
                 var d = lq.Find(c, c.Id(0));
                 return NotificaTrasmissione(d, d.Evento(c.Id(1)));
             });
-            server.Add(TN + "getnotificafile", c =>
+            server.Add(LiquidazioniIvaTrasmissioneNotifiche + "getnotificafile", c =>
             {
                 var e = lq.Find(c, c.Id(0)).Evento(c.Id(1));
                 return new FileAnswer(e.File, e.NomeFile, "application/xml");
             });
-            server.Add(TN + "getnotifiche", c =>
+            server.Add(LiquidazioniIvaTrasmissioneNotifiche + "getnotifiche", c =>
             {
                 var d = lq.Find(c, c.Id(0));
                 var rows = c.Page(lq.StatiTrasmissione(c).Select(e => NotificaTrasmissione(d, e)), out var count);
