@@ -676,13 +676,13 @@ namespace Alreza.Websuite2.Connector.Services
             List<RiFiltriFatturaRicezioneRicerca> filtri = new List<RiFiltriFatturaRicezioneRicerca>();
             RiFiltroFatturaRicezioneRicerca filtro = new RiFiltroFatturaRicezioneRicerca(
                 RiFiltroFatturaRicezioneRicerca.FieldEnum.IDENTIFICATIVO, identificativoFatturaInRicezione);
-            RiFiltriFatturaRicezioneRicerca filti2 = new RiFiltriFatturaRicezioneRicerca(
+            RiFiltriFatturaRicezioneRicerca gruppoFiltri = new RiFiltriFatturaRicezioneRicerca(
                 new List<RiFiltroFatturaRicezioneRicerca>
                 {
                     filtro
                 }
                 );
-            filtri.Add(filti2);
+            filtri.Add(gruppoFiltri);
             RiCriteriRicercaFattureRicezione criteri = new RiCriteriRicercaFattureRicezione
             {
                 FiltriAvanzati = filtri
