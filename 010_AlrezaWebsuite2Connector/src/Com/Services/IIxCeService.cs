@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 
-using Alreza.Websuite2.Connector.Com.Services.Commons;
-using Alreza.Websuite2.Connector.Com.Services.Models;
 
 namespace Alreza.Websuite2.Connector.Com.Services
 {

@@ -1,7 +1,6 @@
 #pragma warning disable 1591 // Disable warnings relative to missing documentation on public types or members
 namespace Alreza.Websuite2.Connector.Com.Services
 {
-    using Alreza.Websuite2.Business.Models.RegistroUnico;
     
      /// <summary>
      /// Nullable wrapper for the transmission processing state. DispIds 1 to 3 are the fixed

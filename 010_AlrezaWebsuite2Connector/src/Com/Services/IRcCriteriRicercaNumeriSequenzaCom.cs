@@ -1,7 +1,6 @@
 #pragma warning disable 1591 // Disable warnings relative to missing documentation on public types or members
 namespace Alreza.Websuite2.Connector.Com.Services
 {
-    using Alreza.Websuite2.Data.BusinessModels;
 
  
 

@@ -1,11 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-using Alreza.Websuite2.Connector.Com.Adapters;
-using Alreza.Websuite2.Connector.IxCe.Interfaces;
-using Alreza.Websuite2.Connector.IxCe.SerializationTypes;
 using Alreza.Websuite2.Connector.IxCe.Model;
-using Alreza.Websuite2.Connector.Services.Extension;
 
 namespace Alreza.Websuite2.Connector.Com.Services
 {

@@ -3,8 +3,6 @@ namespace Alreza.Websuite2.Connector.Com.Services
 	using Guid = System.Guid;
 	using System.Runtime.InteropServices;
 	using Alreza.Websuite2.Connector.Ix.Model;
-	using Alreza.Websuite2.Connector.Ix.Service;
-	using Alreza.Websuite2.Connector.Ix.Extensions;
 	using Task = System.Threading.Tasks.Task;
 
 	/// <summary>

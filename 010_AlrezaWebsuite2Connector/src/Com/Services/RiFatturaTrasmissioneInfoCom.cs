@@ -2,7 +2,6 @@ namespace Alreza.Websuite2.Connector.Com.Services {
     using System;
     using System.Collections.Generic;
     using System.Runtime.InteropServices;
-    using Alreza.Websuite2.Connector.Com.Services.Exput;
     using IxModel=Alreza.Websuite2.Connector.Ix.Model;
     
     

@@ -1,7 +1,6 @@
 namespace Alreza.Websuite2.Connector.Com.Services {
     using System;
     using System.Runtime.InteropServices;
-    using Alreza.Websuite2.Connector.Com.Services.Exput;
     using IxModel=Alreza.Websuite2.Connector.Ix.Model;
     
     

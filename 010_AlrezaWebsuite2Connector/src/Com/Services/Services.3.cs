@@ -1,27 +1,14 @@
 namespace Alreza.Websuite2.Connector.Com.Services {
     using System.Web;
-    using System.Web.Security;
     using System.Collections.Concurrent;
     using System.IO.Compression;
     using System.Runtime.Serialization;
-    using System.ServiceModel;
-    using System.ServiceModel.Web;
-    using System.ServiceModel.Description;
     using System.Runtime.InteropServices;
-    using System.ServiceModel.Activation;
     using System.Xml.Serialization;
     using Newtonsoft.Json.Linq;
     using Alreza.Websuite2;
     using Alreza.Websuite2.Connector;
     using Services = Alreza.Websuite2.Connector.Services;
-    using Alreza.Websuite2.Connector.Reporting;
-    using Alreza.Websuite2.Connector.ComCommon;
-    using Alreza.Websuite2.Connector.Rendering;
-    using rendering = Alreza.Websuite2.Connector.Rendering;
-    using parsing = Alreza.Websuite2.Connector.Rendering.Parsing;
-    using Grid = Alreza.Websuite2.Connector.Rendering.Constructs;
-    using actions = Alreza.Websuite2.Actions;
-    using Alreza.Websuite2.Utility;
     
     /// <summary>
     /// The EnumMember Value strings, not the member names or ordinals, are what a data-contract
