@@ -58,11 +58,11 @@ namespace Alreza.Websuite2.Connector.Com.Services
                 return null;
             }
             return new Alreza.Websuite2.Connector.IxCe.Model.RcAllegatoInfo(
-                        (string)value.Identificativo,
-                        (string)value.NomeFile,
+                        value.Identificativo,
+                        value.NomeFile,
                         (Alreza.Websuite2.Connector.IxCe.Model.RcUtenteInfo)value.Utente,
                         (System.Nullable<Alreza.Websuite2.Connector.IxCe.Model.RcAllegatoInfo.StatoEnum>)value.Stato,
-                        (string)value.ExtraInfoStato,
+                        value.ExtraInfoStato,
                         (System.Nullable<System.DateTime>)value.DataStato,
                         (System.Nullable<Alreza.Websuite2.Connector.IxCe.Model.RcAllegatoInfo.ErroreEnum>)value.Errore,
                         (System.Collections.Generic.List<Alreza.Websuite2.Connector.IxCe.Model.RcCampoMetadatoAllegatoSistema>)value.CampiMetadatiSistema
@@ -70,10 +70,10 @@ namespace Alreza.Websuite2.Connector.Com.Services
             {
                 Stato = (System.Nullable<Alreza.Websuite2.Connector.IxCe.Model.RcAllegatoInfo.StatoEnum>)value.Stato,
                 Errore = (System.Nullable<Alreza.Websuite2.Connector.IxCe.Model.RcAllegatoInfo.ErroreEnum>)value.Errore,
-                Identificativo = (string)value.Identificativo,
-                NomeFile = (string)value.NomeFile,
+                Identificativo = value.Identificativo,
+                NomeFile = value.NomeFile,
                 Utente = (Alreza.Websuite2.Connector.IxCe.Model.RcUtenteInfo)value.Utente,
-                ExtraInfoStato = (string)value.ExtraInfoStato,
+                ExtraInfoStato = value.ExtraInfoStato,
                 DataStato = (System.Nullable<System.DateTime>)value.DataStato,
                 CampiMetadatiSistema = (System.Collections.Generic.List<Alreza.Websuite2.Connector.IxCe.Model.RcCampoMetadatoAllegatoSistema>)value.CampiMetadatiSistema,
             };

@@ -62,9 +62,9 @@ namespace Alreza.Websuite2.Connector.Com.Services
                 return null;
             }
             return new Alreza.Websuite2.Connector.IxCe.Model.RcAooInfo(
-                        (string)value.Identificativo,
-                        (string)value.Nome,
-                        (string)value.Descrizione,
+                        value.Identificativo,
+                        value.Nome,
+                        value.Descrizione,
                         (System.Nullable<bool>)value.Attiva,
                         (System.Nullable<System.DateTime>)value.AttivaDa,
                         (System.Nullable<System.DateTime>)value.AttivaA,
@@ -76,9 +76,9 @@ namespace Alreza.Websuite2.Connector.Com.Services
             {
                 Stato = (System.Nullable<Alreza.Websuite2.Connector.IxCe.Model.RcAooInfo.StatoEnum>)value.Stato,
                 Tipo = (System.Nullable<Alreza.Websuite2.Connector.IxCe.Model.RcAooInfo.TipoEnum>)value.Tipo,
-                Identificativo = (string)value.Identificativo,
-                Nome = (string)value.Nome,
-                Descrizione = (string)value.Descrizione,
+                Identificativo = value.Identificativo,
+                Nome = value.Nome,
+                Descrizione = value.Descrizione,
                 Attiva = (System.Nullable<bool>)value.Attiva,
                 AttivaDa = (System.Nullable<System.DateTime>)value.AttivaDa,
                 AttivaA = (System.Nullable<System.DateTime>)value.AttivaA,

@@ -51,17 +51,17 @@ namespace Alreza.Websuite2.Connector.Com.Services
                 return null;
             }
             return new Alreza.Websuite2.Connector.IxCe.Model.RcAooResponse(
-                        (string)value.Identificativo,
-                        (string)value.Nome,
-                        (string)value.Descrizione,
+                        value.Identificativo,
+                        value.Nome,
+                        value.Descrizione,
                         (System.Nullable<bool>)value.Attiva,
                         (System.Nullable<System.DateTime>)value.AttivaDa,
                         (System.Nullable<System.DateTime>)value.AttivaA
                     )
             {
-                Identificativo = (string)value.Identificativo,
-                Nome = (string)value.Nome,
-                Descrizione = (string)value.Descrizione,
+                Identificativo = value.Identificativo,
+                Nome = value.Nome,
+                Descrizione = value.Descrizione,
                 Attiva = (System.Nullable<bool>)value.Attiva,
                 AttivaDa = (System.Nullable<System.DateTime>)value.AttivaDa,
                 AttivaA = (System.Nullable<System.DateTime>)value.AttivaA,

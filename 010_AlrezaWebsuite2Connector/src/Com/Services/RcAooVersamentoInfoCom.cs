@@ -44,12 +44,12 @@ namespace Alreza.Websuite2.Connector.Com.Services
                 return null;
             }
             return new Alreza.Websuite2.Connector.IxCe.Model.RcAooVersamentoInfo(
-                        (string)value.Identificativo,
-                        (string)value.Nome
+                        value.Identificativo,
+                        value.Nome
                     )
             {
-                Identificativo = (string)value.Identificativo,
-                Nome = (string)value.Nome,
+                Identificativo = value.Identificativo,
+                Nome = value.Nome,
             };
         }
     

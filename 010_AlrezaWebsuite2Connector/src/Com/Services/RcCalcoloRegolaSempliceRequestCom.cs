@@ -44,12 +44,12 @@ namespace Alreza.Websuite2.Connector.Com.Services
                 return null;
             }
             return new Alreza.Websuite2.Connector.IxCe.Model.RcCalcoloRegolaSempliceRequest(
-                        (string)value.Regola,
-                        (string)value.Valore
+                        value.Regola,
+                        value.Valore
                     )
             {
-                Regola = (string)value.Regola,
-                Valore = (string)value.Valore,
+                Regola = value.Regola,
+                Valore = value.Valore,
             };
         }
     

@@ -47,11 +47,11 @@ namespace Alreza.Websuite2.Connector.Com.Services
             }
             return new Alreza.Websuite2.Connector.IxCe.Model.RcCalcoloRegolaSempliceResponse(
                         (System.Nullable<bool>)value.Success,
-                        (string)value.Valore
+                        value.Valore
                     )
             {
                 Success = (System.Nullable<bool>)value.Success,
-                Valore = (string)value.Valore,
+                Valore = value.Valore,
             };
         }
     
