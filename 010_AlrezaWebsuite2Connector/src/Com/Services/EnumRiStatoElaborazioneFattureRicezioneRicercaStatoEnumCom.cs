@@ -6,45 +6,55 @@ namespace Alreza.Websuite2.Connector.Com.Services
 
 {
 	/// <summary>
-	/// Matches the received-invoice status enum member for member, including the misspelled wire
-	/// name below.
+	/// Search filter for archiving and historicizing stages, numbered like the other short status
+	/// lists. A change to one of these lists should be applied to all of them, or filters and
+	/// results stop matching.
 	/// </summary>
 	[DataContract]
-    public enum EnumRiStatoFattureRicezioneRicercaStatoEnumCom
+    public enum EnumRiStatoElaborazioneFattureRicezioneRicercaStatoEnumCom
     {
 
 		[EnumMember(Value="PRESAINCARICO")]
 		PRESAINCARICO = 0,
 
 
-		[EnumMember(Value="ATTESAESITOPOSITIVO")]
-		ATTESAESITOPOSITIVO = 1,
+		[EnumMember(Value="ATTESACONSERVAZIONE")]
+		ATTESACONSERVAZIONE = 1,
 
 
-		[EnumMember(Value="NOTIFICAESITOPOSITIVO")]
-		NOTIFICAESITOPOSITIVO = 2,
+		[EnumMember(Value="ESECUZIONECONSERVAZIONE")]
+		ESECUZIONECONSERVAZIONE = 2,
 
 
-		[EnumMember(Value="NOTIFICAESITONEGATIVO")]
-		NOTIFICAESITONEGATIVO = 3,
+		[EnumMember(Value="CONSERVAZIONEEFFETTUATA")]
+		CONSERVAZIONEEFFETTUATA = 3,
 
 
-		[EnumMember(Value="ATTESAESITONEGATIVO")]
-		ATTESAESITONEGATIVO = 4,
+		[EnumMember(Value="CONSERVAZIONEFALLITA")]
+		CONSERVAZIONEFALLITA = 4,
 
 
-		[EnumMember(Value="NOTIFICASCARTOESITO")]
-		NOTIFICASCARTOESITO = 5,
+		[EnumMember(Value="CONSERVAZIONECONERRORI")]
+		CONSERVAZIONECONERRORI = 5,
 
 
-		/// <summary>
-		/// Misspelled wire name kept on purpose to match the service.
-		/// </summary>
-		[EnumMember(Value="NOTIFICADECORRENZATEMINI")]
-		NOTIFICADECORRENZATEMINI = 6,
+		[EnumMember(Value="ATTESASTORICIZZAZIONE")]
+		ATTESASTORICIZZAZIONE = 6,
 
 
-		[EnumMember(Value="INERRORE")]
-		INERRORE = 7,
+		[EnumMember(Value="ESECUZIONESTORICIZZAZIONE")]
+		ESECUZIONESTORICIZZAZIONE = 7,
+
+
+		[EnumMember(Value="STORICIZZAZIONEEFFETTUATA")]
+		STORICIZZAZIONEEFFETTUATA = 8,
+
+
+		[EnumMember(Value="STORICIZZAZIONEFALLITA")]
+		STORICIZZAZIONEFALLITA = 9,
+
+
+		[EnumMember(Value="STORICIZZAZIONECONERRORI")]
+		STORICIZZAZIONECONERRORI = 10,
     }
 }

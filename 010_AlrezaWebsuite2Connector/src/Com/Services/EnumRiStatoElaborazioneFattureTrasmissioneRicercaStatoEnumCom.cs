@@ -6,55 +6,49 @@ namespace Alreza.Websuite2.Connector.Com.Services
 
 {
 	/// <summary>
-	/// Search filter for archiving and historicizing stages, numbered like the other short status
-	/// lists. A change to one of these lists should be applied to all of them, or filters and
-	/// results stop matching.
+	/// Same values as the sent-invoice delivery status enum, used here as a search filter.
 	/// </summary>
 	[DataContract]
-    public enum EnumRiStatoElaborazioneFattureRicezioneRicercaStatoEnumCom
+    public enum EnumRiStatoElaborazioneFattureTrasmissioneRicercaStatoEnumCom
     {
 
-		[EnumMember(Value="PRESAINCARICO")]
-		PRESAINCARICO = 0,
+		[EnumMember(Value="INELABORAZIONE")]
+		INELABORAZIONE = 0,
 
 
-		[EnumMember(Value="ATTESACONSERVAZIONE")]
-		ATTESACONSERVAZIONE = 1,
+		[EnumMember(Value="INERRORE")]
+		INERRORE = 1,
 
 
-		[EnumMember(Value="ESECUZIONECONSERVAZIONE")]
-		ESECUZIONECONSERVAZIONE = 2,
+		[EnumMember(Value="TRASMESSA")]
+		TRASMESSA = 2,
 
 
-		[EnumMember(Value="CONSERVAZIONEEFFETTUATA")]
-		CONSERVAZIONEEFFETTUATA = 3,
+		[EnumMember(Value="CONSEGNATA")]
+		CONSEGNATA = 3,
 
 
-		[EnumMember(Value="CONSERVAZIONEFALLITA")]
-		CONSERVAZIONEFALLITA = 4,
+		[EnumMember(Value="NONCONSEGNATA")]
+		NONCONSEGNATA = 4,
 
 
-		[EnumMember(Value="CONSERVAZIONECONERRORI")]
-		CONSERVAZIONECONERRORI = 5,
+		[EnumMember(Value="SCARTATA")]
+		SCARTATA = 5,
 
 
-		[EnumMember(Value="ATTESASTORICIZZAZIONE")]
-		ATTESASTORICIZZAZIONE = 6,
+		[EnumMember(Value="ESITOPOSITIVO")]
+		ESITOPOSITIVO = 6,
 
 
-		[EnumMember(Value="ESECUZIONESTORICIZZAZIONE")]
-		ESECUZIONESTORICIZZAZIONE = 7,
+		[EnumMember(Value="ESITONEGATIVO")]
+		ESITONEGATIVO = 7,
 
 
-		[EnumMember(Value="STORICIZZAZIONEEFFETTUATA")]
-		STORICIZZAZIONEEFFETTUATA = 8,
+		[EnumMember(Value="DECORRENZATERMINI")]
+		DECORRENZATERMINI = 8,
 
 
-		[EnumMember(Value="STORICIZZAZIONEFALLITA")]
-		STORICIZZAZIONEFALLITA = 9,
-
-
-		[EnumMember(Value="STORICIZZAZIONECONERRORI")]
-		STORICIZZAZIONECONERRORI = 10,
+		[EnumMember(Value="ATTESTAZIONETRASMISSIONE")]
+		ATTESTAZIONETRASMISSIONE = 9,
     }
 }

@@ -6,49 +6,45 @@ namespace Alreza.Websuite2.Connector.Com.Services
 
 {
 	/// <summary>
-	/// Same values as the sent-invoice delivery status enum, used here as a search filter.
+	/// Matches the received-invoice status enum member for member, including the misspelled wire
+	/// name below.
 	/// </summary>
 	[DataContract]
-    public enum EnumRiStatoElaborazioneFattureTrasmissioneRicercaStatoEnumCom
+    public enum EnumRiStatoFattureRicezioneRicercaStatoEnumCom
     {
 
-		[EnumMember(Value="INELABORAZIONE")]
-		INELABORAZIONE = 0,
+		[EnumMember(Value="PRESAINCARICO")]
+		PRESAINCARICO = 0,
+
+
+		[EnumMember(Value="ATTESAESITOPOSITIVO")]
+		ATTESAESITOPOSITIVO = 1,
+
+
+		[EnumMember(Value="NOTIFICAESITOPOSITIVO")]
+		NOTIFICAESITOPOSITIVO = 2,
+
+
+		[EnumMember(Value="NOTIFICAESITONEGATIVO")]
+		NOTIFICAESITONEGATIVO = 3,
+
+
+		[EnumMember(Value="ATTESAESITONEGATIVO")]
+		ATTESAESITONEGATIVO = 4,
+
+
+		[EnumMember(Value="NOTIFICASCARTOESITO")]
+		NOTIFICASCARTOESITO = 5,
+
+
+		/// <summary>
+		/// Misspelled wire name kept on purpose to match the service.
+		/// </summary>
+		[EnumMember(Value="NOTIFICADECORRENZATEMINI")]
+		NOTIFICADECORRENZATEMINI = 6,
 
 
 		[EnumMember(Value="INERRORE")]
-		INERRORE = 1,
-
-
-		[EnumMember(Value="TRASMESSA")]
-		TRASMESSA = 2,
-
-
-		[EnumMember(Value="CONSEGNATA")]
-		CONSEGNATA = 3,
-
-
-		[EnumMember(Value="NONCONSEGNATA")]
-		NONCONSEGNATA = 4,
-
-
-		[EnumMember(Value="SCARTATA")]
-		SCARTATA = 5,
-
-
-		[EnumMember(Value="ESITOPOSITIVO")]
-		ESITOPOSITIVO = 6,
-
-
-		[EnumMember(Value="ESITONEGATIVO")]
-		ESITONEGATIVO = 7,
-
-
-		[EnumMember(Value="DECORRENZATERMINI")]
-		DECORRENZATERMINI = 8,
-
-
-		[EnumMember(Value="ATTESTAZIONETRASMISSIONE")]
-		ATTESTAZIONETRASMISSIONE = 9,
+		INERRORE = 7,
     }
 }
