@@ -132,6 +132,25 @@ namespace Utility.Tests
         }
 
         [Fact]
+        public void TableDataComesBackWithItsSchema_AndATypeTheSchemaLacksIsRefused()
+        {
+            var table = new System.Data.DataTable("T");
+            table.Columns.Add("Nome", typeof(string));
+            table.Columns.Add("Id", typeof(Guid));
+            Guid id = Guid.NewGuid();
+            table.Rows.Add("Anna", id);
+            table.Rows.Add(null, DBNull.Value);
+            AConvert.BinaryFormatter_DataTable_To_ByteArray(table, out byte[] data, out string schema);
+            var back = AConvert.BinaryFormatter_ByteArray_To_DataTable(data, schema);
+            Assert.Equal(new object[] { "Anna", id }, back.Rows[0].ItemArray);
+            Assert.True(back.Rows[1].IsNull("Nome") && back.Rows[1].IsNull("Id"));
+
+            var other = new MemoryStream();
+            new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(other, new[] { new object[] { "Anna", new Version(1, 2) } });
+            Assert.Throws<System.Runtime.Serialization.SerializationException>(() => AConvert.BinaryFormatter_ByteArray_To_DataTable(other.ToArray(), schema));
+        }
+
+        [Fact]
         public void BinarySerializationHelperRoundTripsThroughItsInterface()
         {
             IBinarySerializationHelper helper = new BinarySerializationHelper();

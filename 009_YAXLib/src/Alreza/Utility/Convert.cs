@@ -349,6 +349,8 @@ namespace Alreza.Utility
 
                 //create the binary formatter
                 System.Runtime.Serialization.Formatters.Binary.BinaryFormatter formatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+                //only the types a row of this table holds are built
+                formatter.Binder = new TableRowBinder(myDataTable);
                 //create the writer (wrapper around our data)
                 MemoryStream datain = new MemoryStream(serializedTableData);
                 //Deserialize the data
@@ -366,6 +368,32 @@ namespace Alreza.Utility
                 ds.Tables.Clear();
 
                 return myDataTable;
+            }
+        }
+
+        /// <summary>
+        /// Binds the types of the schema's columns; DBNull (written as UnitySerializationHolder) is
+        /// left to the formatter, and any other type is refused.
+        /// </summary>
+        private sealed class TableRowBinder : System.Runtime.Serialization.SerializationBinder
+        {
+            private readonly DataTable _table;
+
+            public TableRowBinder(DataTable table)
+            {
+                _table = table;
+            }
+
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                foreach (DataColumn column in _table.Columns)
+                {
+                    if (column.DataType.FullName == typeName)
+                        return column.DataType;
+                }
+                if (typeName == "System.UnitySerializationHolder")
+                    return null;
+                throw new System.Runtime.Serialization.SerializationException("Tipo non previsto dallo schema: " + typeName);
             }
         }
 
