@@ -23,7 +23,7 @@ namespace JALVIREL.Tests
 			Directory.CreateDirectory(AppDataDir);
 			var values = new Dictionary<string, string>
 			{
-				["UserName"] = "mario", ["UserPassword"] = "secret", ["WebApiUrl"] = webApiUrl,
+				["UserName"] = "admin", ["UserPassword"] = "admin", ["WebApiUrl"] = webApiUrl,
 				["ArxViewName"] = "Da firmare", ["ArxViewId"] = viewId, ["ArxStato"] = "Firmato",
 				["ArxOfflineMode"] = offline.ToString(), ["ArxServerTimeout"] = "10", ["ArxServerReloadTimeout"] = "10"
 			};

@@ -112,7 +112,7 @@ namespace JALVIREL.Tests
 		public void OnlineDocuments_TapDownloadsSignsAndUploads_AndTheRowGoesAway()
 		{
 			string output = Run(Join(HostRun.Configure(_server.BaseUrl, false), new[] { "wait Trovati", "press OK",
-				"menu Destinatario", "row 1", "wait listViewDocumentiOnline: 3 rows", "swipe", "wait Trovati", "press OK" }));
+				"network off", "row 1", "wait ERRORE RETE", "press OK", "network on", "menu Destinatario", "row 1", "wait listViewDocumentiOnline: 3 rows", "swipe", "wait Trovati", "press OK" }));
 
 			Assert.Contains("Trovati 2 documenti sul server", After(output, "back"));
 			Assert.Contains("0: Destinatario: Bianchi S.r.l.", After(output, "menu Destinatario"));
@@ -125,12 +125,26 @@ namespace JALVIREL.Tests
 			Assert.DoesNotContain("!! app crash", output);
 		}
 
+		[Theory]
+		[InlineData(false)]
+		[InlineData(true, "tab server", "swipe")]
+		public void DocumentsList_ThatCannotBeRead_ShowsTheErrorAndHidesTheProgress(bool offline, params string[] open)
+		{
+			_host.SeedConfiguration(_server.BaseUrl, viewId: "99", offline: offline);
+			string output = Run(Join(open, new[] { "wait Errore", "press OK" }));
+
+			Assert.Contains("+-- dialog [Errore]", After(output, "wait Errore"));
+			Assert.DoesNotContain("+--", After(output, "press OK"));
+			Assert.DoesNotContain("!! app crash", output);
+		}
+
 		[Fact]
 		public void Settings_SendLogMailsTheLog_AndDeleteEverythingEmptiesStoreAndPdfFolder()
 		{
-			string output = Run(Join(HostRun.Configure(_server.BaseUrl, true), DownloadAll, new[] { "tab impostazioni",
+			string output = Run(Join(HostRun.Configure(_server.BaseUrl, true), DownloadAll, new[] { "menu Destinatario", "tab impostazioni",
 				"tap buttonInviaLog", "press Invia", "outbox", "tap buttonEliminaTutto", "press Elimina tutto", "tab documenti", "tab server" }));
 
+			Assert.Contains("listView1: 0 rows", After(output, "menu Destinatario").Split("> tab impostazioni")[0]);
 			string mail = After(output, "outbox");
 			Assert.Contains("android.intent.action.SEND_MULTIPLE", mail);
 			Assert.Contains("android.intent.extra.EMAIL=[supporto@assistenza.example]", mail);

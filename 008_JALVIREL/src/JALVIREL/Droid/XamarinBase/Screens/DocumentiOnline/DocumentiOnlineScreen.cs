@@ -133,6 +133,8 @@ namespace JALVIREL.Droid.XamarinBase.Screens.DocumentiOnline
                                 SetTitle("Errore firma documento").
                                 Show();
                         }
+                        else
+                            _operationInProgress = false;
                     }
                     catch (Exception ex)
                     {
@@ -326,7 +328,28 @@ namespace JALVIREL.Droid.XamarinBase.Screens.DocumentiOnline
 
                 // Replaces the list object, so any earlier adapter still points to the old list
                 // until Filtra builds a new one.
-                _documentiOnline = await ArxManager.OttieniElencoDocumentiPerVistaTask();
+                try
+                {
+                    _documentiOnline = await ArxManager.OttieniElencoDocumentiPerVistaTask();
+                }
+                catch (Exception ex)
+                {
+                    // The list shown stays as it was; the progress dialog gives way to the error.
+                    JALVIREL.BL.Managers.LoggerManager.Error(ex);
+                    RunOnUiThread(() =>
+                    {
+                        if (Progress != null)
+                            Progress.Hide();
+
+                        new AlertDialog.Builder(this).
+                            SetPositiveButton("OK", async delegate (object s, DialogClickEventArgs a) { }).
+                            SetMessage(ex.Message).
+                            SetTitle("Errore").
+                            SetCancelable(false).
+                            Show();
+                    });
+                    return;
+                }
 
                 AggiornaDocumentiOnline();
             }

@@ -93,9 +93,10 @@ namespace JALVIREL.Droid.XamarinBase.Screens.Server
             var docs = dizionarioRicerca.Where(v => v.Value.Contains(filtro)).Select(k => k.Key).ToList();
 
 
-            // On an empty list the rows are cleared; documentiFiltrati and the title stay as they were.
+            // On an empty list the rows and documentiFiltrati are cleared; the title stays as it was.
             if (documenti == null || documenti.Count == 0)
             {
+                documentiFiltrati = new List<DocumentoServer>();
                 documentiServerListView.Adapter = null;
                 return;
             }
@@ -161,8 +162,8 @@ namespace JALVIREL.Droid.XamarinBase.Screens.Server
         string alertTitolo = string.Empty;
         string alertMessaggio = string.Empty;
         /// <summary>
-        /// async void, so callers cannot await it and any exception escapes to the synchronization
-        /// context. It clears the shown list before contacting the server, so the list stays empty
+        /// async void, so callers cannot await it; an error while reading the list is logged and
+        /// shown in a dialog. It clears the shown list before contacting the server, so the list stays empty
         /// if the login check fails.
         /// </summary>
         private async void ControllaNuoviDocumentiServer()
@@ -198,7 +199,30 @@ namespace JALVIREL.Droid.XamarinBase.Screens.Server
                         Progress.SetMessage(ProgressMessaggio);
                     }
                 });
-                AggiornaDocumentiRicevutiDalServer(await ArxManager.OttieniElencoDocumentiPerVistaTask());
+                try
+                {
+                    AggiornaDocumentiRicevutiDalServer(await ArxManager.OttieniElencoDocumentiPerVistaTask());
+                }
+                catch (Exception e)
+                {
+                    LoggerManager.Error(e);
+                    RunOnUiThread(() =>
+                    {
+                        if (Progress != null)
+                        {
+                            Progress.Hide();
+                        }
+                        new AlertDialog.Builder(this)
+                                     .SetPositiveButton("OK", (s, a) =>
+                                     {
+                                         return;
+                                     })
+                                   .SetMessage(e.Message)
+                                   .SetTitle("Errore")
+                                   .SetCancelable(false)
+                                   .Show();
+                    });
+                }
             }
         }
 
