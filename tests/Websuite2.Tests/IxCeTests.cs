@@ -37,6 +37,7 @@ namespace Websuite2.Tests
             var ce = _server.SignIn().IxCeService;
             Assert.Equal(3, ce.ElencoAoos().Aoos.Count);
             Assert.Equal(new[] { "11", "10" }, ce.GetClassiConfigurateAoos("AOO1").Classi.Select(k => k.Identificativo));
+            Assert.Equal(new[] { "10" }, ce.GetClassiConfigurateAoos("AOO1", 1, 5).Classi.Select(k => k.Identificativo));
             Assert.Equal(new[] { "10" }, ce.GetClassiAoosUOConConfigurazioneAttiva("AOO1", "UO1").Classi.Select(k => k.Identificativo));
             Assert.Equal(3, ce.GetClassiSistema(new RcCriteriRicercaClassiConservazione()).Classi.Count);
             Assert.Equal(new[] { "Numero", "Anno" }, ce.GetDettaglioConfigurazioneClasse("AOO1", "11").CampiClasse.Select(f => f.Nome));
